@@ -1,0 +1,358 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+
+internal sealed partial class BitmapSequences : IDisposable
+{
+  /// <summary>
+  /// Set once cleanup has run, so repeated Dispose calls or a later finalizer do nothing.
+  /// </summary>
+  private bool isDisposed;
+  private PatternBook owner;
+  private ChartRenderer renderer;
+  private List<Bitmap> frames0;
+  private List<Bitmap> frames1;
+  private List<Bitmap> frames2;
+  private List<Bitmap> frames3;
+  private List<Bitmap> frames4;
+  private List<Bitmap> frames5;
+  private List<Bitmap> frames6;
+  private List<Bitmap> frames7;
+  private List<Bitmap> frames8;
+  private List<Bitmap> frames9;
+  private List<Bitmap> frames10;
+  private List<Bitmap> frames11;
+  internal BitmapSequences(PatternBook patternBook)
+  {
+    this.renderer = new ChartRenderer();
+    this.owner = patternBook;
+  }
+  /// <summary>
+  /// The finalizer passes false, so it never touches the bitmaps or the renderer, which may already
+  /// be finalized. It only drops the owner and sets the flag.
+  /// </summary>
+  ~BitmapSequences()
+  {
+    this.ReleaseFrames(false);
+  }
+  /// <summary>
+  /// SuppressFinalize comes after cleanup, so the finalizer never runs a second pass.
+  /// </summary>
+  public void Dispose()
+  {
+    this.ReleaseFrames(true);
+    GC.SuppressFinalize(this);
+  }
+  /// <summary>
+  /// Managed resources are freed only when disposing is true. The owner reference and the flag are
+  /// cleared on both paths.
+  /// </summary>
+  private void ReleaseFrames(bool disposing)
+  {
+    if (!this.isDisposed)
+    {
+      if (disposing)
+      {
+        if (this.renderer != null)
+        {
+          this.renderer.Dispose();
+        }
+        if (this.frames0 != null)
+        {
+          foreach (Bitmap current in this.frames0)
+          {
+            current.Dispose();
+          }
+          // Nulling the list after disposing its bitmaps lets ReleaseResources and Dispose run in
+          // either order without disposing a bitmap twice.
+          this.frames0 = null;
+        }
+        if (this.frames2 != null)
+        {
+          foreach (Bitmap current2 in this.frames2)
+          {
+            current2.Dispose();
+          }
+          this.frames2 = null;
+        }
+        if (this.frames3 != null)
+        {
+          foreach (Bitmap current3 in this.frames3)
+          {
+            current3.Dispose();
+          }
+          this.frames3 = null;
+        }
+        if (this.frames4 != null)
+        {
+          foreach (Bitmap current4 in this.frames4)
+          {
+            current4.Dispose();
+          }
+          this.frames4 = null;
+        }
+        if (this.frames5 != null)
+        {
+          foreach (Bitmap current5 in this.frames5)
+          {
+            current5.Dispose();
+          }
+          this.frames5 = null;
+        }
+        if (this.frames6 != null)
+        {
+          foreach (Bitmap current6 in this.frames6)
+          {
+            current6.Dispose();
+          }
+          this.frames6 = null;
+        }
+        if (this.frames7 != null)
+        {
+          foreach (Bitmap current7 in this.frames7)
+          {
+            current7.Dispose();
+          }
+          this.frames7 = null;
+        }
+        if (this.frames8 != null)
+        {
+          foreach (Bitmap current8 in this.frames8)
+          {
+            current8.Dispose();
+          }
+          this.frames8 = null;
+        }
+        if (this.frames9 != null)
+        {
+          foreach (Bitmap current9 in this.frames9)
+          {
+            current9.Dispose();
+          }
+          this.frames9 = null;
+        }
+        if (this.frames10 != null)
+        {
+          foreach (Bitmap current10 in this.frames10)
+          {
+            current10.Dispose();
+          }
+          this.frames10 = null;
+        }
+        if (this.frames11 != null)
+        {
+          foreach (Bitmap current11 in this.frames11)
+          {
+            current11.Dispose();
+          }
+          this.frames11 = null;
+        }
+      }
+      this.owner = null;
+      this.isDisposed = true;
+    }
+  }
+  /// <summary>
+  /// Each call returns a new iterator built with the same initial state (-2) and pointed back at
+  /// this instance, so it can read the fields here.
+  /// </summary>
+  internal IEnumerable<Bitmap> EnumerateSequence1()
+  {
+    ShapeBitmapIterator iterator = new ShapeBitmapIterator(-2);
+    iterator.azw = this;
+    return iterator;
+  }
+  internal IEnumerable<Bitmap> EnumerateSequence2()
+  {
+    LabelBitmapIterator iterator = new LabelBitmapIterator(-2);
+    iterator.bad = this;
+    return iterator;
+  }
+  internal IEnumerable<Bitmap> EnumerateSequence3()
+  {
+    MarkerBitmapIterator iterator = new MarkerBitmapIterator(-2);
+    iterator.bak = this;
+    return iterator;
+  }
+  internal IEnumerable<Bitmap> EnumerateSequence4()
+  {
+    TickBitmapIterator iterator = new TickBitmapIterator(-2);
+    iterator.bay = this;
+    return iterator;
+  }
+  internal IEnumerable<Bitmap> EnumerateSequence5()
+  {
+    GridBitmapIterator iterator = new GridBitmapIterator(-2);
+    iterator.bar = this;
+    return iterator;
+  }
+  internal IEnumerable<Bitmap> EnumerateSequence6()
+  {
+    LineBitmapIterator iterator = new LineBitmapIterator(-2);
+    iterator.bbf = this;
+    return iterator;
+  }
+  internal IEnumerable<Bitmap> EnumerateSequence7()
+  {
+    ZoneBitmapIterator iterator = new ZoneBitmapIterator(-2);
+    iterator.bbm = this;
+    return iterator;
+  }
+  internal IEnumerable<Bitmap> EnumerateSequence8()
+  {
+    ScaleBitmapIterator iterator = new ScaleBitmapIterator(-2);
+    iterator.bci = this;
+    return iterator;
+  }
+  internal IEnumerable<Bitmap> EnumerateSequence9()
+  {
+    PlotBitmapIterator iterator = new PlotBitmapIterator(-2);
+    iterator.bcr = this;
+    return iterator;
+  }
+  internal IEnumerable<Bitmap> EnumerateSequence10()
+  {
+    ValueBitmapIterator iterator = new ValueBitmapIterator(-2);
+    iterator.bda = this;
+    return iterator;
+  }
+  internal IEnumerable<Bitmap> EnumerateSequence11()
+  {
+    TextBitmapIterator iterator = new TextBitmapIterator(-2);
+    iterator.bds = this;
+    return iterator;
+  }
+  internal IEnumerable<Bitmap> EnumerateSequence12()
+  {
+    FillBitmapIterator iterator = new FillBitmapIterator(-2);
+    iterator.bdj = this;
+    return iterator;
+  }
+  /// <summary>
+  /// The arguments are stored on the iterator as given. No checks happen at this point.
+  /// </summary>
+  private IEnumerable<Bitmap> BuildGenericSequence(IEnumerable<int[]> patterns, IList<double[]> values, IEnumerable<string> labels, int count)
+  {
+    PreviewBitmapIterator iterator = new PreviewBitmapIterator(-2);
+    iterator.beb = this;
+    iterator.bed = patterns;
+    iterator.bef = values;
+    iterator.beh = labels;
+    iterator.bej = count;
+    return iterator;
+  }
+  /// <summary>
+  /// Same as the overload above, but for items derived from SequenceBase.
+  /// </summary>
+  private IEnumerable<Bitmap> BuildGenericSequence<T>(IEnumerable<T> items, IList<double[]> values, IEnumerable<string> labels, int count) where T : SequenceBase
+  {
+    ThemedBitmapIterator<T> iterator = new ThemedBitmapIterator<T>(-2);
+    iterator.bes = this;
+    iterator.beu = items;
+    iterator.bew = values;
+    iterator.bey = labels;
+    iterator.bfa = count;
+    return iterator;
+  }
+  /// <summary>
+  /// Unlike Dispose, this leaves isDisposed false and only asks the renderer to release its bitmap,
+  /// so the instance can still be disposed later. Lists emptied here are skipped by ReleaseFrames.
+  /// </summary>
+  internal void ReleaseResources()
+  {
+    this.owner = null;
+    if (this.renderer != null)
+    {
+      this.renderer.ReleaseBitmap();
+    }
+    if (this.frames0 != null)
+    {
+      foreach (Bitmap current in this.frames0)
+      {
+        current.Dispose();
+      }
+      this.frames0 = null;
+    }
+    if (this.frames2 != null)
+    {
+      foreach (Bitmap current2 in this.frames2)
+      {
+        current2.Dispose();
+      }
+      this.frames2 = null;
+    }
+    if (this.frames3 != null)
+    {
+      foreach (Bitmap current3 in this.frames3)
+      {
+        current3.Dispose();
+      }
+      this.frames3 = null;
+    }
+    if (this.frames4 != null)
+    {
+      foreach (Bitmap current4 in this.frames4)
+      {
+        current4.Dispose();
+      }
+      this.frames4 = null;
+    }
+    if (this.frames5 != null)
+    {
+      foreach (Bitmap current5 in this.frames5)
+      {
+        current5.Dispose();
+      }
+      this.frames5 = null;
+    }
+    if (this.frames6 != null)
+    {
+      foreach (Bitmap current6 in this.frames6)
+      {
+        current6.Dispose();
+      }
+      this.frames6 = null;
+    }
+    if (this.frames7 != null)
+    {
+      foreach (Bitmap current7 in this.frames7)
+      {
+        current7.Dispose();
+      }
+      this.frames7 = null;
+    }
+    if (this.frames8 != null)
+    {
+      foreach (Bitmap current8 in this.frames8)
+      {
+        current8.Dispose();
+      }
+      this.frames8 = null;
+    }
+    if (this.frames9 != null)
+    {
+      foreach (Bitmap current9 in this.frames9)
+      {
+        current9.Dispose();
+      }
+      this.frames9 = null;
+    }
+    if (this.frames10 != null)
+    {
+      foreach (Bitmap current10 in this.frames10)
+      {
+        current10.Dispose();
+      }
+      this.frames10 = null;
+    }
+    if (this.frames11 != null)
+    {
+      foreach (Bitmap current11 in this.frames11)
+      {
+        current11.Dispose();
+      }
+      this.frames11 = null;
+    }
+  }
+}
