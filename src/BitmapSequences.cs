@@ -230,32 +230,6 @@ internal sealed partial class BitmapSequences : IDisposable
     return iterator;
   }
   /// <summary>
-  /// The arguments are stored on the iterator as given. No checks happen at this point.
-  /// </summary>
-  private IEnumerable<Bitmap> BuildGenericSequence(IEnumerable<int[]> patterns, IList<double[]> values, IEnumerable<string> labels, int count)
-  {
-    PreviewBitmapIterator iterator = new PreviewBitmapIterator(-2);
-    iterator.beb = this;
-    iterator.bed = patterns;
-    iterator.bef = values;
-    iterator.beh = labels;
-    iterator.bej = count;
-    return iterator;
-  }
-  /// <summary>
-  /// Same as the overload above, but for items derived from SequenceBase.
-  /// </summary>
-  private IEnumerable<Bitmap> BuildGenericSequence<T>(IEnumerable<T> items, IList<double[]> values, IEnumerable<string> labels, int count) where T : SequenceBase
-  {
-    ThemedBitmapIterator<T> iterator = new ThemedBitmapIterator<T>(-2);
-    iterator.bes = this;
-    iterator.beu = items;
-    iterator.bew = values;
-    iterator.bey = labels;
-    iterator.bfa = count;
-    return iterator;
-  }
-  /// <summary>
   /// Unlike Dispose, this leaves isDisposed false and only asks the renderer to release its bitmap,
   /// so the instance can still be disposed later. Lists emptied here are skipped by ReleaseFrames.
   /// </summary>

@@ -30,4 +30,22 @@ internal sealed partial class ButtonSequence : SequenceBase {
         value9 = values[9];
         value10 = values[10];
     }
+
+    internal override int Length {
+        get { return 11; }
+    }
+
+    internal override IEnumerable<int> Enumerate() {
+        yield return value0;
+        yield return value1;
+        yield return value2;
+        yield return value3;
+        yield return value4;
+        yield return value5;
+        yield return value6;
+        yield return value7;
+        yield return value8;
+        yield return value9;
+        yield return value10;
+    }
 }

@@ -5,7 +5,12 @@ internal sealed partial class GroupedSequence : SequenceBase
     /// <summary>
     /// Yields cells[0] to cells[6] in index order, so cells needs at least seven entries.
     /// </summary>
-    protected override IEnumerable<int> GetValues()
+    internal override int Length
+    {
+        get { return 7; }
+    }
+
+    internal override IEnumerable<int> Enumerate()
     {
         yield return this.cells[0];
         yield return this.cells[1];

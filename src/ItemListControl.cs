@@ -8,7 +8,7 @@ using System.Windows.Forms;
 /// <summary>
 /// 数字 一覧.
 /// </summary>
-internal sealed class ItemListControl : UserControl
+internal sealed partial class ItemListControl : UserControl
 {
     private System.ComponentModel.IContainer components;
 

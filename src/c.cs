@@ -172,6 +172,14 @@ internal sealed partial class ArraySequence : SequenceBase {
         cells = new int[7];
         cells[mirrorIndex] = 1;
     }
+
+    internal override int Length {
+        get { return 7; }
+    }
+
+    internal override IEnumerable<int> Enumerate() {
+        return cells;
+    }
 }
 
 internal sealed partial class CodeSequence : SequenceBase {
@@ -209,6 +217,27 @@ internal sealed partial class CodeSequence : SequenceBase {
         value11 = values[11];
         value12 = values[12];
         value13 = values[13];
+    }
+
+    internal override int Length {
+        get { return 14; }
+    }
+
+    internal override IEnumerable<int> Enumerate() {
+        yield return value0;
+        yield return value1;
+        yield return value2;
+        yield return value3;
+        yield return value4;
+        yield return value5;
+        yield return value6;
+        yield return value7;
+        yield return value8;
+        yield return value9;
+        yield return value10;
+        yield return value11;
+        yield return value12;
+        yield return value13;
     }
 }
 
@@ -262,6 +291,35 @@ internal sealed partial class TimingSequence : SequenceBase {
         value19 = values[19];
         value20 = values[20];
         value21 = values[21];
+    }
+
+    internal override int Length {
+        get { return 22; }
+    }
+
+    internal override IEnumerable<int> Enumerate() {
+        yield return value0;
+        yield return value1;
+        yield return value2;
+        yield return value3;
+        yield return value4;
+        yield return value5;
+        yield return value6;
+        yield return value7;
+        yield return value8;
+        yield return value9;
+        yield return value10;
+        yield return value11;
+        yield return value12;
+        yield return value13;
+        yield return value14;
+        yield return value15;
+        yield return value16;
+        yield return value17;
+        yield return value18;
+        yield return value19;
+        yield return value20;
+        yield return value21;
     }
 }
 
@@ -702,9 +760,10 @@ internal sealed partial class FourValueSequence : SequenceBase {
     }
 
     internal override IEnumerable<int> Enumerate() {
-        ValueEnumeratorA enumerator = new ValueEnumeratorA(-2);
-        enumerator.owner = this;
-        return enumerator;
+        yield return value0;
+        yield return value1;
+        yield return value2;
+        yield return value3;
     }
 }
 
@@ -735,9 +794,13 @@ internal sealed partial class SevenValueSequence : SequenceBase {
     }
 
     internal override IEnumerable<int> Enumerate() {
-        ValueEnumeratorB enumerator = new ValueEnumeratorB(-2);
-        enumerator.owner = this;
-        return enumerator;
+        yield return value0;
+        yield return value1;
+        yield return value2;
+        yield return value3;
+        yield return value4;
+        yield return value5;
+        yield return value6;
     }
 }
 
@@ -796,9 +859,16 @@ internal sealed partial class TenValueSequence : SequenceBase {
     }
 
     internal override IEnumerable<int> Enumerate() {
-        ValueEnumeratorC enumerator = new ValueEnumeratorC(-2);
-        enumerator.owner = this;
-        return enumerator;
+        yield return value0;
+        yield return value1;
+        yield return value2;
+        yield return value3;
+        yield return value4;
+        yield return value5;
+        yield return value6;
+        yield return value7;
+        yield return value8;
+        yield return value9;
     }
 }
 
@@ -817,16 +887,15 @@ internal static partial class Enumerators {
     }
 
     internal static IEnumerable<int[]> EnumerateRows(ICollection<int[]> rows) {
-        ChunkedCopyEnumerator enumerator = new ChunkedCopyEnumerator(-2);
-        enumerator.rows = rows;
-        return enumerator;
+        foreach (int[] row in rows) {
+            yield return (int[])row.Clone();
+        }
     }
 
     internal static IEnumerable<int> EnumerateRange(int start, int end) {
-        RangeEnumerator enumerator = new RangeEnumerator(-2);
-        enumerator.start = start;
-        enumerator.end = end;
-        return enumerator;
+        for (int value = start; value < end; value++) {
+            yield return value;
+        }
     }
 
     /// <summary>
@@ -893,9 +962,11 @@ internal static partial class Enumerators {
     }
 
     internal static IEnumerable<int> EnumerateSorted<T>(IList<T> list) where T : IComparable<T> {
-        GenericCountEnumerator<T> enumerator = new GenericCountEnumerator<T>(-2);
-        enumerator.list = list;
-        return enumerator;
+        List<KeyValuePair<int, T>> pairs = list.Select((value, index) => new KeyValuePair<int, T>(index, value)).ToList();
+        pairs.Sort(CompareByValueDescending);
+        foreach (KeyValuePair<int, T> pair in pairs) {
+            yield return pair.Key;
+        }
     }
 
     /// <summary>
@@ -975,8 +1046,8 @@ internal sealed partial class ArrayWalkerHost : SequenceBase {
     }
 
     internal override IEnumerable<int> Enumerate() {
-        ArrayWalker walker = new ArrayWalker(-2);
-        walker.owner = this;
-        return walker;
+        foreach (int value in values) {
+            yield return value;
+        }
     }
 }

@@ -1,0 +1,5 @@
+using System.Windows.Forms;
+
+internal sealed class ColorLegendPanel : UserControl
+{
+}
