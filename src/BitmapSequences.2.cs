@@ -371,7 +371,7 @@ internal sealed partial class BitmapSequences : IDisposable
 	public IEnumerable<Bitmap> BuildGenericSequence(IEnumerable<int[]> items, IList<double[]> values, IEnumerable<string> labels, int index)
 	{
 		// Counted once and shared by the bar and stacked charts.
-		var counts = ChartRenderer.JoinLabels(items);
+		var counts = ChartRenderer.SumColumns(items);
 		yield return renderer.RenderBars(605, 52, counts, index);
 		yield return renderer.RenderStacked(605, 84, counts, index);
 		yield return renderer.RenderLegend(627, 53, labels, index);
@@ -385,7 +385,7 @@ internal sealed partial class BitmapSequences : IDisposable
 	/// </summary>
 	public IEnumerable<Bitmap> BuildGenericSequence<T>(IEnumerable<T> items, IList<double[]> values, IEnumerable<string> labels, int index) where T : SequenceBase
 	{
-		var counts = ChartRenderer.JoinLabels<T>(items);
+		var counts = ChartRenderer.SumColumns<T>(items);
 		yield return renderer.RenderBars(605, 52, counts, index);
 		yield return renderer.RenderStacked(605, 84, counts, index);
 		yield return renderer.RenderLegend(627, 53, labels, index);

@@ -68,6 +68,14 @@ internal sealed partial class BitmapSequences : IDisposable
           // either order without disposing a bitmap twice.
           this.frames0 = null;
         }
+        if (this.frames1 != null)
+        {
+          foreach (Bitmap current1 in this.frames1)
+          {
+            current1.Dispose();
+          }
+          this.frames1 = null;
+        }
         if (this.frames2 != null)
         {
           foreach (Bitmap current2 in this.frames2)
@@ -154,80 +162,55 @@ internal sealed partial class BitmapSequences : IDisposable
     }
   }
   /// <summary>
-  /// Each call returns a new iterator built with the same initial state (-2) and pointed back at
-  /// this instance, so it can read the fields here.
+  /// Sequence N is the one cached in frames(N-1).
   /// </summary>
   internal IEnumerable<Bitmap> EnumerateSequence1()
   {
-    ShapeBitmapIterator iterator = new ShapeBitmapIterator(-2);
-    iterator.azw = this;
-    return iterator;
+    return this.ValueSourceFrames();
   }
   internal IEnumerable<Bitmap> EnumerateSequence2()
   {
-    LabelBitmapIterator iterator = new LabelBitmapIterator(-2);
-    iterator.bad = this;
-    return iterator;
+    return this.QueryHostFrames();
   }
   internal IEnumerable<Bitmap> EnumerateSequence3()
   {
-    MarkerBitmapIterator iterator = new MarkerBitmapIterator(-2);
-    iterator.bak = this;
-    return iterator;
+    return this.TenValueFrames();
   }
   internal IEnumerable<Bitmap> EnumerateSequence4()
   {
-    TickBitmapIterator iterator = new TickBitmapIterator(-2);
-    iterator.bay = this;
-    return iterator;
+    return this.RangeBucketFrames();
   }
   internal IEnumerable<Bitmap> EnumerateSequence5()
   {
-    GridBitmapIterator iterator = new GridBitmapIterator(-2);
-    iterator.bar = this;
-    return iterator;
+    return this.FourValueFrames();
   }
   internal IEnumerable<Bitmap> EnumerateSequence6()
   {
-    LineBitmapIterator iterator = new LineBitmapIterator(-2);
-    iterator.bbf = this;
-    return iterator;
+    return this.SevenValueFrames();
   }
   internal IEnumerable<Bitmap> EnumerateSequence7()
   {
-    ZoneBitmapIterator iterator = new ZoneBitmapIterator(-2);
-    iterator.bbm = this;
-    return iterator;
+    return this.ButtonFrames();
   }
   internal IEnumerable<Bitmap> EnumerateSequence8()
   {
-    ScaleBitmapIterator iterator = new ScaleBitmapIterator(-2);
-    iterator.bci = this;
-    return iterator;
+    return this.ArrayFrames();
   }
   internal IEnumerable<Bitmap> EnumerateSequence9()
   {
-    PlotBitmapIterator iterator = new PlotBitmapIterator(-2);
-    iterator.bcr = this;
-    return iterator;
+    return this.GroupedFrames();
   }
   internal IEnumerable<Bitmap> EnumerateSequence10()
   {
-    ValueBitmapIterator iterator = new ValueBitmapIterator(-2);
-    iterator.bda = this;
-    return iterator;
+    return this.DrawFrames();
   }
   internal IEnumerable<Bitmap> EnumerateSequence11()
   {
-    TextBitmapIterator iterator = new TextBitmapIterator(-2);
-    iterator.bds = this;
-    return iterator;
+    return this.CodeFrames();
   }
   internal IEnumerable<Bitmap> EnumerateSequence12()
   {
-    FillBitmapIterator iterator = new FillBitmapIterator(-2);
-    iterator.bdj = this;
-    return iterator;
+    return this.TimingFrames();
   }
   /// <summary>
   /// Unlike Dispose, this leaves isDisposed false and only asks the renderer to release its bitmap,
@@ -247,6 +230,14 @@ internal sealed partial class BitmapSequences : IDisposable
         current.Dispose();
       }
       this.frames0 = null;
+    }
+    if (this.frames1 != null)
+    {
+      foreach (Bitmap current1 in this.frames1)
+      {
+        current1.Dispose();
+      }
+      this.frames1 = null;
     }
     if (this.frames2 != null)
     {

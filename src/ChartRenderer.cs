@@ -206,7 +206,7 @@ internal sealed partial class ChartRenderer : System.IDisposable
         return totals;
     }
     /// <summary>
-    /// The column count comes from the first row's Length(). A row that yields more values than
+    /// The column count comes from the first row's Length. A row that yields more values than
     /// that makes the Collection indexer throw, and a row that yields fewer leaves the remaining
     /// totals unchanged.
     /// </summary>
@@ -215,7 +215,7 @@ internal sealed partial class ChartRenderer : System.IDisposable
         System.Collections.ObjectModel.Collection<int> totals = new System.Collections.ObjectModel.Collection<int>();
         int columnCount, index, column;
         T first = System.Linq.Enumerable.First<T>(rows);
-        for(columnCount = first.Length(), index = 0; index < columnCount; index++)
+        for(columnCount = first.Length, index = 0; index < columnCount; index++)
         {
             totals.Add(0);
         }
@@ -747,8 +747,7 @@ internal sealed partial class ChartRenderer : System.IDisposable
             // Lines close to the top of the image get the smaller labelFont.
             if(y > rowHeight + 4)
             {
-                rowHeight += 4;
-                textRect = new System.Drawing.Rectangle(0, (int)y - rowHeight / 2, this.plotLeft, rowHeight);
+                textRect = new System.Drawing.Rectangle(0, (int)y - (rowHeight + 4) / 2, this.plotLeft, rowHeight + 4);
                 graphics.DrawString(value.ToString(System.Globalization.CultureInfo.CurrentCulture), this.valueFont, this.textBrush, (System.Drawing.RectangleF)textRect, this.textFormat);
             }
             else
@@ -1036,16 +1035,126 @@ internal sealed partial class ChartRenderer : System.IDisposable
         }
         return true;
     }
+    /// <summary>
+    /// Splits the area's width into one bar per value, each as wide as its share of the total, left
+    /// to right and as high as the area. The edges come from the running total, so the bars tile the
+    /// width; a bar is at least 1 px wide (a gradient brush rejects a zero width), and with a total
+    /// of 0 every bar is 1 px wide at the left edge.
+    /// </summary>
+    internal static System.Collections.Generic.IEnumerable<System.Drawing.Rectangle> LayoutBars(System.Collections.Generic.IList<int> values, System.Drawing.Rectangle area)
+    {
+        long total = System.Linq.Enumerable.Sum(values);
+        long sum = 0;
+        int left = area.X;
+        int right;
+        foreach(int value in values)
+        {
+            sum += value;
+            right = total == 0 ? area.X : area.X + (int)(area.Width * sum / total);
+            yield return new System.Drawing.Rectangle(left, area.Y, System.Math.Max(1, right - left), area.Height);
+            left = right;
+        }
+    }
+    /// <summary>
+    /// One column per value in equal slots across the plot, two thirds of the slot wide, standing on
+    /// the plot's bottom. Heights use the same top as DrawAxis (ComputeScale of the maximum), so they
+    /// match its gridlines; a column is at least 1 px high.
+    /// </summary>
+    private System.Collections.Generic.IEnumerable<System.Drawing.Rectangle> LayoutColumns(System.Collections.Generic.IList<int> values)
+    {
+        int top = ChartRenderer.ComputeScale(System.Linq.Enumerable.Max(values)).GetFirstPart();
+        int slot = this.plotWidth / values.Count;
+        int width = slot * 2 / 3;
+        int bottom = this.plotTop + this.plotHeight;
+        int height;
+        for(int index = 0; index < values.Count; index++)
+        {
+            height = System.Math.Max(1, this.plotHeight * values[index] / top);
+            yield return new System.Drawing.Rectangle(this.plotLeft + index * slot + (slot - width) / 2, bottom - height, width, height);
+        }
+    }
+    /// <summary>
+    /// One legend cell per label, ten to a row (fewer labels share the width of one row), 13 px
+    /// high and centred in a band of the area's height divided by the row count.
+    /// </summary>
+    internal static System.Collections.Generic.IEnumerable<System.Drawing.Rectangle> LayoutLabels(System.Collections.Generic.IEnumerable<string> labels, System.Drawing.Rectangle area)
+    {
+        int count = System.Linq.Enumerable.Count(labels);
+        int perRow = System.Math.Min(count, 10);
+        int rowCount = (count + 9) / 10;
+        for(int index = 0; index < count; index++)
+        {
+            int width = area.Width / perRow;
+            int band = area.Height / rowCount;
+            yield return new System.Drawing.Rectangle(area.X + index % perRow * width, area.Y + index / perRow * band + (band - 13) / 2, width, 13);
+        }
+    }
+    /// <summary>
+    /// One array per drawn row, in the rows FindExtremes scans (1, 2, 6, 7, 9, 10), holding one bar
+    /// per column. Each column's bars stand side by side centred on its separator and reach from the
+    /// zero line to the value, on the scale DrawSeriesAxis labels (lower limit plus lines × step).
+    /// </summary>
+    private System.Collections.Generic.IEnumerable<System.Drawing.Rectangle[]> LayoutSeries(System.Collections.Generic.IList<double[]> series)
+    {
+        CompositeKey scale = ChartRenderer.ComputeAxis(series);
+        int min = scale.GetSecondPart();
+        int step = scale.GetThirdPart();
+        double range = (scale.GetFirstPart() - min) / step * step;
+        int columnCount = series[0].Length;
+        int columnWidth = this.plotWidth / (columnCount + 1);
+        System.Collections.Generic.List<double[]> rows = new System.Collections.Generic.List<double[]>();
+        for(int row = 1; row < series.Count; row++)
+        {
+            rows.Add(series[row]);
+            if(row == 2)
+            {
+                row += 3;
+            }
+            if(row == 7)
+            {
+                row++;
+            }
+        }
+        int barWidth = columnWidth / (rows.Count + 1);
+        int bottom = this.plotTop + this.plotHeight;
+        int zero = bottom - (int)(this.plotHeight * (0 - min) / range);
+        for(int index = 0; index < rows.Count; index++)
+        {
+            System.Drawing.Rectangle[] bars = new System.Drawing.Rectangle[columnCount];
+            for(int column = 0; column < columnCount; column++)
+            {
+                int y = bottom - (int)(this.plotHeight * (rows[index][column] - min) / range);
+                int x = this.plotLeft + columnWidth * (column + 1) - barWidth * rows.Count / 2 + barWidth * index;
+                bars[column] = new System.Drawing.Rectangle(x, System.Math.Min(y, zero), barWidth, System.Math.Abs(y - zero));
+            }
+            yield return bars;
+        }
+    }
     private sealed partial class TextJoiner
     {
         internal string Text;
-        
+        /// <summary>
+        /// Keeps the longer of the two labels (the earlier one on a tie) in Text and passes it on.
+        /// </summary>
+        internal string Combine(string longest, string label)
+        {
+            this.Text = label.Length > longest.Length ? label : longest;
+            return this.Text;
+        }
     }
     
     private sealed partial class LabelJoiner
     {
         internal string Text;
-        
+        /// <summary>
+        /// Keeps the longer of the two labels (the earlier one on a tie) in Text, so DrawSeriesAxis
+        /// sizes every label box for the longest label.
+        /// </summary>
+        internal string Combine(string longest, string label)
+        {
+            this.Text = label.Length > longest.Length ? label : longest;
+            return this.Text;
+        }
     }
     
 }

@@ -95,10 +95,10 @@ public sealed class CombiBoard : UserControl
     internal PhaseHost FindCurrentEntry()
     {
         int currentDraw = DrawCountSequence;
-        int rowIndex = Program.GetMainForm().GetResults().IndexOf(currentDraw);
+        int rowIndex = Program.GetMainForm().GetLotoDatabase().IndexOf(currentDraw);
         if (rowIndex > -1)
         {
-            return Program.GetMainForm().GetResults().GetResultAt(rowIndex);
+            return Program.GetMainForm().GetLotoDatabase().GetResultAt(rowIndex);
         }
 
         return null;
@@ -121,7 +121,7 @@ public sealed class CombiBoard : UserControl
     private void OnSlideChangeNext(Object sender, EventArgs e)
     {
         int nextDraw = DrawCountSequence - 1;
-        if (Program.GetMainForm().GetResults().IndexOf(nextDraw) > -1)
+        if (Program.GetMainForm().GetLotoDatabase().IndexOf(nextDraw) > -1)
         {
             ShowEntryAt(nextDraw);
             if (SelectionModes.EditMode.Browse == NavigationState)
@@ -137,7 +137,7 @@ public sealed class CombiBoard : UserControl
     private void OnSlideChangePrevious(Object sender, EventArgs e)
     {
         int nextDraw = DrawCountSequence + 1;
-        if (Program.GetMainForm().GetResults().IndexOf(nextDraw) > -1)
+        if (Program.GetMainForm().GetLotoDatabase().IndexOf(nextDraw) > -1)
         {
             ShowEntryAt(nextDraw);
             if (SelectionModes.EditMode.Browse == NavigationState)
@@ -189,7 +189,7 @@ public sealed class CombiBoard : UserControl
         if (!Int32.TryParse(ActiveControl.Text, out value))
             return;
         
-        if (Program.GetMainForm().GetResults().IndexOf(value) > -1)
+        if (Program.GetMainForm().GetLotoDatabase().IndexOf(value) > -1)
         {
             ShowEntryAt(value);
         }
@@ -209,7 +209,7 @@ public sealed class CombiBoard : UserControl
         // wraps past the last control.
         if (SelectionModes.EditMode.Browse == NavigationState && (sender as TextBox) == MainBox)
         {
-            if (Program.GetMainForm().GetResults().IndexOf(value) > -1)
+            if (Program.GetMainForm().GetLotoDatabase().IndexOf(value) > -1)
             {
                 ShowEntryAt(value);
                 
@@ -242,8 +242,8 @@ public sealed class CombiBoard : UserControl
         NavigationState = SelectionModes.EditMode.Browse;
         // The record count is set before ShowLastEntry so that SetCurrentIndex accepts the last
         // draw number.
-        CurrentSlideNumber = Program.GetMainForm().GetResults().GetCountResults();
-        DrawCountSequence = Program.GetMainForm().GetResults().GetCountResults();
+        CurrentSlideNumber = Program.GetMainForm().GetLotoDatabase().GetDrawCount();
+        DrawCountSequence = Program.GetMainForm().GetLotoDatabase().GetDrawCount();
         
         ShowLastEntry();
     }
@@ -254,7 +254,7 @@ public sealed class CombiBoard : UserControl
         // left.
         ClearFields();
         NavigationState = SelectionModes.EditMode.Edit;
-        CurrentSlideNumber = Program.GetMainForm().GetResults().GetCountResults();
+        CurrentSlideNumber = Program.GetMainForm().GetLotoDatabase().GetDrawCount();
         ShowLastEntry();
         foreach (TextBox item in NavigationControlBoxes)
         {
@@ -276,7 +276,7 @@ public sealed class CombiBoard : UserControl
         // always in the list.
         NavigationControlBoxes.Remove(MainBox);
         // The new draw gets the next number: with 120 draws stored it is 121.
-        int newIndex = Program.GetMainForm().GetResults().GetCountResults()+1;
+        int newIndex = Program.GetMainForm().GetLotoDatabase().GetDrawCount()+1;
         MainBox.Text = newIndex.ToString(System.Globalization.CultureInfo.CurrentCulture);
         // Set directly because SetCurrentIndex would reject a number above the record count.
         DrawCountSequence = newIndex;
@@ -300,7 +300,7 @@ public sealed class CombiBoard : UserControl
         // Set before ClearFields, so the Update rules keep the draw number in MainBox.
         NavigationState = SelectionModes.EditMode.Update;
         ClearFields();
-        CurrentSlideNumber = Program.GetMainForm().GetResults().GetCountResults();
+        CurrentSlideNumber = Program.GetMainForm().GetLotoDatabase().GetDrawCount();
         ShowLastEntry();
         foreach (TextBox item in NavigationControlBoxes)
         {
@@ -325,7 +325,7 @@ public sealed class CombiBoard : UserControl
     {
         ClearFields();
         NavigationState = SelectionModes.EditMode.Delete;
-        CurrentSlideNumber = Program.GetMainForm().GetResults().GetCountResults();
+        CurrentSlideNumber = Program.GetMainForm().GetLotoDatabase().GetDrawCount();
         ShowLastEntry();
         foreach (TextBox item in NavigationControlBoxes)
         {
@@ -468,18 +468,18 @@ public sealed class CombiBoard : UserControl
 
     internal void ShowLastEntry()
     {
-        int currentIndex = Program.GetMainForm().GetResults().GetCountResults();
+        int currentIndex = Program.GetMainForm().GetLotoDatabase().GetDrawCount();
         ShowEntryAt(currentIndex);
     }
 
     internal void ShowEntryAt(int drawCount)
     {
         int drawNumber = drawCount;
-        int foundIndex = Program.GetMainForm().GetResults().IndexOf(drawNumber);
+        int foundIndex = Program.GetMainForm().GetLotoDatabase().IndexOf(drawNumber);
         if (foundIndex > -1)
         {
             SetCurrentIndex(drawNumber);
-            HighlightedDraw = Program.GetMainForm().GetResults().GetResultAt(foundIndex);
+            HighlightedDraw = Program.GetMainForm().GetLotoDatabase().GetResultAt(foundIndex);
             DisplayEntry(HighlightedDraw);
         }
     }
@@ -489,43 +489,43 @@ public sealed class CombiBoard : UserControl
         PhaseHost result = hightlightedSlide;
         // "2013/05/07T00:00:00Z" splits into "2013", "05", "07" and an empty trailing part, which
         // is unused.
-        string[] dateParts = result.GetDateLong().Split(new string[]
+        string[] dateParts = result.WeekDay.Split(new string[]
         {
             "/",
             "/",
             "T00:00:00Z"
         }, StringSplitOptions.None);
 
-        MainBox.Text = result.GetDrawCount().ToString(System.Globalization.CultureInfo.CurrentCulture);
+        MainBox.Text = result.RoundNum.ToString(System.Globalization.CultureInfo.CurrentCulture);
         DateYearBox.Text = dateParts[0];
         DateMonthBox.Text = dateParts[1];
         DateShortBox.Text = dateParts[2];
 
-        SecondaryBox1.Text = result.GetFirstSecondary().ToString(System.Globalization.CultureInfo.CurrentCulture);
-        SecondaryBox2.Text = result.GetSecondSecondary().ToString(System.Globalization.CultureInfo.CurrentCulture);
-        SecondaryBox3.Text = result.GetThirdSecondary().ToString(System.Globalization.CultureInfo.CurrentCulture);
-        SecondaryBox4.Text = result.GetFourthSecondary().ToString(System.Globalization.CultureInfo.CurrentCulture);
-        SecondaryBox5.Text = result.GetFifthSecondary().ToString(System.Globalization.CultureInfo.CurrentCulture);
-        SecondaryBox6.Text = result.GetSixthSecondary().ToString(System.Globalization.CultureInfo.CurrentCulture);
-        SecondaryBox7.Text = result.GetSeventhSecondary().ToString(System.Globalization.CultureInfo.CurrentCulture);
+        SecondaryBox1.Text = result.MainNumber1.ToString(System.Globalization.CultureInfo.CurrentCulture);
+        SecondaryBox2.Text = result.MainNumber2.ToString(System.Globalization.CultureInfo.CurrentCulture);
+        SecondaryBox3.Text = result.MainNumber3.ToString(System.Globalization.CultureInfo.CurrentCulture);
+        SecondaryBox4.Text = result.MainNumber4.ToString(System.Globalization.CultureInfo.CurrentCulture);
+        SecondaryBox5.Text = result.MainNumber5.ToString(System.Globalization.CultureInfo.CurrentCulture);
+        SecondaryBox6.Text = result.MainNumber6.ToString(System.Globalization.CultureInfo.CurrentCulture);
+        SecondaryBox7.Text = result.BonusNumber.ToString(System.Globalization.CultureInfo.CurrentCulture);
 
         // Amounts stay plain digits in Add and Update so TryBuildEntry can parse them back.
         // "#,##0" adds group separators, e.g. 1234567 becomes "1,234,567" under en-US, which
         // Int32.TryParse rejects.
         if (NavigationState == SelectionModes.EditMode.Update || NavigationState == SelectionModes.EditMode.Add)
         {
-            TertiaryBox1.Text = result.GetFirstTertiary().ToString(System.Globalization.CultureInfo.CurrentCulture);
-            TertiaryBox2.Text = result.GetSecondTertiary().ToString(System.Globalization.CultureInfo.CurrentCulture);
-            TertiaryBox3.Text = result.GetThirdTertiary().ToString(System.Globalization.CultureInfo.CurrentCulture);
-            TertiaryBox4.Text = result.GetFourthTertiary().ToString(System.Globalization.CultureInfo.CurrentCulture);
+            TertiaryBox1.Text = result.FirstPrize.ToString(System.Globalization.CultureInfo.CurrentCulture);
+            TertiaryBox2.Text = result.SecondPrize.ToString(System.Globalization.CultureInfo.CurrentCulture);
+            TertiaryBox3.Text = result.ThirdPrize.ToString(System.Globalization.CultureInfo.CurrentCulture);
+            TertiaryBox4.Text = result.TotalSales.ToString(System.Globalization.CultureInfo.CurrentCulture);
             
             return;
         }
 
-        TertiaryBox1.Text = result.GetFirstTertiary().ToString("#,##0", System.Globalization.CultureInfo.CurrentCulture);
-        TertiaryBox2.Text = result.GetSecondTertiary().ToString("#,##0", System.Globalization.CultureInfo.CurrentCulture);
-        TertiaryBox3.Text = result.GetThirdTertiary().ToString("#,##0", System.Globalization.CultureInfo.CurrentCulture);
-        TertiaryBox4.Text = result.GetFourthTertiary().ToString("#,##0", System.Globalization.CultureInfo.CurrentCulture);
+        TertiaryBox1.Text = result.FirstPrize.ToString("#,##0", System.Globalization.CultureInfo.CurrentCulture);
+        TertiaryBox2.Text = result.SecondPrize.ToString("#,##0", System.Globalization.CultureInfo.CurrentCulture);
+        TertiaryBox3.Text = result.ThirdPrize.ToString("#,##0", System.Globalization.CultureInfo.CurrentCulture);
+        TertiaryBox4.Text = result.TotalSales.ToString("#,##0", System.Globalization.CultureInfo.CurrentCulture);
     }
 
     /// <summary>

@@ -157,8 +157,8 @@ internal sealed partial class EntryListForm : Form
                         Program.GetMainForm().GetLotoDatabase().AppendLoto(history);
                         // After an append, the editor's current index and record count both move
                         // to the new last round.
-                        hisPanel.SetCurrentIndex(Program.GetMainForm().GetLotoDatabase().GetLastRound());
                         hisPanel.SetRecordCount(Program.GetMainForm().GetLotoDatabase().GetLastRound());
+                        hisPanel.SetCurrentIndex(Program.GetMainForm().GetLotoDatabase().GetLastRound());
 
                         // The grid is refilled from memory before AutoScrollCSV writes the file
                         // and settings, so the grid shows the append even if Update() returns
@@ -294,7 +294,7 @@ internal sealed partial class EntryListForm : Form
     /// </summary>
     private void SetupHistoryDataGridView(PatternBook nums)
     {
-        if (nums != null && nums.GetCount() > 0)
+        if (nums != null && nums.GetDrawCount() > 0)
         {
             tHistory.Rows.Clear();
 
@@ -303,20 +303,20 @@ internal sealed partial class EntryListForm : Form
             {
                 lotoHistory = new List<object>();
 
-                lotoHistory.Add(item.GetNo());
-                lotoHistory.Add(item.GetDate());
-                lotoHistory.Add(item.GetNumber1());
-                lotoHistory.Add(item.GetNumber2());
-                lotoHistory.Add(item.GetNumber3());
-                lotoHistory.Add(item.GetNumber4());
-                lotoHistory.Add(item.GetNumber5());
-                lotoHistory.Add(item.GetNumber6());
-                lotoHistory.Add(item.GetBonus());
+                lotoHistory.Add(item.RoundNum);
+                lotoHistory.Add(item.WeekDay);
+                lotoHistory.Add(item.MainNumber1);
+                lotoHistory.Add(item.MainNumber2);
+                lotoHistory.Add(item.MainNumber3);
+                lotoHistory.Add(item.MainNumber4);
+                lotoHistory.Add(item.MainNumber5);
+                lotoHistory.Add(item.MainNumber6);
+                lotoHistory.Add(item.BonusNumber);
 
-                lotoHistory.Add(item.GetWinners1());
-                lotoHistory.Add(item.GetWinners2());
-                lotoHistory.Add(item.GetWinners3());
-                lotoHistory.Add(item.GetWinners4());
+                lotoHistory.Add(item.FirstPrize);
+                lotoHistory.Add(item.SecondPrize);
+                lotoHistory.Add(item.ThirdPrize);
+                lotoHistory.Add(item.TotalSales);
 
                 tHistory.Rows.Add(lotoHistory.ToArray());
             }
@@ -328,8 +328,8 @@ internal sealed partial class EntryListForm : Form
 
     /// <summary>
     /// Persists nothing when Update() returns false. Otherwise the database is saved and the main
-    /// form reloaded, and only then are the CSV path and GetActives() stored in the user settings.
-    /// An exception during the save therefore leaves the previous settings in place.
+    /// form reloaded, and only then are the history text and GetLatestRoundText() stored in the
+    /// user settings.
     /// </summary>
     private static void AutoScrollCSV()
     {
@@ -343,7 +343,7 @@ internal sealed partial class EntryListForm : Form
 
         string csvPath = Program.GetMainForm().GetLotoDatabase().TheHistoryCSV();
         Norvono.Library.Properties.Settings.Default.LastLotoDBCSV = csvPath;
-        Norvono.Library.Properties.Settings.Default.LastLotsRound = Program.GetMainForm().GetLotoDatabase().GetActives();
+        Norvono.Library.Properties.Settings.Default.LastLotsRound = Program.GetMainForm().GetLotoDatabase().GetLatestRoundText();
         Norvono.Library.Properties.Settings.Default.Save();
     }
 

@@ -5,12 +5,12 @@ internal sealed partial class ItemListControl : System.Windows.Forms.UserControl
 {
     private IEnumerable<int> ActiveItemIds()
     {
-        // Yields dlw() of each button whose dlv() is true, in button order.
+        // Yields GetNumericValue() of each button whose IsToggled() is true, in button order.
         foreach (var item in this.buttons)
         {
-            if (item.dlv())
+            if (item.IsToggled())
             {
-                yield return item.dlw();
+                yield return item.GetNumericValue();
             }
         }
     }
@@ -18,13 +18,13 @@ internal sealed partial class ItemListControl : System.Windows.Forms.UserControl
     /// <summary>
     /// Same walk as ActiveItemIds with the test inverted.
     /// </summary>
-    private IEnumerable<int> InactiveItemIds()
+    internal IEnumerable<int> InactiveItemIds()
     {
         foreach (var item in this.buttons)
         {
-            if (!item.dlv())
+            if (!item.IsToggled())
             {
-                yield return item.dlw();
+                yield return item.GetNumericValue();
             }
         }
     }

@@ -314,4 +314,9 @@ sealed class LocalizedResources
         object resource = GetResourceManager().GetObject(StringTable.bwm(686537077), resourceCulture);
         return ((System.Drawing.Bitmap)(resource));
     }
+
+    /// <summary>
+    /// Shown by EntryListForm when the editor's draw cannot be built from its boxes.
+    /// </summary>
+    internal const string Loto6InputErrComment = "入力内容に誤りがあります。回号、日付、数字、金額を確認してください。";
 }

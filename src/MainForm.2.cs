@@ -568,35 +568,35 @@ internal sealed partial class MainForm : Form
                 this.availableNumbers.Visible = false;
                 this.label72.Visible = false;
                 this.actionButton13.Visible = false;
-                this.availableNumbers.All_UnCheck();
+                this.availableNumbers.ToggleSelectedButtons();
                 this.entrustSlices = new int[0];
                 break;
             case 1:
                 this.availableNumbers.Visible = true;
                 this.label72.Visible = true;
                 this.actionButton13.Visible = true;
-                this.availableNumbers.All_UnCheck();
+                this.availableNumbers.ToggleSelectedButtons();
                 this.entrustSlices = new int[0];
                 break;
             case 2:
                 this.availableNumbers.Visible = true;
                 this.label72.Visible = true;
                 this.actionButton13.Visible = true;
-                this.availableNumbers.All_UnCheck();
+                this.availableNumbers.ToggleSelectedButtons();
                 this.entrustSlices = new int[0];
                 break;
             case 3:
                 this.availableNumbers.Visible = false;
                 this.label72.Visible = false;
                 this.actionButton13.Visible = false;
-                this.availableNumbers.All_UnCheck();
+                this.availableNumbers.ToggleSelectedButtons();
                 this.entrustSlices = new int[0];
                 break;
         }
         // The label depends on the panel visibility set above, so it must be updated after the
         // switch.
         this.UpdateCountLabel();
-        this.pickCount = this.panelHost.GetPickCount();
+        this.pickCount = this.panelHost.GetMode();
     }
 
     /// <summary>
@@ -619,21 +619,21 @@ internal sealed partial class MainForm : Form
         // whatever remains.
         if (this.panelHost.GetMode() == 1)
         {
-            if (this.availableNumbers.IsChecked(num))
+            if (this.availableNumbers.IsValueSelected(num))
             {
-                this.availableNumbers.UnCheck(num);
+                this.availableNumbers.DeselectValue(num);
                 this.entrustSlices = new int[0];
             }
         }
         else if (this.panelHost.GetMode() == 2)
         {
-            if (this.availableNumbers.IsChecked(num))
+            if (this.availableNumbers.IsValueSelected(num))
             {
-                this.availableNumbers.UnCheck(num);
-                this.entrustSlices = Enumerable.ToArray<int>(this.availableNumbers.Get_Check_Number());
+                this.availableNumbers.DeselectValue(num);
+                this.entrustSlices = Enumerable.ToArray<int>(this.availableNumbers.EnumerateSelectedValues());
             }
         }
-        this.pearSlices = Enumerable.ToArray<int>(this.pearCounts.Get_Check_Number());
+        this.pearSlices = Enumerable.ToArray<int>(this.pearCounts.EnumerateSelectedValues());
 
         this.UpdateCountLabel();
     }
@@ -651,13 +651,13 @@ internal sealed partial class MainForm : Form
             // and removes it from the chosen numbers.
             if (cb.IsToggled())
             {
-                if (this.pearCounts.IsChecked(num))
+                if (this.pearCounts.IsValueSelected(num))
                 {
-                    this.pearCounts.UnCheck(num);
-                    this.pearSlices = Enumerable.ToArray<int>(this.pearCounts.Get_Check_Number());
+                    this.pearCounts.DeselectValue(num);
+                    this.pearSlices = Enumerable.ToArray<int>(this.pearCounts.EnumerateSelectedValues());
                 }
-                this.availableNumbers.All_UnCheck();
-                this.availableNumbers.Check(num);
+                this.availableNumbers.ToggleSelectedButtons();
+                this.availableNumbers.SelectValue(num);
                 this.entrustSlices = new int[] { num };
             }
             else
@@ -671,36 +671,36 @@ internal sealed partial class MainForm : Form
             // once.
             if (this.entrustSlices.Length == 2 && cb.IsToggled())
             {
-                this.availableNumbers.UnCheck(num);
+                this.availableNumbers.DeselectValue(num);
                 return;
             }
             if (this.entrustSlices.Length == 2 && !cb.IsToggled())
             {
-                this.availableNumbers.UnCheck(num);
+                this.availableNumbers.DeselectValue(num);
             }
             else if (this.entrustSlices.Length == 1 && cb.IsToggled())
             {
-                if (this.pearCounts.IsChecked(num))
+                if (this.pearCounts.IsValueSelected(num))
                 {
-                    this.pearCounts.UnCheck(num);
-                    this.pearSlices = Enumerable.ToArray<int>(this.pearCounts.Get_Check_Number());
+                    this.pearCounts.DeselectValue(num);
+                    this.pearSlices = Enumerable.ToArray<int>(this.pearCounts.EnumerateSelectedValues());
                 }
-                this.availableNumbers.Check(num);
+                this.availableNumbers.SelectValue(num);
             }
             else if (this.entrustSlices.Length == 1 && !cb.IsToggled())
             {
-                this.availableNumbers.UnCheck(num);
+                this.availableNumbers.DeselectValue(num);
             }
             else if (this.entrustSlices.Length == 0 && cb.IsToggled())
             {
-                if (this.pearCounts.IsChecked(num))
+                if (this.pearCounts.IsValueSelected(num))
                 {
-                    this.pearCounts.UnCheck(num);
-                    this.pearSlices = Enumerable.ToArray<int>(this.pearCounts.Get_Check_Number());
+                    this.pearCounts.DeselectValue(num);
+                    this.pearSlices = Enumerable.ToArray<int>(this.pearCounts.EnumerateSelectedValues());
                 }
             }
             // The held set is re-read from the control so it matches what is shown.
-            this.entrustSlices = Enumerable.ToArray<int>(this.availableNumbers.Get_Check_Number());
+            this.entrustSlices = Enumerable.ToArray<int>(this.availableNumbers.EnumerateSelectedValues());
         }
         this.UpdateCountLabel();
     }
@@ -710,7 +710,7 @@ internal sealed partial class MainForm : Form
     /// </summary>
     private void OnClearRightClicked(object sender, EventArgs e)
     {
-        this.pearCounts.All_UnCheck();
+        this.pearCounts.ToggleSelectedButtons();
         this.pearSlices = new int[0];
         this.UpdateCountLabel();
     }
@@ -720,7 +720,7 @@ internal sealed partial class MainForm : Form
     /// </summary>
     private void OnClearLeftClicked(object sender, EventArgs e)
     {
-        this.availableNumbers.All_UnCheck();
+        this.availableNumbers.ToggleSelectedButtons();
         this.entrustSlices = new int[0];
         this.UpdateCountLabel();
     }
@@ -730,18 +730,18 @@ internal sealed partial class MainForm : Form
     /// </summary>
     private void OnInvertClicked(object sender, EventArgs e)
     {
-        this.pearSlices = Enumerable.ToArray<int>(this.pearCounts.Get_Check_Number());
+        this.pearSlices = Enumerable.ToArray<int>(this.pearCounts.EnumerateSelectedValues());
         // Held numbers are removed from the inverted set so no number ends up both chosen and
         // held. For example, with 1 and 2 chosen and 3 held, the result is the other 40 numbers.
-        int[] ai_temp = Enumerable.ToArray<int>(this.pearCounts.Get_Check_None_Number());
+        int[] ai_temp = Enumerable.ToArray<int>(this.pearCounts.InactiveItemIds());
         if (this.entrustSlices.Length > 0)
         {
             List<int> lai = new List<int>(ai_temp);
             ai_temp = Enumerable.ToArray<int>(Enumerable.Except<int>(lai, this.entrustSlices));
         }
-        this.pearCounts.All_UnCheck();
-        this.pearCounts.Check(ai_temp);
-        this.pearSlices = Enumerable.ToArray<int>(this.pearCounts.Get_Check_Number());
+        this.pearCounts.ToggleSelectedButtons();
+        this.pearCounts.SelectValues(ai_temp);
+        this.pearSlices = Enumerable.ToArray<int>(this.pearCounts.EnumerateSelectedValues());
         this.UpdateCountLabel();
     }
 
@@ -753,8 +753,8 @@ internal sealed partial class MainForm : Form
         // Convert.ToInt32 throws FormatException when the box text is not a number. The outer
         // caller handles nothing here.
         int red = Convert.ToInt32(this.numericInput02.Text, CultureInfo.CurrentCulture);
-        this.pearSlices = Enumerable.ToArray<int>(this.pearCounts.Get_Check_Number());
-        int[] ai_temp = Enumerable.ToArray<int>(this.pearCounts.Get_Check_None_Number());
+        this.pearSlices = Enumerable.ToArray<int>(this.pearCounts.EnumerateSelectedValues());
+        int[] ai_temp = Enumerable.ToArray<int>(this.pearCounts.InactiveItemIds());
         // Held numbers are excluded only while their panel is shown. In modes 0 and 3 the held set
         // is already empty.
         if (this.availableNumbers.Visible)
@@ -762,8 +762,8 @@ internal sealed partial class MainForm : Form
             ai_temp = Enumerable.ToArray<int>(Enumerable.Except<int>(ai_temp, this.entrustSlices));
         }
         this.pearSlices = this.dataSource.UpSetEnhacedX(this.pearSlices, ai_temp, red);
-        this.pearCounts.All_UnCheck();
-        this.pearCounts.Check(this.pearSlices);
+        this.pearCounts.ToggleSelectedButtons();
+        this.pearCounts.SelectValues(this.pearSlices);
         this.UpdateCountLabel();
     }
 
@@ -773,9 +773,9 @@ internal sealed partial class MainForm : Form
     private void OnShiftClicked(object sender, EventArgs e)
     {
         int red = Convert.ToInt32(this.numericInput03.Text, CultureInfo.CurrentCulture);
-        this.pearSlices = Enumerable.ToArray<int>(this.dataSource.UpSetEnhacedX(this.pearCounts.Get_Check_Number(), red));
-        this.pearCounts.All_UnCheck();
-        this.pearCounts.Check(this.pearSlices);
+        this.pearSlices = Enumerable.ToArray<int>(this.dataSource.UpSetEnhacedX(this.pearCounts.EnumerateSelectedValues(), red));
+        this.pearCounts.ToggleSelectedButtons();
+        this.pearCounts.SelectValues(this.pearSlices);
         this.UpdateCountLabel();
     }
 
@@ -785,7 +785,7 @@ internal sealed partial class MainForm : Form
     private void OnFillClicked(object sender, EventArgs e)
     {
         int red = Convert.ToInt32(this.numericInput04.Text, CultureInfo.CurrentCulture);
-        int[] used = Enumerable.ToArray<int>(Enumerable.Concat<int>(this.pearCounts.Get_Check_Number(), this.availableNumbers.Get_Check_Number()));
+        int[] used = Enumerable.ToArray<int>(Enumerable.Concat<int>(this.pearCounts.EnumerateSelectedValues(), this.availableNumbers.EnumerateSelectedValues()));
         // The count is capped so chosen, held and new numbers together never exceed 43. For
         // example, with 30 chosen, 5 held and 10 requested, only 8 are added.
         if (used.Length + red > 43)
@@ -793,8 +793,8 @@ internal sealed partial class MainForm : Form
             red = 43 - used.Length;
         }
         int[] picked = Norvono.Library.PressSystem.GenerateRandomNumbers(used, red);
-        this.pearCounts.Check(picked);
-        this.pearSlices = Enumerable.ToArray<int>(this.pearCounts.Get_Check_Number());
+        this.pearCounts.SelectValues(picked);
+        this.pearSlices = Enumerable.ToArray<int>(this.pearCounts.EnumerateSelectedValues());
         this.UpdateCountLabel();
     }
 
@@ -812,8 +812,8 @@ internal sealed partial class MainForm : Form
             pst = Enumerable.ToArray<int>(Enumerable.Except<int>(Every, this.entrustSlices));
         }
         // The numbers are added to the existing chosen set without clearing it first.
-        this.pearCounts.Check(pst);
-        this.pearSlices = Enumerable.ToArray<int>(this.pearCounts.Get_Check_Number());
+        this.pearCounts.SelectValues(pst);
+        this.pearSlices = Enumerable.ToArray<int>(this.pearCounts.EnumerateSelectedValues());
         this.UpdateCountLabel();
     }
     #endregion

@@ -179,9 +179,9 @@ internal sealed partial class MainForm : System.Windows.Forms.Form
             {
                 dataRecord.Dispose();
             }
-            if (api != null)
+            if (components != null)
             {
-                api.Dispose();
+                components.Dispose();
             }
         }
         base.Dispose(disposing);

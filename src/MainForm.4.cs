@@ -88,53 +88,53 @@ internal sealed partial class MainForm : Form
             return;
         }
         pickCount = pressCount;
-        panelHost.SetItemCount(pressCount);
-        pearCounts.ClearNumbers();
-        availableNumbers.ClearNumbers();
+        panelHost.SetMode(pressCount);
+        pearCounts.ToggleSelectedButtons();
+        availableNumbers.ToggleSelectedButtons();
 
         // Layout bands are as follows. Up to 10 picks use mode 0, 11 to 20 use mode 1, 21 to 39
         // use mode 2, and 40 and above use mode 3. Only the two middle bands show the axis list,
         // so 15 picks shows it and 40 does not.
         if (pressCount <= 10)
         {
-            panelHost.SetLayoutMode(0);
+            panelHost.SelectTab(0);
             label72.Visible = false;
             actionButton13.Visible = false;
             availableNumbers.Visible = false;
-            pearCounts.ShowNumbers(pressState.EnumerateSequence());
+            pearCounts.SelectValues(pressState.EnumerateSequence());
         }
         else if (10 < pressCount && pressCount < 21)
         {
-            panelHost.SetLayoutMode(1);
+            panelHost.SelectTab(1);
             label72.Visible = true;
             actionButton13.Visible = true;
             availableNumbers.Visible = true;
-            pearCounts.ShowNumbers(pressState.EnumerateSequence());
-            availableNumbers.ShowNumbers(pressState.EnumerateAxis());
+            pearCounts.SelectValues(pressState.EnumerateSequence());
+            availableNumbers.SelectValues(pressState.EnumerateAxis());
         }
         else if (21 <= pressCount && pressCount < 40)
         {
-            panelHost.SetLayoutMode(2);
+            panelHost.SelectTab(2);
             label72.Visible = true;
             actionButton13.Visible = true;
             availableNumbers.Visible = true;
-            pearCounts.ShowNumbers(pressState.EnumerateSequence());
-            availableNumbers.ShowNumbers(pressState.EnumerateAxis());
+            pearCounts.SelectValues(pressState.EnumerateSequence());
+            availableNumbers.SelectValues(pressState.EnumerateAxis());
         }
         else if (40 <= pressCount)
         {
-            panelHost.SetLayoutMode(3);
+            panelHost.SelectTab(3);
             label72.Visible = false;
             actionButton13.Visible = false;
             availableNumbers.Visible = false;
-            pearCounts.ShowNumbers(pressState.EnumerateSequence());
+            pearCounts.SelectValues(pressState.EnumerateSequence());
         }
 
         // Both slices are captured whether or not the axis list is visible.
         pearSlices = pressState.EnumerateSequence().ToArray();
         entrustSlices = pressState.EnumerateAxis().ToArray();
         UpdateCountLabel();
-        panelHost.SelectCount(pressCount);
+        panelHost.SelectRadioForMode(pressCount);
         rangeList = pressState.GetAppliedNumbers();
 
         notesBox.Text = String.Empty;
@@ -228,10 +228,10 @@ internal sealed partial class MainForm : Form
         // A file with no non-empty rows arrives here with an empty collection and clears the
         // current set.
         rangeList = numbersCollection;
-        pearCounts.ClearNumbers();
-        availableNumbers.ClearNumbers();
+        pearCounts.ToggleSelectedButtons();
+        availableNumbers.ToggleSelectedButtons();
         UpdateCountLabel();
-        panelHost.SelectCount(0);
+        panelHost.SetMode(0);
         pressState.SetAppliedNumbers(rangeList);
 
         notesBox.Text = String.Empty;
@@ -467,7 +467,7 @@ internal sealed partial class MainForm : Form
                 lotsround = GetLotoDatabase().GetLatestRoundText();
                 Settings.Default.LastLotsRound = lotsround;
             }
-            string rd = TextUtils.SplitEntries(TextUtils.ReadLines(lotsround, Settings.Default.UseProxyUppDate));
+            string rd = TextUtils.JoinDistinct(TextUtils.ReadLines(lotsround, Settings.Default.UseProxyUppDate));
             // An empty result means no restart is done; only a notice is shown.
             if (!String.IsNullOrEmpty(rd))
             {
@@ -538,14 +538,14 @@ internal sealed partial class MainForm : Form
     {
         using (var anotherForm = new ActivationForm())
         {
-            anotherForm.SetActivationState(panelHost.IsActivated());
+            anotherForm.SetActivationState(panelHost.GetReadOnly());
             anotherForm.ShowDialog();
         }
     }
 
     private void OnSettingsClick(object sender, EventArgs e)
     {
-        using (var anotherForm = new SettingsDialog())
+        using (var anotherForm = new PrintSettingsForm())
         {
             anotherForm.ShowDialog();
         }
@@ -563,8 +563,8 @@ internal sealed partial class MainForm : Form
             dataRecord.ReleaseResources();
         }
         dataRecord = new BitmapSequences(dataSource);
-        modeSwitcher.SetView(dataRecord);
-        modeSwitcher.SetView(SelectionModes.ViewMode.Sequence);
+        modeSwitcher.SetBitmaps(dataRecord);
+        modeSwitcher.SetNumbers(SelectionModes.ViewMode.Sequence);
     }
 
     private void ConfigureGrids()

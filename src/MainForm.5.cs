@@ -262,52 +262,52 @@ internal sealed partial class MainForm : Form
 
     private void SelectMode1(object sender, System.EventArgs e)
     {
-        modeSwitcher.xm(SelectionModes.ViewMode.Loto6);
+        modeSwitcher.SetNumbers(SelectionModes.ViewMode.Loto6);
     }
 
     private void SelectMode2(object sender, System.EventArgs e)
     {
-        modeSwitcher.xm(SelectionModes.ViewMode.Loto6Bonus);
+        modeSwitcher.SetNumbers(SelectionModes.ViewMode.Loto6Bonus);
     }
 
     private void SelectMode3(object sender, System.EventArgs e)
     {
-        modeSwitcher.xm(SelectionModes.ViewMode.Miniloto);
+        modeSwitcher.SetNumbers(SelectionModes.ViewMode.Miniloto);
     }
 
     private void SelectMode4(object sender, System.EventArgs e)
     {
-        modeSwitcher.xm(SelectionModes.ViewMode.MinilotoMarkcard);
+        modeSwitcher.SetNumbers(SelectionModes.ViewMode.MinilotoMarkcard);
     }
 
     private void SelectMode5(object sender, System.EventArgs e)
     {
-        modeSwitcher.xm(SelectionModes.ViewMode.Loto5);
+        modeSwitcher.SetNumbers(SelectionModes.ViewMode.Loto5);
     }
 
     private void SelectMode6(object sender, System.EventArgs e)
     {
-        modeSwitcher.xm(SelectionModes.ViewMode.Loto5Markcard);
+        modeSwitcher.SetNumbers(SelectionModes.ViewMode.Loto5Markcard);
     }
 
     private void SelectMode7(object sender, System.EventArgs e)
     {
-        modeSwitcher.xm(SelectionModes.ViewMode.Numbers3);
+        modeSwitcher.SetNumbers(SelectionModes.ViewMode.Numbers3);
     }
 
     private void SelectMode8(object sender, System.EventArgs e)
     {
-        modeSwitcher.xm(SelectionModes.ViewMode.Numbers3Markcard);
+        modeSwitcher.SetNumbers(SelectionModes.ViewMode.Numbers3Markcard);
     }
 
     private void SelectMode9(object sender, System.EventArgs e)
     {
-        modeSwitcher.xm(SelectionModes.ViewMode.Numbers4);
+        modeSwitcher.SetNumbers(SelectionModes.ViewMode.Numbers4);
     }
 
     private void SelectMode10(object sender, System.EventArgs e)
     {
-        modeSwitcher.xm(SelectionModes.ViewMode.Numbers4Markcard);
+        modeSwitcher.SetNumbers(SelectionModes.ViewMode.Numbers4Markcard);
     }
 
     private void RefreshActiveTab(object sender, System.EventArgs e)
@@ -824,10 +824,10 @@ internal sealed partial class MainForm : Form
         Properties.Settings.Default.CombiRandomCount = numericInput04.Value;
         Properties.Settings.Default.CombiEntrustCount = entrustCountBox.Value;
 
-        // flag02 stays true only while bpe returns true.
+        // flag02 stays true only while ResetGrid returns true.
         if (this.flag02)
         {
-            this.flag02 = this.printOptions.bpe();
+            this.flag02 = this.printOptions.ResetGrid();
         }
 
         System.Drawing.Point re = Properties.Settings.Default.MainFormMyLocation;
@@ -854,6 +854,34 @@ internal sealed partial class MainForm : Form
     {
         private int sortColumn;
 
+        /// <summary>
+        /// Sets the column the next Sort orders by.
+        /// </summary>
+        internal void bbt(int column)
+        {
+            this.sortColumn = column;
+        }
+
+        // Counts in the sort column, largest first.
+        private int bbt(DataGridViewRow dgvRow1, DataGridViewRow dgvRow2)
+        {
+            return Convert.ToInt32(dgvRow2.Cells[this.sortColumn].Value).CompareTo(Convert.ToInt32(dgvRow1.Cells[this.sortColumn].Value));
+        }
+
+        // Column 18 as decimal values, largest first.
+        private int bbu(DataGridViewRow dgvRow1, DataGridViewRow dgvRow2)
+        {
+            return Convert.ToDouble(dgvRow2.Cells[18].Value).CompareTo(Convert.ToDouble(dgvRow1.Cells[18].Value));
+        }
+
+        // Column 17 by the mark rank FormatHighlightColumn paints (the separate text is 17),
+        // highest first.
+        private static int dlt(DataGridViewRow dgvRow1, DataGridViewRow dgvRow2)
+        {
+            Func<object, int> rank = value => Convert.ToString(value) == StringTable.bwm(686525045) ? 17 : GetMarkIndex(Convert.ToString(value), 17);
+            return rank(dgvRow2.Cells[17].Value).CompareTo(rank(dgvRow1.Cells[17].Value));
+        }
+
         public int Compare(object e, object ay)
         {
             // Both arguments must be DataGridViewRow, otherwise the cast throws
@@ -877,6 +905,26 @@ internal sealed partial class MainForm : Form
     private sealed partial class RollRowComparer : IComparer
     {
         private int sortColumn;
+
+        /// <summary>
+        /// Sets the column the next Sort orders by.
+        /// </summary>
+        internal void bbw(int column)
+        {
+            this.sortColumn = column;
+        }
+
+        // Column 0 holds the row number: back to the filled order.
+        private int bbw(DataGridViewRow dgvRow1, DataGridViewRow dgvRow2)
+        {
+            return Convert.ToInt32(dgvRow1.Cells[0].Value).CompareTo(Convert.ToInt32(dgvRow2.Cells[0].Value));
+        }
+
+        // Values in the sort column, largest first.
+        private int dlu(DataGridViewRow dgvRow1, DataGridViewRow dgvRow2)
+        {
+            return Convert.ToDouble(dgvRow2.Cells[this.sortColumn].Value).CompareTo(Convert.ToDouble(dgvRow1.Cells[this.sortColumn].Value));
+        }
 
         public int Compare(object e, object ay)
         {

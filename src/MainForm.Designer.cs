@@ -4474,8 +4474,9 @@ internal sealed partial class MainForm : System.Windows.Forms.Form
 		this.Controls.Add(tabControl05);
 		this.Controls.Add(statusStrip);
 		this.Controls.Add(menuStrip);
-		this.DataBindings.Add(new System.Windows.Forms.Binding(StringTable.bwm(686523450), Norvono.Library.Properties.Settings.Default, StringTable.bwm(686523403), true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-		this.DataBindings.Add(new System.Windows.Forms.Binding(StringTable.bwm(686523414), Norvono.Library.Properties.Settings.Default, StringTable.bwm(686524389), true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+		// Left out (see README): the bound property names are hidden strings, and a placeholder name makes Binding throw.
+		//this.DataBindings.Add(new System.Windows.Forms.Binding(StringTable.bwm(686523450), Norvono.Library.Properties.Settings.Default, StringTable.bwm(686523403), true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+		//this.DataBindings.Add(new System.Windows.Forms.Binding(StringTable.bwm(686523414), Norvono.Library.Properties.Settings.Default, StringTable.bwm(686524389), true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 		Icon = (System.Drawing.Icon)resources.GetObject(StringTable.bwm(686524366));
 		Location = Norvono.Library.Properties.Settings.Default.MainFormMyLocation;
 		MainMenuStrip = menuStrip;

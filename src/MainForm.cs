@@ -901,11 +901,11 @@ internal sealed partial class MainForm : Form
 
     private void UpdateMainText()
     {
-        // The report is built only when dif() exceeds 100, that is at 101 or more, and only when
-        // there are lines.
+        // The report is built only when GetDrawCount() exceeds 100, that is at 101 or more, and
+        // only when there are lines.
         int six = 100;
         notesBox.Text = string.Empty;
-        if (this.rangeList.Any() && this.dataSource.dif() > six)
+        if (this.rangeList.Any() && this.dataSource.GetDrawCount() > six)
         {
             notesBox.Text = this.pressState.BuildReport(this.dataSource, six);
             return;

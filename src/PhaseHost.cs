@@ -113,6 +113,18 @@ internal sealed class PhaseHost {
     }
     internal int TotalValue => _TotalValue; 
     #endregion
+    /// <summary>
+    /// Yields the six main numbers without the bonus number.
+    /// </summary>
+    internal IEnumerable<int> DrawNumbers() {
+        return new int[] { this._MainNumber1, this._MainNumber2, this._MainNumber3, this._MainNumber4, this._MainNumber5, this._MainNumber6 };
+    }
+    /// <summary>
+    /// Yields the prize amounts from the top tier down: first, second, third.
+    /// </summary>
+    internal IEnumerable<int> DrawNumbersBsc() {
+        return new int[] { this._FirstPrize, this._SecondPrize, this._ThirdPrize };
+    }
     public override string ToString() {
         return String.Format(System.Globalization.CultureInfo.CurrentCulture, "{0}回（{1}）：{2}-{3}-{4}-{5}-{6}-{7} ボーナス:{8} 一等賞{9} 二等賞{10} 三等賞{11} 売上{12}", this.ResultDateStr, this.WeekDay, this.MainNumber1, this.MainNumber2, this.MainNumber3, this.MainNumber4, this.MainNumber5, this.MainNumber6, this.BonusNumber, this.FirstPrize, this.SecondPrize, this.ThirdPrize, this.TotalSales);
     }

@@ -38,7 +38,7 @@ internal sealed class PrintOptions : System.Windows.Forms.Form {
         // must stay after totalCount is read. A stored count outside 50 to 500 makes this
         // assignment throw.
         numericViewCount.Value = viewCount;
-        totalCount = Program.GetMainForm().dlj().dif();
+        totalCount = Program.GetMainForm().GetLotoDatabase().GetDrawCount();
         // With fewer draws than viewCount this goes negative. Skip treats a negative count as
         // zero, so every draw is listed.
         startIndex = totalCount - viewCount;
@@ -72,7 +72,7 @@ internal sealed class PrintOptions : System.Windows.Forms.Form {
                 StringTable.bwm(686546047),
                 },
                     new[] { 37, 37, 37, 37, 37, 37, 37, 37, 37, 37, 37, 37, 37 }
-                    , startIndex, Program.GetMainForm().dlj().dic().Skip(startIndex)
+                    , startIndex, Program.GetMainForm().GetLotoDatabase().dic().Skip(startIndex)
                     );
         }
         catch(Exception ex) {
@@ -146,7 +146,7 @@ internal sealed class PrintOptions : System.Windows.Forms.Form {
             StringTable.bwm(686546047),
             },
             new[] { 37, 37, 37, 37, 37, 37, 37, 37, 37, 37, 37, 37, 37 }
-            , startIndex, Program.GetMainForm().dlj().dic().Skip(startIndex)
+            , startIndex, Program.GetMainForm().GetLotoDatabase().dic().Skip(startIndex)
             );
     }
 
@@ -165,7 +165,7 @@ internal sealed class PrintOptions : System.Windows.Forms.Form {
             StringTable.bwm(686530531),
            },
             new[] { 40, 40, 40, 40, 40, 40, 40, 40, 40, 40, 40, 40 }
-            , startIndex, Program.GetMainForm().dlj().did().Skip(startIndex));
+            , startIndex, Program.GetMainForm().GetLotoDatabase().did().Skip(startIndex));
     }
 
     private void RadioTenValues_CheckedChanged(object sender, EventArgs e) {
@@ -180,7 +180,7 @@ internal sealed class PrintOptions : System.Windows.Forms.Form {
             StringTable.bwm(686546957),
             StringTable.bwm(686551526),},
             new[] { 48, 48, 48, 48, 48, 48, 48, 48, 48, 48 }
-            , startIndex, Program.GetMainForm().dlj().dhx().Skip(startIndex));
+            , startIndex, Program.GetMainForm().GetLotoDatabase().dhx().Skip(startIndex));
     }
 
     private void RadioRangeBuckets_CheckedChanged(object sender, EventArgs e) {
@@ -198,7 +198,7 @@ internal sealed class PrintOptions : System.Windows.Forms.Form {
             , StringTable.bwm(686537541),
             StringTable.bwm(686530398),},
             new[] { 37, 37, 37, 37, 37, 37, 37, 37, 37, 37, 37, 37, 37 }
-            , startIndex, Program.GetMainForm().dlj().dil().Skip(startIndex));
+            , startIndex, Program.GetMainForm().GetLotoDatabase().dil().Skip(startIndex));
     }
 
     private void RadioFourValues_CheckedChanged(object sender, EventArgs e) {
@@ -206,7 +206,7 @@ internal sealed class PrintOptions : System.Windows.Forms.Form {
         },
             new[] { 120, 120, 120, 120
             }
-            , startIndex, Program.GetMainForm().dlj().dhv().Skip(startIndex));
+            , startIndex, Program.GetMainForm().GetLotoDatabase().dhv().Skip(startIndex));
     }
 
     private void RadioSevenValues_CheckedChanged(object sender, EventArgs e) {
@@ -214,7 +214,7 @@ internal sealed class PrintOptions : System.Windows.Forms.Form {
         },
                     new[] { 68, 68, 68, 68, 68, 68, 68
         }
-            , startIndex, Program.GetMainForm().dlj().dhw().Skip(startIndex));
+            , startIndex, Program.GetMainForm().GetLotoDatabase().dhw().Skip(startIndex));
     }
 
     private void RadioButtonSequence_CheckedChanged(object sender, EventArgs e) {
@@ -232,7 +232,7 @@ internal sealed class PrintOptions : System.Windows.Forms.Form {
         },
                 new[] { 43, 43, 43, 43, 43, 43, 43,
             43, 43, 43, 43}
-            , startIndex, Program.GetMainForm().dlj().dhs().Skip(startIndex));
+            , startIndex, Program.GetMainForm().GetLotoDatabase().dhs().Skip(startIndex));
     }
 
     private void RadioArray_CheckedChanged(object sender, EventArgs e) {
@@ -240,7 +240,7 @@ internal sealed class PrintOptions : System.Windows.Forms.Form {
         },
                     new[] { 68, 68, 68, 68, 68, 68, 68
         }
-            , startIndex, Program.GetMainForm().dlj().dhr().Skip(startIndex));
+            , startIndex, Program.GetMainForm().GetLotoDatabase().dhr().Skip(startIndex));
     }
 
     private void RadioGrouped_CheckedChanged(object sender, EventArgs e) {
@@ -248,7 +248,7 @@ internal sealed class PrintOptions : System.Windows.Forms.Form {
         },
                     new[] { 68, 68, 68, 68, 68, 68, 68
         }
-            , startIndex, Program.GetMainForm().dlj().jb().Skip(startIndex));
+            , startIndex, Program.GetMainForm().GetLotoDatabase().jb().Skip(startIndex));
     }
 
     /// <summary>
@@ -286,7 +286,7 @@ internal sealed class PrintOptions : System.Windows.Forms.Form {
         grid.Columns.AddRange((DataGridViewColumn[])columns.ToArray());
 
         // データバインド
-        int length = rows.First().Length(), index = 0;
+        int length = rows.First().Length, index = 0;
         // The cell count comes from the first row. A later row yielding more values overruns
         // cells, while fewer leave null cells that CellFormatting skips.
         foreach(var row in rows) {
@@ -330,7 +330,7 @@ internal sealed class PrintOptions : System.Windows.Forms.Form {
         dataGridView.Columns.Clear();
         dataGridView.DataSource = null;
         dataGridView.Rows.Clear();
-        Program.GetMainForm().atf();
+        Program.GetMainForm().OnTimerFormClosed();
         Norvono.Library.Properties.Settings.Default.DataGridFormViewCount = viewCount;
         Norvono.Library.Properties.Settings.Default.Save();
         // ExceptionHandlerの必要ない。

@@ -7,7 +7,7 @@ internal static partial class PrintUtilities
     /// Yields one rectangle array per slip, up to five lines of six marks each; lineIndex carries
     /// on across slips.
     /// </summary>
-    public static IEnumerable<Rectangle[]> MarkRectangles(List<List<int>> lines, int offsetX, int offsetY)
+    public static IEnumerable<Rectangle[]> MarkRectangles(IList<int[]> lines, int offsetX, int offsetY)
     {
         int marksPerLine = 6;
         int linesPerSheet = 5;
@@ -86,7 +86,7 @@ internal static partial class PrintUtilities
     /// The same slip turned a quarter: offsetY feeds X and offsetX feeds Y, rows step leftwards,
     /// and marks are 15 wide by 6 high.
     /// </summary>
-    public static IEnumerable<Rectangle[]> ColumnRectangles(List<List<int>> lines, int offsetX, int offsetY)
+    public static IEnumerable<Rectangle[]> ColumnRectangles(IList<int[]> lines, int offsetX, int offsetY)
     {
         int marksPerLine = 6;
         int linesPerSheet = 5;

@@ -1,23 +1,13 @@
 static partial class PrintUtilities
 {
-    internal static System.Collections.Generic.IEnumerable<System.Drawing.Rectangle[]> GetRectangleBatches(System.Collections.Generic.IList<int[]> selections, int startIndex, int count)
+    internal static System.Collections.Generic.IEnumerable<System.Drawing.Rectangle[]> GetRectangleBatches(System.Collections.Generic.IList<int[]> selections, int offsetX, int offsetY)
     {
-        // The inputs are set on the returned object's fields and it is handed back without being
-        // enumerated here.
-        PrintUtilities.MarkRectangles iterator = new PrintUtilities.MarkRectangles(-2);
-        iterator.brw = selections;
-        iterator.bry = startIndex;
-        iterator.bsa = count;
-        return iterator;
+        return PrintUtilities.MarkRectangles(selections, offsetX, offsetY);
     }
 
-    internal static System.Collections.Generic.IEnumerable<System.Drawing.Rectangle[]> GetRectangleSequence(System.Collections.Generic.IList<int[]> selections, int startIndex, int count)
+    internal static System.Collections.Generic.IEnumerable<System.Drawing.Rectangle[]> GetRectangleSequence(System.Collections.Generic.IList<int[]> selections, int offsetX, int offsetY)
     {
-        PrintUtilities.ColumnRectangles iterator = new PrintUtilities.ColumnRectangles(-2);
-        iterator.bsv = selections;
-        iterator.bsx = startIndex;
-        iterator.bsz = count;
-        return iterator;
+        return PrintUtilities.ColumnRectangles(selections, offsetX, offsetY);
     }
 
     /// <summary>

@@ -26,20 +26,20 @@ internal sealed class ResultsForm : System.Windows.Forms.Form {
     }
     private void LoadResults() {
         try {
-            resultsView.xm(source);
-            resultsView.xm(1);
+            resultsView.SetBitmaps(source);
+            resultsView.SetNumbers(1);
         } catch (System.Exception) {
             MessageBoxHelper.ShowStop(StringTable.bwm(686536755));
         }
     }
     private void ButtonPrevious_Click(object sender, System.EventArgs e) {
-        resultsView.dks();
+        resultsView.Decrement();
     }
     private void ButtonNext_Click(object sender, System.EventArgs e) {
-        resultsView.xn();
+        resultsView.Increment();
     }
     private void ResultsForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e) {
-        Program.GetMainForm().ate();
+        Program.GetMainForm().OnResultsFormClosed();
     }
     protected override void Dispose(bool disposing) {
         if (disposing && components != null) {

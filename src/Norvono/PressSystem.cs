@@ -8,7 +8,6 @@ using System.Windows.Forms;
 namespace Norvono
 {
 	namespace Library{
-		[Serializable()]
 		internal sealed partial class PressSystem{
 			/// <summary>
 			/// Fills the shared pattern table with 127 fixed six-slot rows. Each row holds the

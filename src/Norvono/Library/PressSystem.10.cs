@@ -334,17 +334,17 @@ namespace Norvono.Library
             }
 
             sBuilder.Append("\r\n仢]S\r\n");
-            sBuilder.AppendFormat(CultureInfo.CurrentCulture, "此RReρ%5ld\r\n", ret[0]);
-            sBuilder.AppendFormat(CultureInfo.CurrentCulture, "此KReρ%5ld\r\n", ret[1]);
-            sBuilder.AppendFormat(CultureInfo.CurrentCulture, "此GReρ%5ld\r\n", ret[2]);
-            sBuilder.AppendFormat(CultureInfo.CurrentCulture, "此MReρ%5ld\r\n", ret[3]);
-            sBuilder.AppendFormat(CultureInfo.CurrentCulture, "此GReρ%5ld\r\n", ret[4]);
-            sBuilder.AppendFormat(CultureInfo.CurrentCulture, "獢盜HReは%5ld\r\n", ret[5]);
-            sBuilder.AppendFormat(CultureInfo.CurrentCulture, "苭GReは%5ld\r\n", ret[6]);
-            sBuilder.AppendFormat(CultureInfo.CurrentCulture, "辦．諘皏蝬J殎芘%6ld/%3ld\r\n", ret[7], applyCount);
-            sBuilder.AppendFormat(CultureInfo.CurrentCulture, "虯螓挒柲娸瀾x%6ld\r\n", ret[8]);
-            sBuilder.AppendFormat(CultureInfo.CurrentCulture, "虯j蟬虯娸瀾x%6ld\r\n", ret[9]);
-            sBuilder.AppendFormat(CultureInfo.CurrentCulture, "螓挒螓挰(虯j蟬) ÷ 虯螓挒 x 100㎗%4ld\r\n    ================\r\n", ret[10]);
+            sBuilder.AppendFormat(CultureInfo.CurrentCulture, "此RReρ{0,5}\r\n", ret[0]);
+            sBuilder.AppendFormat(CultureInfo.CurrentCulture, "此KReρ{0,5}\r\n", ret[1]);
+            sBuilder.AppendFormat(CultureInfo.CurrentCulture, "此GReρ{0,5}\r\n", ret[2]);
+            sBuilder.AppendFormat(CultureInfo.CurrentCulture, "此MReρ{0,5}\r\n", ret[3]);
+            sBuilder.AppendFormat(CultureInfo.CurrentCulture, "此GReρ{0,5}\r\n", ret[4]);
+            sBuilder.AppendFormat(CultureInfo.CurrentCulture, "獢盜HReは{0,5}\r\n", ret[5]);
+            sBuilder.AppendFormat(CultureInfo.CurrentCulture, "苭GReは{0,5}\r\n", ret[6]);
+            sBuilder.AppendFormat(CultureInfo.CurrentCulture, "辦．諘皏蝬J殎芘{0,6}/{1,3}\r\n", ret[7], applyCount);
+            sBuilder.AppendFormat(CultureInfo.CurrentCulture, "虯螓挒柲娸瀾x{0,6}\r\n", ret[8]);
+            sBuilder.AppendFormat(CultureInfo.CurrentCulture, "虯j蟬虯娸瀾x{0,6}\r\n", ret[9]);
+            sBuilder.AppendFormat(CultureInfo.CurrentCulture, "螓挒螓挰(虯j蟬) ÷ 虯螓挒 x 100㎗{0,4}\r\n    ================\r\n", ret[10]);
 
             return sBuilder.ToString();
         }

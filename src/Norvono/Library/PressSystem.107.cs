@@ -32,7 +32,7 @@ namespace Norvono.Library
             // Cell23 unused so far.
             int[] numArray2 = new int[] { this.cpi, this.cpo, this.cpp, this.cpq, this.cpr, this.cps };
             patterns.Add(numArray2);
-            int[] numArray3 = new int[] { this.cpi, this.cpt, this.PressCell13, this.cpv, this.cpw, this.cpx };
+            int[] numArray3 = new int[] { this.cpi, this.cpt, this.cpu, this.cpv, this.cpw, this.cpx };
             patterns.Add(numArray3);
             int[] numArray4 = new int[] { this.cpi, this.cpy, this.cpz, this.PressCell19, this.PressCell20, this.PressCell21 };
             patterns.Add(numArray4);
@@ -41,7 +41,7 @@ namespace Norvono.Library
             // and Cell22, two of the three fields those rows left out.
             int[] numArray5 = new int[] { this.cpj, this.cpo, this.cpt, this.cpy, this.PressCell22, this.Cell22 };
             patterns.Add(numArray5);
-            int[] numArray6 = new int[] { this.cpk, this.cpp, this.PressCell13, this.cpz, this.PressCell22, this.Cell23 };
+            int[] numArray6 = new int[] { this.cpk, this.cpp, this.cpu, this.cpz, this.PressCell22, this.Cell23 };
             patterns.Add(numArray6);
             int[] numArray7 = new int[] { this.cpl, this.cpq, this.cpv, this.PressCell19, this.Cell22, this.Cell23 };
             patterns.Add(numArray7);
@@ -53,9 +53,9 @@ namespace Norvono.Library
             patterns.Add(numArray10);
             int[] numArray11 = new int[] { this.cpn, this.cpq, this.cpr, this.cpt, this.cpx, this.cpz };
             patterns.Add(numArray11);
-            int[] numArray12 = new int[] { this.cpn, this.cps, this.PressCell13, this.cpv, this.cpy, this.PressCell20 };
+            int[] numArray12 = new int[] { this.cpn, this.cps, this.cpu, this.cpv, this.cpy, this.PressCell20 };
             patterns.Add(numArray12);
-            int[] numArray13 = new int[] { this.cpl, this.cpm, this.cpr, this.PressCell13, this.PressCell19, this.PressCell22 };
+            int[] numArray13 = new int[] { this.cpl, this.cpm, this.cpr, this.cpu, this.PressCell19, this.PressCell22 };
             patterns.Add(numArray13);
             int[] numArray14 = new int[] { this.cpj, this.cpk, this.cpo, this.cpx, this.PressCell19, this.PressCell20 };
             patterns.Add(numArray14);
@@ -75,21 +75,21 @@ namespace Norvono.Library
             patterns.Add(numArray21);
             int[] numArray22 = new int[] { this.cpk, this.cpn, this.cpt, this.PressCell19, this.PressCell21, this.Cell23 };
             patterns.Add(numArray22);
-            int[] numArray23 = new int[] { this.cpj, this.cpr, this.PressCell13, this.cpz, this.PressCell21, this.Cell22 };
+            int[] numArray23 = new int[] { this.cpj, this.cpr, this.cpu, this.cpz, this.PressCell21, this.Cell22 };
             patterns.Add(numArray23);
-            int[] numArray24 = new int[] { this.cpk, this.cpo, this.cpq, this.PressCell13, this.cpw, this.cpy };
+            int[] numArray24 = new int[] { this.cpk, this.cpo, this.cpq, this.cpu, this.cpw, this.cpy };
             patterns.Add(numArray24);
             int[] numArray25 = new int[] { this.cpk, this.cpl, this.cpr, this.cps, this.cpt, this.cpv };
             patterns.Add(numArray25);
             int[] numArray26 = new int[] { this.cpi, this.cpp, this.cpx, this.PressCell19, this.Cell22, this.Cell23 };
             patterns.Add(numArray26);
-            int[] numArray27 = new int[] { this.cpl, this.cpo, this.PressCell13, this.cpz, this.PressCell20, this.Cell22 };
+            int[] numArray27 = new int[] { this.cpl, this.cpo, this.cpu, this.cpz, this.PressCell20, this.Cell22 };
             patterns.Add(numArray27);
-            int[] numArray28 = new int[] { this.cpi, this.cpq, this.cps, this.PressCell13, this.PressCell21, this.Cell23 };
+            int[] numArray28 = new int[] { this.cpi, this.cpq, this.cps, this.cpu, this.PressCell21, this.Cell23 };
             patterns.Add(numArray28);
             int[] numArray29 = new int[] { this.cpm, this.cpn, this.cpo, this.cpv, this.PressCell19, this.PressCell22 };
             patterns.Add(numArray29);
-            int[] numArray30 = new int[] { this.cpj, this.cpn, this.cpp, this.PressCell13, this.cpx, this.cpy };
+            int[] numArray30 = new int[] { this.cpj, this.cpn, this.cpp, this.cpu, this.cpx, this.cpy };
             patterns.Add(numArray30);
             int[] numArray31 = new int[] { this.cpm, this.cpq, this.cpw, this.cpx, this.cpz, this.PressCell22 };
             patterns.Add(numArray31);
@@ -103,7 +103,7 @@ namespace Norvono.Library
             patterns.Add(numArray35);
             int[] numArray36 = new int[] { this.cpi, this.cpj, this.cpl, this.cpv, this.cpw, this.cpz };
             patterns.Add(numArray36);
-            int[] numArray37 = new int[] { this.cpj, this.cpo, this.cps, this.cpt, this.PressCell13, this.Cell23 };
+            int[] numArray37 = new int[] { this.cpj, this.cpo, this.cps, this.cpt, this.cpu, this.Cell23 };
             patterns.Add(numArray37);
             int[] numArray38 = new int[] { this.cpj, this.cpn, this.cpq, this.cpr, this.cpy, this.PressCell19 };
             patterns.Add(numArray38);
@@ -113,7 +113,7 @@ namespace Norvono.Library
             patterns.Add(numArray40);
             int[] numArray41 = new int[] { this.cpi, this.cpn, this.cpo, this.cpr, this.PressCell22, this.Cell23 };
             patterns.Add(numArray41);
-            int[] numArray42 = new int[] { this.cpm, this.cpq, this.cpt, this.PressCell13, this.PressCell19, this.Cell22 };
+            int[] numArray42 = new int[] { this.cpm, this.cpq, this.cpt, this.cpu, this.PressCell19, this.Cell22 };
             patterns.Add(numArray42);
             int[] numArray43 = new int[] { this.cpk, this.cpl, this.cpw, this.cpx, this.cpy, this.PressCell21 };
             patterns.Add(numArray43);
@@ -127,11 +127,11 @@ namespace Norvono.Library
             patterns.Add(numArray47);
             int[] numArray48 = new int[] { this.cpi, this.cpl, this.cpp, this.cpt, this.cpx, this.cpy };
             patterns.Add(numArray48);
-            int[] numArray49 = new int[] { this.cps, this.PressCell13, this.cpw, this.PressCell19, this.PressCell21, this.PressCell22 };
+            int[] numArray49 = new int[] { this.cps, this.cpu, this.cpw, this.PressCell19, this.PressCell21, this.PressCell22 };
             patterns.Add(numArray49);
-            int[] numArray50 = new int[] { this.cpk, this.cpr, this.PressCell13, this.cpv, this.cpx, this.PressCell22 };
+            int[] numArray50 = new int[] { this.cpk, this.cpr, this.cpu, this.cpv, this.cpx, this.PressCell22 };
             patterns.Add(numArray50);
-            int[] numArray51 = new int[] { this.cpm, this.cpn, this.cpp, this.PressCell13, this.cpz, this.PressCell20 };
+            int[] numArray51 = new int[] { this.cpm, this.cpn, this.cpp, this.cpu, this.cpz, this.PressCell20 };
             patterns.Add(numArray51);
             int[] numArray52 = new int[] { this.cpi, this.cpm, this.cpo, this.cpv, this.PressCell21, this.Cell22 };
             patterns.Add(numArray52);
@@ -151,7 +151,7 @@ namespace Norvono.Library
             patterns.Add(numArray59);
             int[] numArray60 = new int[] { this.cpl, this.cpr, this.cps, this.cpy, this.PressCell21, this.Cell22 };
             patterns.Add(numArray60);
-            int[] numArray61 = new int[] { this.cpq, this.PressCell13, this.cpx, this.cpy, this.cpz, this.Cell23 };
+            int[] numArray61 = new int[] { this.cpq, this.cpu, this.cpx, this.cpy, this.cpz, this.Cell23 };
             patterns.Add(numArray61);
             int[] numArray62 = new int[] { this.cpj, this.cpl, this.cpp, this.cpr, this.PressCell20, this.PressCell22 };
             patterns.Add(numArray62);
@@ -159,17 +159,17 @@ namespace Norvono.Library
             patterns.Add(numArray63);
             int[] numArray64 = new int[] { this.cpq, this.cpv, this.cpw, this.cpy, this.PressCell19, this.PressCell21 };
             patterns.Add(numArray64);
-            int[] numArray65 = new int[] { this.cpi, this.cpr, this.PressCell13, this.PressCell19, this.PressCell22, this.Cell22 };
+            int[] numArray65 = new int[] { this.cpi, this.cpr, this.cpu, this.PressCell19, this.PressCell22, this.Cell22 };
             patterns.Add(numArray65);
             int[] numArray66 = new int[] { this.cpk, this.cpl, this.cpt, this.cpw, this.Cell22, this.Cell23 };
             patterns.Add(numArray66);
             int[] numArray67 = new int[] { this.cpm, this.cpn, this.cpp, this.cpv, this.cpx, this.Cell22 };
             patterns.Add(numArray67);
-            int[] numArray68 = new int[] { this.cpl, this.cpp, this.cpr, this.PressCell13, this.cpv, this.PressCell19 };
+            int[] numArray68 = new int[] { this.cpl, this.cpp, this.cpr, this.cpu, this.cpv, this.PressCell19 };
             patterns.Add(numArray68);
             int[] numArray69 = new int[] { this.cpk, this.cpm, this.cpo, this.cpq, this.cpr, this.PressCell20 };
             patterns.Add(numArray69);
-            int[] numArray70 = new int[] { this.cpi, this.cpn, this.cpq, this.cpt, this.PressCell13, this.Cell22 };
+            int[] numArray70 = new int[] { this.cpi, this.cpn, this.cpq, this.cpt, this.cpu, this.Cell22 };
             patterns.Add(numArray70);
             int[] numArray71 = new int[] { this.cpj, this.cpk, this.cpl, this.cpo, this.cps, this.cpw };
             patterns.Add(numArray71);
@@ -181,7 +181,7 @@ namespace Norvono.Library
             patterns.Add(numArray74);
             int[] numArray75 = new int[] { this.cpm, this.cpn, this.cpy, this.cpz, this.PressCell22, this.Cell22 };
             patterns.Add(numArray75);
-            int[] numArray76 = new int[] { this.cpi, this.cpk, this.cpm, this.cpo, this.PressCell13, this.PressCell20 };
+            int[] numArray76 = new int[] { this.cpi, this.cpk, this.cpm, this.cpo, this.cpu, this.PressCell20 };
             patterns.Add(numArray76);
             int[] numArray77 = new int[] { this.cpi, this.cpq, this.cps, this.cpt, this.cpz, this.PressCell20 };
             patterns.Add(numArray77);

@@ -3,7 +3,6 @@ namespace Norvono.Library
     using System;
     using System.Diagnostics;
 
-    [Serializable]
     sealed partial class PressSystem
     {
         /// <summary>

@@ -6,20 +6,7 @@ namespace Norvono.Library {
     /// Only appliedNum survives serialization; the NonSerialized pool fields come back as zero
     /// after a restore, so the stored tickets are the only record of the pool.
     /// </summary>
-    [Serializable]
-    sealed class PressSystem {
-        /// <summary>
-        /// Holds the built tickets, each a six-element array with cpi in the last slot.
-        /// </summary>
-        private Collection<int[]> appliedNum;
-        /// <summary>
-        /// cph holds the ticket count; cpi through cpy hold the pool numbers read by
-        /// BuildAppliedNumbers6.
-        /// </summary>
-        [NonSerialized] int cph, cpi, cpj, cpk, cpl;
-        [NonSerialized] int cpm, cpn, cpo, cpp, cpq;
-        [NonSerialized] int cpr, cps, cpt, cpu, cpv;
-        [NonSerialized] int cpw, cpx, cpy;
+    sealed partial class PressSystem {
 
         /// <summary>
         /// Set cpi through cpy before calling this, or the tickets hold zeros. The arrays take the

@@ -131,6 +131,7 @@ namespace Norvono.Library
 		/// </summary>
 		internal void SetAppliedNumbers(Collection<int[]> collection)
 		{
+			this.cph = 0;
 			this.pressType = 0;
 			this.selectNumbers = new int[0];
 			this.axisNumber = new int[0];
@@ -1352,14 +1353,15 @@ namespace Norvono.Library
 			}
 		}
 		/// <summary>
-		/// 6 and 7 slots share BuildSmallPatternOne. Counts above 30 give an empty set.
+		/// 6 slots give the single base entry, 7 slots BuildSmallPatternOne. Counts above 30 give
+		/// an empty set.
 		/// </summary>
 		private void ApplyPressType16()
 		{
 			switch (this.GetSlotCount())
 			{
 			case 6:
-				this.BuildSmallPatternOne();
+				this.CreateBaseEntry();
 				return;
 			case 7:
 				this.BuildSmallPatternOne();

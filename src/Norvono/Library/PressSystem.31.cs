@@ -5,7 +5,6 @@ using System.Windows;
 
 namespace Norvono.Library
 {
-	[Serializable]
 	internal sealed partial class PressSystem
 	{
 		/// <summary>

@@ -6,37 +6,7 @@ namespace Norvono.Library {
 	/// Holds a 53-ticket pattern built from eleven chosen numbers. cpi appears in every ticket, and
 	/// the other ten fill its remaining five places.
 	/// </summary>
-	[Serializable()]
-	internal sealed class PressSystem {
-		/// <summary>
-		/// Only the built tickets survive serialization. The NonSerialized fields below, cph
-		/// included, come back as zero after deserialization.
-		/// </summary>
-		private Collection<int[]> appliedNum;
-		[NonSerialized]
-		private int cph;
-		[NonSerialized]
-		private int cpi;
-		[NonSerialized]
-		private int cpj;
-		[NonSerialized]
-		private int cpk;
-		[NonSerialized]
-		private int cpl;
-		[NonSerialized]
-		private int cpm;
-		[NonSerialized]
-		private int cpn;
-		[NonSerialized]
-		private int cpo;
-		[NonSerialized]
-		private int cpp;
-		[NonSerialized]
-		private int cpq;
-		[NonSerialized]
-		private int cpr;
-		[NonSerialized]
-		private int cps;
+	internal sealed partial class PressSystem {
 
 		/// <summary>
 		/// cpi and the ten fields cpj through cps must be set before this runs. Each ticket array

@@ -9,7 +9,6 @@ namespace Norvono.Library
 
 	#region System class
 
-	[Serializable()]
 	sealed partial class PressSystem
 	{
 		/// <summary>

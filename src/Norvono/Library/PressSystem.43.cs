@@ -93,7 +93,7 @@ namespace Norvono.Library
             appliedNum = new Collection<int[]>
             {
                 new[] { cpj, cpr, cpn, cpl, cps, cpi },
-                new[] { cpt, cpp, cpm, cpq, PressCell13, cpi }
+                new[] { cpt, cpp, cpm, cpq, cpu, cpi }
             };
         }
 
@@ -108,7 +108,7 @@ namespace Norvono.Library
             {
                 new[] { cpj, cpr, cpv, cpn, cpl, cpi },
                 new[] { cps, cpt, cpp, cpm, cpq, cpi },
-                new[] { cpj, cpr, cpv, PressCell13, cpo, cpi }
+                new[] { cpj, cpr, cpv, cpu, cpo, cpi }
             };
         }
 
@@ -119,7 +119,7 @@ namespace Norvono.Library
             {
                 new[] { cpj, cpr, cpv, cpn, cpl, cpi },
                 new[] { cps, cpw, cpt, cpp, cpm, cpi },
-                new[] { cpj, cpr, cpq, PressCell13, cpo, cpi }
+                new[] { cpj, cpr, cpq, cpu, cpo, cpi }
             };
         }
 
@@ -130,7 +130,7 @@ namespace Norvono.Library
             {
                 new[] { cpj, cpr, cpv, cpn, cpl, cpi },
                 new[] { cps, cpw, cpt, cpp, cpm, cpi },
-                new[] { cpj, cpq, cpx, PressCell13, cpo, cpi }
+                new[] { cpj, cpq, cpx, cpu, cpo, cpi }
             };
         }
 
@@ -140,7 +140,7 @@ namespace Norvono.Library
             appliedNum = new Collection<int[]>
             {
                 new[] { cpj, cpt, cpo, cpl, cpv, cpi },
-                new[] { cpx, cpq, cpn, PressCell13, cpy, cpi },
+                new[] { cpx, cpq, cpn, cpu, cpy, cpi },
                 new[] { cpr, cpm, cps, cpw, cpp, cpi }
             };
         }
@@ -151,7 +151,7 @@ namespace Norvono.Library
             appliedNum = new Collection<int[]>
             {
                 new[] { cpj, cpt, cpz, cpo, cpl, cpi },
-                new[] { cpv, cpx, cpq, cpn, PressCell13, cpi },
+                new[] { cpv, cpx, cpq, cpn, cpu, cpi },
                 new[] { cpy, cpr, cpm, cps, cpw, cpi },
                 new[] { cpj, cpt, cpz, cpp, cpk, cpi }
             };
@@ -163,7 +163,7 @@ namespace Norvono.Library
             appliedNum = new Collection<int[]>
             {
                 new[] { cpj, cpt, cpz, cpo, cpl, cpi },
-                new[] { cpv, cpx, cpq, cpn, PressCell13, cpi },
+                new[] { cpv, cpx, cpq, cpn, cpu, cpi },
                 new[] { PressCell19, cpy, cpr, cpm, cps, cpi },
                 new[] { cpj, cpt, cpw, cpp, cpk, cpi }
             };
@@ -176,7 +176,7 @@ namespace Norvono.Library
             {
                 new[] { cpj, cpt, cpz, cpo, cpl, cpi },
                 new[] { cpv, PressCell20, cpx, cpq, cpn, cpi },
-                new[] { PressCell13, PressCell19, cpy, cpr, cpm, cpi },
+                new[] { cpu, PressCell19, cpy, cpr, cpm, cpi },
                 new[] { cpj, cps, cpw, cpp, cpk, cpi }
             };
         }
@@ -188,7 +188,7 @@ namespace Norvono.Library
             {
                 new[] { cpj, cpt, cpz, cpo, cpl, cpi },
                 new[] { cpv, PressCell20, cpx, cpq, cpn, cpi },
-                new[] { PressCell13, PressCell19, cpy, cpr, cpm, cpi },
+                new[] { cpu, PressCell19, cpy, cpr, cpm, cpi },
                 new[] { cps, PressCell21, cpw, cpp, cpk, cpi }
             };
         }
@@ -204,7 +204,7 @@ namespace Norvono.Library
             {
                 new[] { cpj, cpt, cpz, cpo, cpl, cpi },
                 new[] { cpv, PressCell20, cpx, cpq, cpn, cpi },
-                new[] { PressCell13, PressCell19, PressCell22, cpy, cpr, cpi },
+                new[] { cpu, PressCell19, PressCell22, cpy, cpr, cpi },
                 new[] { cpm, cps, PressCell21, cpw, cpp, cpi },
                 new[] { cpj, cpt, cpz, cpo, cpk, cpi },
                 new[] { cpj, cpt, cpz, cpl, cpk, cpi }
@@ -218,7 +218,7 @@ namespace Norvono.Library
             {
                 new[] { cpj, cpt, cpz, Cell22, cpo, cpi },
                 new[] { cpl, cpv, PressCell20, cpx, cpq, cpi },
-                new[] { cpn, PressCell13, PressCell19, PressCell22, cpy, cpi },
+                new[] { cpn, cpu, PressCell19, PressCell22, cpy, cpi },
                 new[] { cpr, cpm, cps, PressCell21, cpw, cpi },
                 new[] { cpj, cpt, cpz, cpp, cpk, cpi },
                 new[] { cpj, Cell22, cpo, cpp, cpk, cpi }
@@ -232,7 +232,7 @@ namespace Norvono.Library
             {
                 new[] { cpj, cpt, cpz, Cell22, cpo, cpi },
                 new[] { cpl, cpv, PressCell20, Cell23, cpx, cpi },
-                new[] { cpq, cpn, PressCell13, PressCell19, PressCell22, cpi },
+                new[] { cpq, cpn, cpu, PressCell19, PressCell22, cpi },
                 new[] { cpy, cpr, cpm, cps, PressCell21, cpi },
                 new[] { cpj, cpt, cpw, cpp, cpk, cpi },
                 new[] { cpz, Cell22, cpo, cpw, cpp, cpi },
@@ -247,7 +247,7 @@ namespace Norvono.Library
             {
                 new[] { cpj, cpt, cpz, Cell22, cpo, cpi },
                 new[] { cpl, cpv, PressCell20, Cell23, cpx, cpi },
-                new[] { cpq, cpn, PressCell13, PressCell19, PressCell22, cpi },
+                new[] { cpq, cpn, cpu, PressCell19, PressCell22, cpi },
                 new[] { cpy, cpr, cpm, cps, Cell24, cpi },
                 new[] { cpj, PressCell21, cpw, cpp, cpk, cpi },
                 new[] { cpt, cpz, Cell22, PressCell21, cpw, cpi },
@@ -267,13 +267,13 @@ namespace Norvono.Library
             {
                 new[] { cpj, cpt, cpz, Cell22, Cell25, cpi },
                 new[] { cpo, cpl, cpv, PressCell20, Cell23, cpi },
-                new[] { cpx, cpq, cpn, PressCell13, PressCell19, cpi },
+                new[] { cpx, cpq, cpn, cpu, PressCell19, cpi },
                 new[] { PressCell22, cpy, cpr, cpm, cps, cpi },
                 new[] { Cell24, PressCell21, cpw, cpp, cpk, cpi },
                 new[] { cpj, cpo, cpx, PressCell22, Cell24, cpi },
                 new[] { cpt, cpl, cpq, cpy, PressCell21, cpi },
                 new[] { cpz, Cell22, cpv, PressCell20, cpn, cpi },
-                new[] { Cell25, Cell23, PressCell13, PressCell19, cpr, cpi },
+                new[] { Cell25, Cell23, cpu, PressCell19, cpr, cpi },
                 new[] { cpm, cps, cpw, cpp, cpk, cpi },
                 new[] { PressCell22, cpy, cpw, cpp, cpk, cpi },
                 new[] { cpj, cpo, cpx, cpr, PressCell21, cpi },
@@ -294,7 +294,7 @@ namespace Norvono.Library
                 new[] { cpx, Cell23, PressCell19, cpr, cpn, cpi },
                 new[] { cpy, Cell24, Cell25, PressCell21, cpt, cpi },
                 new[] { cpo, cpw, Cell22, PressCell20, cps, cpi },
-                new[] { cpm, PressCell13, Cell26, cpz, cpq, cpi },
+                new[] { cpm, cpu, Cell26, cpz, cpq, cpi },
                 new[] { cpj, cpv, cpx, Cell23, cpk, cpi },
                 new[] { PressCell22, cpp, PressCell19, cpr, cpk, cpi },
                 new[] { cpl, cpn, cpy, Cell24, Cell25, cpi },

@@ -5,7 +5,7 @@ namespace Norvono.Library
         /// <summary>
         /// Fills appliedNum with the 13-ticket pattern. It reads fifteen fields: cpi, plus fourteen
         /// others (cpj, cpk, cpl, cpm, cpn, cpo, cpp, cpq, cpr, cps, cpt, cpv, cpw and
-        /// PressCell13). All fifteen must hold the player's picks before this runs.
+        /// cpu). All fifteen must hold the player's picks before this runs.
         /// </summary>
         private void BuildRowsForPhase13()
         {
@@ -32,7 +32,7 @@ namespace Norvono.Library
                     this.cpj,
                     this.cpp,
                     this.cpq,
-                    this.PressCell13,
+                    this.cpu,
                     this.cpk,
                     this.cpi
                 },
@@ -64,7 +64,7 @@ namespace Norvono.Library
                     this.cpj,
                     this.cpn,
                     this.cpl,
-                    this.PressCell13,
+                    this.cpu,
                     this.cpk,
                     this.cpi
                 },
@@ -81,7 +81,7 @@ namespace Norvono.Library
                     this.cpv,
                     this.cpw,
                     this.cpm,
-                    this.PressCell13,
+                    this.cpu,
                     this.cpi
                 },
                 new int[] {
@@ -164,7 +164,7 @@ namespace Norvono.Library
                 new int[] {
                     this.cpq,
                     this.cpx,
-                    this.PressCell13,
+                    this.cpu,
                     this.cpo,
                     this.cpk,
                     this.cpi
@@ -188,7 +188,7 @@ namespace Norvono.Library
                 new int[] {
                     this.cpl,
                     this.cpm,
-                    this.PressCell13,
+                    this.cpu,
                     this.cpo,
                     this.cpk,
                     this.cpi
@@ -197,7 +197,7 @@ namespace Norvono.Library
                     this.cpj,
                     this.cpr,
                     this.cpt,
-                    this.PressCell13,
+                    this.cpu,
                     this.cpo,
                     this.cpi
                 },
@@ -245,7 +245,7 @@ namespace Norvono.Library
                     this.cpj,
                     this.cpr,
                     this.cpp,
-                    this.PressCell13,
+                    this.cpu,
                     this.cpo,
                     this.cpi
                 },
@@ -253,7 +253,7 @@ namespace Norvono.Library
                     this.cpv,
                     this.cps,
                     this.cpw,
-                    this.PressCell13,
+                    this.cpu,
                     this.cpo,
                     this.cpi
                 },
@@ -304,7 +304,7 @@ namespace Norvono.Library
                     this.cpx,
                     this.cpq,
                     this.cpn,
-                    this.PressCell13,
+                    this.cpu,
                     this.cpy,
                     this.cpi
                 },
@@ -335,7 +335,7 @@ namespace Norvono.Library
                 new int[] {
                     this.cpv,
                     this.cpn,
-                    this.PressCell13,
+                    this.cpu,
                     this.cps,
                     this.cpk,
                     this.cpi
@@ -367,7 +367,7 @@ namespace Norvono.Library
                 new int[] {
                     this.cpt,
                     this.cpq,
-                    this.PressCell13,
+                    this.cpu,
                     this.cpy,
                     this.cps,
                     this.cpi
@@ -384,7 +384,7 @@ namespace Norvono.Library
                     this.cpo,
                     this.cpl,
                     this.cpx,
-                    this.PressCell13,
+                    this.cpu,
                     this.cps,
                     this.cpi
                 },
@@ -398,7 +398,7 @@ namespace Norvono.Library
                 },
                 new int[] {
                     this.cpl,
-                    this.PressCell13,
+                    this.cpu,
                     this.cpy,
                     this.cpr,
                     this.cpk,
@@ -413,7 +413,7 @@ namespace Norvono.Library
                     this.cpi
                 },
                 new int[] {
-                    this.PressCell13,
+                    this.cpu,
                     this.cpr,
                     this.cpm,
                     this.cpw,
@@ -483,7 +483,7 @@ namespace Norvono.Library
                     this.cpz,
                     this.cpo,
                     this.cpq,
-                    this.PressCell13,
+                    this.cpu,
                     this.cpm,
                     this.cpi
                 },
@@ -515,7 +515,7 @@ namespace Norvono.Library
                     this.cpt,
                     this.cpl,
                     this.cpx,
-                    this.PressCell13,
+                    this.cpu,
                     this.cpk,
                     this.cpi
                 },
@@ -554,7 +554,7 @@ namespace Norvono.Library
                 new int[] {
                     this.cpv,
                     this.cpq,
-                    this.PressCell13,
+                    this.cpu,
                     this.cpr,
                     this.cpw,
                     this.cpi
@@ -570,7 +570,7 @@ namespace Norvono.Library
                 new int[] {
                     this.cpz,
                     this.cpo,
-                    this.PressCell13,
+                    this.cpu,
                     this.cps,
                     this.cpk,
                     this.cpi
@@ -593,7 +593,7 @@ namespace Norvono.Library
                 },
                 new int[] {
                     this.cpx,
-                    this.PressCell13,
+                    this.cpu,
                     this.cpm,
                     this.cpp,
                     this.cpk,
@@ -602,7 +602,7 @@ namespace Norvono.Library
                 new int[] {
                     this.cpj,
                     this.cpl,
-                    this.PressCell13,
+                    this.cpu,
                     this.cps,
                     this.cpw,
                     this.cpi
@@ -635,7 +635,7 @@ namespace Norvono.Library
                     this.cpo,
                     this.cpv,
                     this.cpn,
-                    this.PressCell13,
+                    this.cpu,
                     this.cpp,
                     this.cpi
                 },
@@ -671,7 +671,7 @@ namespace Norvono.Library
             // gives 140 places over eighteen numbers.
             this.cph = 28;
             PressSystem press = this;
-            // PressCell13 and PressCell19 appear together in two rows, the second and the
+            // cpu and PressCell19 appear together in two rows, the second and the
             // twenty-first. Editing either row changes how often those two picks meet on one
             // ticket.
             System.Collections.ObjectModel.Collection<int[]> rows = new System.Collections.ObjectModel.Collection<int[]>
@@ -687,7 +687,7 @@ namespace Norvono.Library
                 new int[] {
                     this.cpt,
                     this.cpq,
-                    this.PressCell13,
+                    this.cpu,
                     this.PressCell19,
                     this.cpy,
                     this.cpi
@@ -703,7 +703,7 @@ namespace Norvono.Library
                 new int[] {
                     this.cpl,
                     this.cpv,
-                    this.PressCell13,
+                    this.cpu,
                     this.cpm,
                     this.cpp,
                     this.cpi
@@ -752,7 +752,7 @@ namespace Norvono.Library
                     this.cpt,
                     this.cpz,
                     this.cpn,
-                    this.PressCell13,
+                    this.cpu,
                     this.cpw,
                     this.cpi
                 },
@@ -775,7 +775,7 @@ namespace Norvono.Library
                 new int[] {
                     this.cpx,
                     this.cpn,
-                    this.PressCell13,
+                    this.cpu,
                     this.cpy,
                     this.cpk,
                     this.cpi
@@ -807,7 +807,7 @@ namespace Norvono.Library
                 new int[] {
                     this.cpz,
                     this.cpq,
-                    this.PressCell13,
+                    this.cpu,
                     this.cps,
                     this.cpp,
                     this.cpi
@@ -839,7 +839,7 @@ namespace Norvono.Library
                 new int[] {
                     this.cpo,
                     this.cpx,
-                    this.PressCell13,
+                    this.cpu,
                     this.PressCell19,
                     this.cpk,
                     this.cpi
@@ -847,7 +847,7 @@ namespace Norvono.Library
                 new int[] {
                     this.cpj,
                     this.cpt,
-                    this.PressCell13,
+                    this.cpu,
                     this.cpr,
                     this.cpw,
                     this.cpi
@@ -887,7 +887,7 @@ namespace Norvono.Library
                 new int[] {
                     this.cpj,
                     this.cpo,
-                    this.PressCell13,
+                    this.cpu,
                     this.cps,
                     this.cpk,
                     this.cpi

@@ -35,7 +35,7 @@ namespace Norvono.Library {
 					this.cpi
 				},
 				new int[6] {
-					this.PressCell13,
+					this.cpu,
 					this.PressCell19,
 					this.cpy,
 					this.cpr,
@@ -54,7 +54,7 @@ namespace Norvono.Library {
 					this.cpt,
 					this.cpz,
 					this.cpv,
-					this.PressCell13,
+					this.cpu,
 					this.cps,
 					this.cpi
 				},
@@ -101,7 +101,7 @@ namespace Norvono.Library {
 				new int[6] {
 					this.cpj,
 					this.PressCell20,
-					this.PressCell13,
+					this.cpu,
 					this.cpr,
 					this.cpk,
 					this.cpi
@@ -125,7 +125,7 @@ namespace Norvono.Library {
 				new int[6] {
 					this.cpz,
 					this.cpx,
-					this.PressCell13,
+					this.cpu,
 					this.PressCell19,
 					this.cpp,
 					this.cpi
@@ -157,7 +157,7 @@ namespace Norvono.Library {
 				new int[6] {
 					this.cpl,
 					this.cpx,
-					this.PressCell13,
+					this.cpu,
 					this.cpm,
 					this.cpw,
 					this.cpi
@@ -174,7 +174,7 @@ namespace Norvono.Library {
 					this.cpj,
 					this.cpo,
 					this.cpn,
-					this.PressCell13,
+					this.cpu,
 					this.cpp,
 					this.cpi
 				},
@@ -214,7 +214,7 @@ namespace Norvono.Library {
 					this.cpt,
 					this.cpo,
 					this.cpq,
-					this.PressCell13,
+					this.cpu,
 					this.cps,
 					this.cpi
 				},
@@ -237,7 +237,7 @@ namespace Norvono.Library {
 				new int[6] {
 					this.cpv,
 					this.cpq,
-					this.PressCell13,
+					this.cpu,
 					this.cpm,
 					this.cpw,
 					this.cpi
@@ -326,7 +326,7 @@ namespace Norvono.Library {
 					this.cpi
 				},
 				new int[6] {
-					this.PressCell13,
+					this.cpu,
 					this.PressCell19,
 					this.cpy,
 					this.cpr,
@@ -369,14 +369,14 @@ namespace Norvono.Library {
 					this.cpt,
 					this.cpv,
 					this.PressCell20,
-					this.PressCell13,
+					this.cpu,
 					this.cps,
 					this.cpi
 				},
 				new int[6] {
 					this.cpj,
 					this.cpx,
-					this.PressCell13,
+					this.cpu,
 					this.cpw,
 					this.cpk,
 					this.cpi
@@ -425,7 +425,7 @@ namespace Norvono.Library {
 					this.cpz,
 					this.cpo,
 					this.cpn,
-					this.PressCell13,
+					this.cpu,
 					this.cpp,
 					this.cpi
 				},
@@ -465,7 +465,7 @@ namespace Norvono.Library {
 					this.cpl,
 					this.cpv,
 					this.cpx,
-					this.PressCell13,
+					this.cpu,
 					this.PressCell21,
 					this.cpi
 				},
@@ -480,7 +480,7 @@ namespace Norvono.Library {
 				new int[6] {
 					this.PressCell20,
 					this.cpq,
-					this.PressCell13,
+					this.cpu,
 					this.PressCell19,
 					this.cpw,
 					this.cpi
@@ -545,7 +545,7 @@ namespace Norvono.Library {
 					this.cpj,
 					this.cpz,
 					this.cpn,
-					this.PressCell13,
+					this.cpu,
 					this.cpk,
 					this.cpi
 				},
@@ -567,7 +567,7 @@ namespace Norvono.Library {
 				},
 				new int[6] {
 					this.cpv,
-					this.PressCell13,
+					this.cpu,
 					this.cpr,
 					this.cpm,
 					this.cpw,
@@ -577,7 +577,7 @@ namespace Norvono.Library {
 					this.cpz,
 					this.cpl,
 					this.cpq,
-					this.PressCell13,
+					this.cpu,
 					this.cpp,
 					this.cpi
 				},
@@ -615,7 +615,7 @@ namespace Norvono.Library {
 				},
 				new int[6] {
 					this.cpz,
-					this.PressCell13,
+					this.cpu,
 					this.cpy,
 					this.cpr,
 					this.cpk,

@@ -29,7 +29,7 @@ namespace Norvono.Library
             { 
                 #region actual values
 
-                new int[] {cpz, cpq, PressCell13, cpr, cpw, cpi},
+                new int[] {cpz, cpq, cpu, cpr, cpw, cpi},
 
                 new int[] {Cell22, cpo, PressCell19, PressCell22, cps, cpi},
 
@@ -46,14 +46,14 @@ namespace Norvono.Library
 
                 new int[] {Cell22, cpv, PressCell20, cpr, Cell24, cpi},
 
-                new int[] {cpj, cpl, cpx, PressCell13, PressCell22, cpi},
+                new int[] {cpj, cpl, cpx, cpu, PressCell22, cpi},
 
                 new int[] {cpo, cpv, Cell23, cpq, cpy, cpi},
 
 
                 new int[] {cpz, PressCell20, PressCell22, cpy, cpm, cpi},
 
-                new int[] {cpt, cpo, PressCell13, Cell24, cpp, cpi},
+                new int[] {cpt, cpo, cpu, Cell24, cpp, cpi},
 
                 new int[] {Cell22, cpx, cpq, PressCell21, cpp, cpi},
 
@@ -69,11 +69,11 @@ namespace Norvono.Library
                 new int[] {cpz, cpv, cpx, cps, cpk, cpi},
 
 
-                new int[] {cpj, Cell22, Cell23, PressCell13, cpm, cpi},
+                new int[] {cpj, Cell22, Cell23, cpu, cpm, cpi},
 
                 new int[] {cpt, cpq, PressCell22, cpr, cpk, cpi},
 
-                new int[] {cpv, PressCell20, PressCell13, PressCell19, PressCell21, cpi},
+                new int[] {cpv, PressCell20, cpu, PressCell19, PressCell21, cpi},
 
                 new int[] {cpx, cpq, PressCell19, cpm, Cell24, cpi},
 
@@ -84,7 +84,7 @@ namespace Norvono.Library
 
                 new int[] {cpj, PressCell20, cpq, cps, cpp, cpi},
 
-                new int[] {cpn, PressCell13, cpy, cps, cpk, cpi},
+                new int[] {cpn, cpu, cpy, cps, cpk, cpi},
 
 
                 new int[] {cpj, cpt, cpz, cpv, cpw, cpi},
@@ -107,14 +107,14 @@ namespace Norvono.Library
 
                 new int[] {cpq, cpn, PressCell22, Cell24, PressCell21, cpi},
 
-                new int[] {cpl, Cell23, PressCell13, cpr, cpm, cpi},
+                new int[] {cpl, Cell23, cpu, cpr, cpm, cpi},
 
                 new int[] {cpt, cpv, PressCell22, cpy, cps, cpi},
 
                 new int[] {cpj, cpo, PressCell20, cpn, cpm, cpi},
 
 
-                new int[] {cpz, Cell22, cpx, PressCell13, Cell24, cpi},
+                new int[] {cpz, Cell22, cpx, cpu, Cell24, cpi},
 
                 new int[] {PressCell20, PressCell19, cpy, cpw, cpp, cpi},
 
@@ -129,10 +129,10 @@ namespace Norvono.Library
 
                 new int[] {cpz, cpn, PressCell22, cpy, cpp, cpi},
 
-                new int[] {cpq, PressCell13, cpy, cpm, PressCell21, cpi},
+                new int[] {cpq, cpu, cpy, cpm, PressCell21, cpi},
 
 
-                new int[] {Cell22, PressCell20, PressCell13, cpr, cps, cpi},
+                new int[] {Cell22, PressCell20, cpu, cpr, cps, cpi},
 
                 new int[] {cpj, PressCell20, Cell23, cpq, cpk, cpi},
 
@@ -143,17 +143,17 @@ namespace Norvono.Library
 
                 new int[] {cpt, cpz, PressCell19, cpm, PressCell21, cpi},
 
-                new int[] {cpo, cpv, cpx, cpn, PressCell13, cpi},
+                new int[] {cpo, cpv, cpx, cpn, cpu, cpi},
 
                 new int[] {cpj, cpt, Cell22, Cell23, cpy, cpi},
 
-                new int[] {Cell23, PressCell13, PressCell19, PressCell22, cpw, cpi},
+                new int[] {Cell23, cpu, PressCell19, PressCell22, cpw, cpi},
                    
                 new int[] {cpj, cpz, cpo, cpq, PressCell22, cpi},
 
                 new int[] {cpt, cpo, cpy, cps, Cell24, cpi},
 
-                new int[] {cpn, PressCell13, PressCell21, cpp, cpk, cpi},
+                new int[] {cpn, cpu, PressCell21, cpp, cpk, cpi},
 
                 new int[] {cpj, cpl, cpv, Cell24, cpp, cpi},
 
@@ -171,7 +171,7 @@ namespace Norvono.Library
 
                 new int[] {Cell22, cpo, PressCell20, Cell23, PressCell19, cpi},
 
-                new int[] {cpz, cpv, cpq, PressCell13, cps, cpi},
+                new int[] {cpz, cpv, cpq, cpu, cps, cpi},
 
                 new int[] {cpj, cpl, PressCell20, PressCell22, cpm, cpi},
 
@@ -185,13 +185,13 @@ namespace Norvono.Library
                 new int[] {cpz, cpo, cpl, PressCell19, cpp, cpi},
 
 
-                new int[] {Cell22, cpo, PressCell13, cpr, PressCell21, cpi},
+                new int[] {Cell22, cpo, cpu, cpr, PressCell21, cpi},
 
                 new int[] {cpl, cpx, cps, cpw, cpp, cpi},
 
                 new int[] {cpv, PressCell20, cpm, PressCell21, cpp, cpi},
 
-                new int[] {Cell22, PressCell13, cpy, Cell24, cpw, cpi},
+                new int[] {Cell22, cpu, cpy, Cell24, cpw, cpi},
 
 
                 new int[] {cpz, Cell23, cpr, cpm, cpw, cpi},
@@ -205,7 +205,7 @@ namespace Norvono.Library
 
                 new int[] {cpo, cpv, cpx, PressCell22, Cell24, cpi},
 
-                new int[] {cpt, cpl, Cell23, cpn, PressCell13, cpi},
+                new int[] {cpt, cpl, Cell23, cpn, cpu, cpi},
 
                 #endregion
             };

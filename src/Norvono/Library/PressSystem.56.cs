@@ -10,8 +10,8 @@ namespace Norvono.Library
         /// </summary>
         private void BuildPressPatterns()
         {
-            //総計:264通り
-            cph = 264;
+            //総計:226通り
+            cph = 226;
             // A new collection replaces any earlier table on every call, so rows are never added
             // twice. Code still holding the previous collection keeps reading the old rows. The
             // value put in cph just above is a fixed figure, not a count of the rows added here.

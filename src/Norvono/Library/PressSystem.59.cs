@@ -8,53 +8,8 @@ namespace Norvono.Library
     /// back as zero, so a deserialized instance keeps its built groupings but not the cells they
     /// came from.
     /// </summary>
-    [Serializable]
-    internal sealed class PressSystem
+    internal sealed partial class PressSystem
     {
-        /// <summary>
-        /// Each entry is a six-int grouping: four chosen values first, then cpi and cpj. The ints
-        /// are copied into the arrays at build time, so changing a cell afterwards does not alter
-        /// the rows until a layout is rebuilt.
-        /// </summary>
-        private Collection<int[]> appliedNum;
-        /// <summary>
-        /// Holds the grouping count, 33 or 36, set by whichever layout was built last. It is not
-        /// serialized, so after deserialization it reads 0 while appliedNum still holds its rows.
-        /// </summary>
-        [NonSerialized] private int cph;
-        /// <summary>
-        /// cpi and cpj are the two shared values and sit in the last two positions of every
-        /// grouping in both layouts.
-        /// </summary>
-        [NonSerialized] private int cpi;
-        [NonSerialized] private int cpj;
-        /// <summary>
-        /// The cells from here to PressCell21, except PressCell22, fill the four chosen positions.
-        /// An unassigned cell stays 0 and is copied into the rows as 0.
-        /// </summary>
-        [NonSerialized] private int cpk;
-        [NonSerialized] private int cpl;
-        [NonSerialized] private int cpm;
-        [NonSerialized] private int cpn;
-        [NonSerialized] private int cpo;
-        [NonSerialized] private int cpp;
-        [NonSerialized] private int cpq;
-        [NonSerialized] private int cpr;
-        [NonSerialized] private int cps;
-        [NonSerialized] private int cpt;
-        [NonSerialized] private int PressCell13;
-        [NonSerialized] private int cpv;
-        [NonSerialized] private int cpw;
-        [NonSerialized] private int cpx;
-        [NonSerialized] private int cpy;
-        [NonSerialized] private int cpz;
-        [NonSerialized] private int PressCell19;
-        [NonSerialized] private int PressCell20;
-        [NonSerialized] private int PressCell21;
-        /// <summary>
-        /// Only BuildLayout36 reads this cell. BuildLayout33 builds from the other 19 chosen cells.
-        /// </summary>
-        [NonSerialized] private int PressCell22;
         /// <summary>
         /// Builds 33 groupings from 19 chosen cells, which is 33 × 4 = 132 chosen slots, so each
         /// cell appears in several groupings. Assign the cells before calling, because their
@@ -65,15 +20,15 @@ namespace Norvono.Library
             this.cph = 33;
             // Assigns a new collection, so any earlier layout is replaced rather than added to.
             this.appliedNum = new Collection<int[]> { 
-                new[]{ this.cpk, this.PressCell13, this.PressCell19, this.cpp, this.cpi, this.cpj },    // 1個目の塊
+                new[]{ this.cpk, this.cpu, this.PressCell19, this.cpp, this.cpi, this.cpj },    // 1個目の塊
                 new[]{ this.cpk, this.cpm, this.cpw, this.PressCell21, this.cpi, this.cpj },    // 2個目の塊
                 new[]{ this.cpk, this.cpy, this.cpr, this.cpo, this.cpi, this.cpj },    // 3個目の塊
                 new[]{ this.cpk, this.cpv, this.PressCell20, this.cpz, this.cpi, this.cpj },    // 4個目の塊
                 new[]{ this.cpk, this.cps, this.cpn, this.cpt, this.cpi, this.cpj },    // 5個目の塊
                 new[]{ this.cpk, this.cpx, this.cpq, this.cpl, this.cpi, this.cpj },    // 6個目の塊
-                new[]{ this.PressCell13, this.cpm, this.cpy, this.cpv, this.cpi, this.cpj },    // 7個目の塊
-                new[]{ this.PressCell13, this.cpw, this.cpr, this.PressCell20, this.cpi, this.cpj },    // 8個目の塊
-                new[]{ this.PressCell13, this.PressCell21, this.cpo, this.cpz, this.cpi, this.cpj },    // 9個目の塊
+                new[]{ this.cpu, this.cpm, this.cpy, this.cpv, this.cpi, this.cpj },    // 7個目の塊
+                new[]{ this.cpu, this.cpw, this.cpr, this.PressCell20, this.cpi, this.cpj },    // 8個目の塊
+                new[]{ this.cpu, this.PressCell21, this.cpo, this.cpz, this.cpi, this.cpj },    // 9個目の塊
                 new[]{ this.PressCell19, this.cpm, this.cpr, this.cpz, this.cpi, this.cpj },    // 10個目の塊
                 new[]{ this.PressCell19, this.cpw, this.cpy, this.cps, this.cpi, this.cpj },    // 11個目の塊
                 new[]{ this.PressCell19, this.PressCell21, this.cpv, this.cpn, this.cpi, this.cpj },    // 12個目の塊
@@ -86,18 +41,18 @@ namespace Norvono.Library
                 new[]{ this.cpw, this.cpo, this.cpn, this.cpl, this.cpi, this.cpj },    // 19個目の塊
                 new[]{ this.PressCell21, this.cpr, this.cps, this.cpq, this.cpi, this.cpj },    // 20個目の塊
                 new[]{ this.cpy, this.cpz, this.cpt, this.cpx, this.cpi, this.cpj },    // 21個目の塊
-                new[]{ this.PressCell13, this.cpm, this.cpt, this.cpl, this.cpi, this.cpj },    // 22個目の塊
-                new[]{ this.PressCell13, this.cpv, this.cps, this.cpx, this.cpi, this.cpj },    // 23個目の塊
+                new[]{ this.cpu, this.cpm, this.cpt, this.cpl, this.cpi, this.cpj },    // 22個目の塊
+                new[]{ this.cpu, this.cpv, this.cps, this.cpx, this.cpi, this.cpj },    // 23個目の塊
                 new[]{ this.cpp, this.cpw, this.cpz, this.cpq, this.cpi, this.cpj },    // 24個目の塊
                 new[]{ this.PressCell20, this.cpz, this.cps, this.cpl, this.cpi, this.cpj },    // 25個目の塊
-                new[]{ this.PressCell13, this.cpy, this.cpn, this.cpq, this.cpi, this.cpj },    // 26個目の塊
+                new[]{ this.cpu, this.cpy, this.cpn, this.cpq, this.cpi, this.cpj },    // 26個目の塊
                 new[]{ this.PressCell19, this.PressCell21, this.cpx, this.cpl, this.cpi, this.cpj },    // 27個目の塊
                 new[]{ this.PressCell19, this.cpo, this.cpv, this.cpq, this.cpi, this.cpj },    // 28個目の塊
                 new[]{ this.cpp, this.cpr, this.cpv, this.cpl, this.cpi, this.cpj },    // 29個目の塊
                 new[]{ this.cpm, this.cpw, this.cpo, this.cpx, this.cpi, this.cpj },    // 30個目の塊
                 new[]{ this.PressCell21, this.cpr, this.cpt, this.cpq, this.cpi, this.cpj },    // 31個目の塊
                 new[]{ this.cpy, this.PressCell20, this.cpx, this.cpl, this.cpi, this.cpj },    // 32個目の塊
-                new[]{ this.cpk, this.PressCell13, this.cpz, this.cpn, this.cpi, this.cpj }     // 33個目の塊
+                new[]{ this.cpk, this.cpu, this.cpz, this.cpn, this.cpi, this.cpj }     // 33個目の塊
             };
         }
         /// <summary>
@@ -110,16 +65,16 @@ namespace Norvono.Library
             // Keep this equal to the number of rows below, because nothing here counts them.
             this.cph = 36;
             this.appliedNum = new Collection<int[]> { 
-                new[]{ this.cpk, this.PressCell13, this.PressCell19, this.cpp, this.cpi, this.cpj },    // 1個目の塊
+                new[]{ this.cpk, this.cpu, this.PressCell19, this.cpp, this.cpi, this.cpj },    // 1個目の塊
                 new[]{ this.cpk, this.cpm, this.cpw, this.PressCell21, this.cpi, this.cpj },    // 2個目の塊
                 new[]{ this.cpk, this.cpy, this.cpr, this.cpo, this.cpi, this.cpj },    // 3個目の塊
                 new[]{ this.cpk, this.cpv, this.PressCell20, this.cpz, this.cpi, this.cpj },    // 4個目の塊
                 new[]{ this.cpk, this.cps, this.cpn, this.cpt, this.cpi, this.cpj },    // 5個目の塊
                 new[]{ this.cpk, this.PressCell22, this.cpx, this.cpq, this.cpi, this.cpj },    // 6個目の塊
-                new[]{ this.PressCell13, this.cpm, this.cpy, this.cpv, this.cpi, this.cpj },    // 7個目の塊
-                new[]{ this.PressCell13, this.cpw, this.cpr, this.PressCell20, this.cpi, this.cpj },    // 8個目の塊
-                new[]{ this.PressCell13, this.PressCell21, this.cpo, this.cpz, this.cpi, this.cpj },    // 9個目の塊
-                new[]{ this.PressCell13, this.cps, this.PressCell22, this.cpl, this.cpi, this.cpj },    // 10個目の塊
+                new[]{ this.cpu, this.cpm, this.cpy, this.cpv, this.cpi, this.cpj },    // 7個目の塊
+                new[]{ this.cpu, this.cpw, this.cpr, this.PressCell20, this.cpi, this.cpj },    // 8個目の塊
+                new[]{ this.cpu, this.PressCell21, this.cpo, this.cpz, this.cpi, this.cpj },    // 9個目の塊
+                new[]{ this.cpu, this.cps, this.PressCell22, this.cpl, this.cpi, this.cpj },    // 10個目の塊
                 new[]{ this.PressCell19, this.cpm, this.cpr, this.cpz, this.cpi, this.cpj },    // 11個目の塊
                 new[]{ this.PressCell19, this.cpw, this.cpy, this.cps, this.cpi, this.cpj },    // 12個目の塊
                 new[]{ this.PressCell19, this.PressCell21, this.cpv, this.cpn, this.cpi, this.cpj },    // 13個目の塊
@@ -137,8 +92,8 @@ namespace Norvono.Library
                 new[]{ this.cpr, this.cpo, this.cpv, this.cpl, this.cpi, this.cpj },    // 25個目の塊
                 new[]{ this.cpv, this.PressCell20, this.cps, this.cpq, this.cpi, this.cpj },    // 26個目の塊
                 new[]{ this.cpk, this.cpy, this.cpn, this.cpl, this.cpi, this.cpj },    // 27個目の塊
-                new[]{ this.PressCell13, this.PressCell19, this.cpt, this.cpx, this.cpi, this.cpj },    // 28個目の塊
-                new[]{ this.PressCell13, this.cpz, this.cpn, this.cpq, this.cpi, this.cpj },    // 29個目の塊
+                new[]{ this.cpu, this.PressCell19, this.cpt, this.cpx, this.cpi, this.cpj },    // 28個目の塊
+                new[]{ this.cpu, this.cpz, this.cpn, this.cpq, this.cpi, this.cpj },    // 29個目の塊
                 new[]{ this.PressCell19, this.cpw, this.PressCell22, this.cpl, this.cpi, this.cpj },    // 30個目の塊
                 new[]{ this.PressCell21, this.cpr, this.cpt, this.cpq, this.cpi, this.cpj },    // 31個目の塊
                 new[]{ this.PressCell21, this.PressCell20, this.PressCell22, this.cpl, this.cpi, this.cpj },    // 32個目の塊

@@ -9,61 +9,8 @@ namespace Norvono.Library
     /// other field is marked NonSerialized and comes back as zero, so a deserialized instance keeps
     /// its last table but loses the inputs and the count it was built from.
     /// </summary>
-    [Serializable]
-    internal sealed class PressSystem
+    internal sealed partial class PressSystem
     {
-        /// <summary>
-        /// In each row, indices 0 to 3 hold four pool numbers, and indices 4 and 5 always hold cpi
-        /// and then cpj. The ints are copied into the arrays when a table is built, so later
-        /// changes to the fields leave existing rows unchanged until a table is rebuilt.
-        /// </summary>
-        private Collection<int[]> appliedNum;
-        /// <summary>
-        /// Set to the row count of the table last built, either 36 or 38. It is not serialized, so
-        /// after deserialization it reads 0 while appliedNum still holds rows; appliedNum.Count is
-        /// the count that survives.
-        /// </summary>
-        [NonSerialized()] private int cph;
-        /// <summary>
-        /// cpi and cpj are appended, in this order, to every row of both tables.
-        /// </summary>
-        [NonSerialized()] private int cpi;
-        [NonSerialized()] private int cpj;
-        /// <summary>
-        /// The fields from here down to Cell27 are the pool used by the 36-row table, 26 fields in
-        /// all. Neither build method assigns them, so they must be set before building. An unset
-        /// field puts 0 into every row position that refers to it.
-        /// </summary>
-        [NonSerialized()] private int cpk;
-        [NonSerialized()] private int cpl;
-        [NonSerialized()] private int cpm;
-        [NonSerialized()] private int cpn;
-        [NonSerialized()] private int cpo;
-        [NonSerialized()] private int cpp;
-        [NonSerialized()] private int cpq;
-        [NonSerialized()] private int cpr;
-        [NonSerialized()] private int cps;
-        [NonSerialized()] private int cpt;
-        [NonSerialized()] private int PressCell11;
-        [NonSerialized()] private int cpv;
-        [NonSerialized()] private int cpw;
-        [NonSerialized()] private int cpx;
-        [NonSerialized()] private int cpy;
-        [NonSerialized()] private int cpz;
-        [NonSerialized()] private int PressCell19;
-        [NonSerialized()] private int PressCell20;
-        [NonSerialized()] private int PressCell21;
-        [NonSerialized()] private int PressCell22;
-        [NonSerialized()] private int Cell22;
-        [NonSerialized()] private int Cell23;
-        [NonSerialized()] private int Cell24;
-        [NonSerialized()] private int Cell25;
-        [NonSerialized()] private int Cell26;
-        [NonSerialized()] private int Cell27;
-        /// <summary>
-        /// Used only by the 38-row table, which draws on 27 pool fields.
-        /// </summary>
-        [NonSerialized()] private int Cell28;
 
         /// <summary>
         /// Replaces appliedNum with a new collection instead of adding to it, so any earlier table
@@ -88,7 +35,7 @@ namespace Norvono.Library
                 new int[] { this.cpy, this.PressCell20, this.PressCell21,
                 this.cpn, this.cpi, this.cpj },
                 new int[] { this.cpk, this.cpz, this.Cell25,
-                this.PressCell11, this.cpi, this.cpj },
+                this.cpu, this.cpi, this.cpj },
                 new int[] { this.Cell24, this.cps, this.Cell26,
                 this.cpl, this.cpi, this.cpj },
                 new int[] { this.cpm, this.cps, this.cpo,
@@ -97,7 +44,7 @@ namespace Norvono.Library
                 this.cpr, this.cpi, this.cpj },
                 new int[] { this.cpq, this.PressCell22, this.Cell23,
                 this.PressCell19, this.cpi, this.cpj },
-                new int[] { this.cpw, this.PressCell11, this.cpn,
+                new int[] { this.cpw, this.cpu, this.cpn,
                 this.cpv, this.cpi, this.cpj },
                 new int[] { this.cpy, this.cpz, this.cpx,
                 this.Cell27, this.cpi, this.cpj },
@@ -117,13 +64,13 @@ namespace Norvono.Library
                 this.PressCell22, this.cpi, this.cpj },
                 new int[] { this.cpk, this.cpm, this.cpx,
                 this.cpn, this.cpi, this.cpj },
-                new int[] { this.cpq, this.PressCell20, this.PressCell11,
+                new int[] { this.cpq, this.PressCell20, this.cpu,
                 this.Cell27, this.cpi, this.cpj },
                 new int[] { this.cpk, this.cpw, this.cpq,
                 this.cpy, this.cpi, this.cpj },
                 new int[] { this.cps, this.cpz, this.PressCell19,
                 this.cpr, this.cpi, this.cpj },
-                new int[] { this.cpy, this.PressCell11, this.cpx,
+                new int[] { this.cpy, this.cpu, this.cpx,
                 this.cpt, this.cpi, this.cpj },
                 new int[] { this.Cell22, this.Cell24, this.cpz,
                 this.Cell23, this.cpi, this.cpj },
@@ -168,7 +115,7 @@ namespace Norvono.Library
                 this.PressCell20, this.cpi, this.cpj },
                 new int[] { this.cps, this.cpo, this.cpz,
                 this.Cell25, this.cpi, this.cpj },
-                new int[] { this.Cell26, this.PressCell22, this.PressCell11,
+                new int[] { this.Cell26, this.PressCell22, this.cpu,
                 this.cpp, this.cpi, this.cpj },
                 new int[] { this.cpx, this.Cell23, this.Cell28,
                 this.PressCell21, this.cpi, this.cpj },
@@ -186,7 +133,7 @@ namespace Norvono.Library
                 this.cpx, this.cpi, this.cpj },
                 new int[] { this.PressCell20, this.PressCell22, this.Cell23,
                 this.cpt, this.cpi, this.cpj },
-                new int[] { this.Cell25, this.PressCell11, this.Cell28,
+                new int[] { this.Cell25, this.cpu, this.Cell28,
                 this.cpn, this.cpi, this.cpj },
                 new int[] { this.cpk, this.cpp, this.PressCell21,
                 this.cpv, this.cpi, this.cpj },
@@ -198,7 +145,7 @@ namespace Norvono.Library
                 this.cpr, this.cpi, this.cpj },
                 new int[] { this.cps, this.Cell26, this.Cell23,
                 this.cpn, this.cpi, this.cpj },
-                new int[] { this.cpo, this.PressCell11, this.cpx,
+                new int[] { this.cpo, this.cpu, this.cpx,
                 this.cpt, this.cpi, this.cpj },
                 new int[] { this.cpz, this.PressCell22, this.Cell28,
                 this.cpv, this.cpi, this.cpj },
@@ -212,9 +159,9 @@ namespace Norvono.Library
                 this.cpn, this.cpi, this.cpj },
                 new int[] { this.cpz, this.Cell26, this.PressCell21,
                 this.cpt, this.cpi, this.cpj },
-                new int[] { this.PressCell20, this.cps, this.PressCell11,
+                new int[] { this.PressCell20, this.cps, this.cpu,
                 this.PressCell21, this.cpi, this.cpj },
-                new int[] { this.Cell25, this.PressCell11, this.Cell23,
+                new int[] { this.Cell25, this.cpu, this.Cell23,
                 this.cpv, this.cpi, this.cpj },
                 new int[] { this.PressCell20, this.cpo, this.Cell26,
                 this.Cell28, this.cpi, this.cpj },
@@ -234,7 +181,7 @@ namespace Norvono.Library
                 this.Cell27, this.cpi, this.cpj },
                 new int[] { this.cpk, this.cpy, this.Cell24,
                 this.cpv, this.cpi, this.cpj },
-                new int[] { this.cpo, this.cpz, this.PressCell11,
+                new int[] { this.cpo, this.cpz, this.cpu,
                 this.cpv, this.cpi, this.cpj },
                 new int[] { this.cpk, this.cpw, this.cps,
                 this.cpv, this.cpi, this.cpj }

@@ -2,15 +2,7 @@ using System;
 using System.Collections.ObjectModel;
 
 namespace Norvono.Library {
-	[Serializable]
-	sealed class PressSystem {
-		Collection<Int32[]> appliedNum;
-		/// <summary>
-		/// Applies to every field in this declaration, so after deserialization all of them are 0
-		/// while appliedNum keeps the numbers it was built with.
-		/// </summary>
-		[NonSerialized]
-		int cph = 0, cpi = 0, cpj = 0, cpk = 0, cpl = 0, cpm = 0, cpn = 0, cpo = 0, cpp = 0, cpq = 0, cpr = 0, cps = 0, cpt = 0, cpu = 0;
+	sealed partial class PressSystem {
 		/// <summary>
 		/// Each ticket takes four numbers from cpk..cpu and ends with cpi and cpj. The fields must
 		/// be set first, or the tickets hold zeros.
