@@ -124,11 +124,11 @@ internal sealed partial class PatternBook {
     }
 
     /// <summary>
-    /// The round an update asks for: the last stored draw's number, so the draws after it are
-    /// fetched. LastLotsRound stores it.
+    /// The address an update downloads from: the draw server's address (UpdateServerAddress) and the
+    /// last stored draw's number, so the draws after it are fetched. LastLotsRound stores it.
     /// </summary>
     internal string GetLatestRoundText() {
-        return GetLastRound().ToString(CultureInfo.InvariantCulture);
+        return Norvono.Library.Properties.Settings.Default.UpdateServerAddress + GetLastRound().ToString(CultureInfo.InvariantCulture);
     }
 
     /// <summary>

@@ -65,10 +65,11 @@ sealed class QueryHost : SequenceBase
     ///</summary>
     internal override IEnumerable<int> Enumerate()
     {
+        // One value per range, as Length says and the charts and grids read them: 23 yields a 1
+        // in position 3 and 0 elsewhere.
         for (int i = 0; i < histogram.Length; i++)
         {
-            // Yields one 1-based range, so 23 sets histogram[3] and yields 4.
-            if (histogram[i] == 1) yield return i + 1;
+            yield return histogram[i];
         }
     }
 }

@@ -140,6 +140,11 @@ namespace Norvono.Library.Properties
         [UserScopedSetting, DefaultSettingValue("")]
         public string LastLotsRound { get => (string)this[nameof(LastLotsRound)]; set => this[nameof(LastLotsRound)] = value; }
 
+        /// <summary>The draw-data server an update downloads from (PatternBook.GetLatestRoundText appends
+        /// the round). The default is this machine, where stubs/DrawServer.py stands in for it.</summary>
+        [UserScopedSetting, DefaultSettingValue("http://localhost:8743/")]
+        public string UpdateServerAddress { get => (string)this[nameof(UpdateServerAddress)]; set => this[nameof(UpdateServerAddress)] = value; }
+
         [UserScopedSetting, DefaultSettingValue("False")]
         public bool IsReStart { get => (bool)this[nameof(IsReStart)]; set => this[nameof(IsReStart)] = value; }
 
