@@ -238,7 +238,7 @@ internal sealed partial class PatternBook {
     /// Per draw: number, date, the six numbers, bonus, the three prizes and total sales.
     /// </summary>
     internal IEnumerable<object[]> EnumerateReportRows() {
-        return items.Select(item => new object[] { item.RoundNum, item.WeekDay }.Concat(item.GetNumberByColumn2.Cast<object>()).Concat(new object[] { item.FirstPrize, item.SecondPrize, item.ThirdPrize, item.TotalSales }).ToArray());
+        return items.Select(item => new object[] { item.ResultDateStr, item.WeekDay }.Concat(item.GetNumberByColumn2.Cast<object>()).Concat(new object[] { item.FirstPrize, item.SecondPrize, item.ThirdPrize, item.TotalSales }).ToArray());
     }
 
     /// <summary>
@@ -248,7 +248,7 @@ internal sealed partial class PatternBook {
     internal IEnumerable<object[]> EnumerateDetailRows() {
         for (int i = 0; i < items.Count; i++) {
             int[] numbers = items[i].DrawNumbers().OrderBy(n => n).ToArray();
-            yield return new object[] { items[i].RoundNum }.Concat(numbers.Cast<object>()).Concat(new object[] { numbers.Sum(), Position(configurations[i]), DigitSum(numbers), Position(compositions[i]), Odds(numbers), 6 - Lows(numbers) }).ToArray();
+            yield return new object[] { items[i].ResultDateStr }.Concat(numbers.Cast<object>()).Concat(new object[] { numbers.Sum(), Position(configurations[i]), DigitSum(numbers), Position(compositions[i]), Odds(numbers), 6 - Lows(numbers) }).ToArray();
         }
     }
 
@@ -260,7 +260,7 @@ internal sealed partial class PatternBook {
         int[] counts = new int[43];
         foreach (PhaseHost item in items) {
             object[] row = new object[44];
-            row[0] = item.RoundNum;
+            row[0] = item.ResultDateStr;
             foreach (int n in item.DrawNumbers()) {
                 row[n] = ++counts[n - 1];
             }

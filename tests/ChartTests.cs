@@ -6,23 +6,28 @@ using Xunit;
 
 public class ChartTests
 {
-    // A seeded history of n draws in the saved format: rows of ToCSVString, each closed by the row separator.
-    static PatternBook History(int n)
+    // Seeded draws: six main numbers, then the bonus.
+    static int[][] Draws(int n)
     {
         var random = new Random(7);
-        var rows = Enumerable.Range(1, n).Select(round =>
+        return Enumerable.Range(0, n).Select(i => Enumerable.Range(1, 43).OrderBy(x => random.Next()).Take(7).ToArray()).ToArray();
+    }
+
+    // The history in the saved format: rows of ToCSVString, each closed by the row separator.
+    static PatternBook History(int[][] draws)
+    {
+        return new PatternBook(string.Concat(draws.Select((d, i) =>
         {
-            int[] drawn = Enumerable.Range(1, 43).OrderBy(x => random.Next()).Take(7).ToArray();
-            int[] main = drawn.Take(6).OrderBy(x => x).ToArray();
-            return new PhaseHost(round, round.ToString(), "2020/1/1T00:00:00Z", main[0], main[1], main[2], main[3], main[4], main[5], drawn[6]).ToCSVString() + StringTable.Get(686539854);
-        });
-        return new PatternBook(string.Concat(rows));
+            int[] main = d.Take(6).OrderBy(x => x).ToArray();
+            return new PhaseHost(i + 1, (i + 1).ToString(), "2020/1/1T00:00:00Z", main[0], main[1], main[2], main[3], main[4], main[5], d[6]).ToCSVString() + StringTable.Get(686539854);
+        })));
     }
 
     [Fact]
     public void EveryChartSequenceGivesFourImagesOfTheDocumentedSizes()
     {
-        PatternBook book = History(120);
+        int[][] draws = Draws(120);
+        PatternBook book = History(draws);
         using (var sequences = new BitmapSequences(book))
         {
             var all = new Func<IEnumerable<Bitmap>>[] { sequences.EnumerateSequence1, sequences.EnumerateSequence2, sequences.EnumerateSequence3, sequences.EnumerateSequence4, sequences.EnumerateSequence5, sequences.EnumerateSequence6, sequences.EnumerateSequence7, sequences.EnumerateSequence8, sequences.EnumerateSequence9, sequences.EnumerateSequence10, sequences.EnumerateSequence11, sequences.EnumerateSequence12 };
@@ -33,8 +38,10 @@ public class ChartTests
                 Assert.Same(sequence().First(), sequence().First());
             }
         }
-        // Each draw puts its one mark in one column, so the bar counts add up to the draws.
-        Assert.Equal(book.jb().Count(), ChartRenderer.SumColumns(book.jb()).Sum());
+        // The odd-count chart (sequence 9) counts the draws with 0..6 odd main numbers.
+        var odd = new int[7];
+        foreach (int[] d in draws) odd[d.Take(6).Count(x => x % 2 == 1)]++;
+        Assert.Equal(odd, ChartRenderer.SumColumns(book.jb()));
     }
 
     [Fact]
@@ -87,7 +94,7 @@ public class ChartTests
     {
         using (var view = new DataModel())
         {
-            view.SetBitmaps(new BitmapSequences(History(120)));
+            view.SetBitmaps(new BitmapSequences(History(Draws(120))));
             view.SetNumbers(1);
             view.Decrement();
             Assert.Equal(SelectionModes.ViewMode.ColumnNumber10, view.GetNumbers());

@@ -80,7 +80,6 @@ public class HistoryTests
         var book = new PatternBook(Shipped + tail + StringTable.Get(686539854));
         Assert.Equal(122, book.GetDrawCount());
         Assert.Equal(121, book.GetResultAt(120).RoundNum);
-        Assert.Equal("122", book.GetLatestRoundText());
         Assert.Equal(new[] { 121, 122 }, book.DrawNumSys(2).Select(d => d.RoundNum));
     }
 

@@ -41,7 +41,7 @@ public class StatisticsTests
         Assert.Equal(5, book.dil()[3].Enumerate().ToList().IndexOf(1));
         Assert.Equal(11, book.dhp().Count);
         Assert.Equal(7, book.dhp()[0].Length);
-        Assert.Equal(new object[] { 7, 37, 38, 39, 40, 41, 42, 237, 13, 27, 5, 3, 6 }, book.EnumerateDetailRows().ElementAt(6));
+        Assert.Equal(new object[] { "7", 37, 38, 39, 40, 41, 42, 237, 13, 27, 5, 3, 6 }, book.EnumerateDetailRows().ElementAt(6));
     }
 
     [Fact]
