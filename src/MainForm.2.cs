@@ -617,7 +617,7 @@ internal sealed partial class MainForm : Form
         // A number cannot be both chosen and held. Choosing a held number removes it from the held
         // set. Mode 1 holds at most one number, so the held set becomes empty. Mode 2 re-reads
         // whatever remains.
-        if (this.panelHost.GetMode() == 1)
+        if (this.panelHost.GetSubMode() == 1)
         {
             if (this.availableNumbers.IsValueSelected(num))
             {
@@ -625,7 +625,7 @@ internal sealed partial class MainForm : Form
                 this.entrustSlices = new int[0];
             }
         }
-        else if (this.panelHost.GetMode() == 2)
+        else if (this.panelHost.GetSubMode() == 2)
         {
             if (this.availableNumbers.IsValueSelected(num))
             {
@@ -645,7 +645,7 @@ internal sealed partial class MainForm : Form
     {
         ToggleButton cb = (ToggleButton)sender;
         int num = Convert.ToInt32(cb.Text, CultureInfo.CurrentCulture);
-        if (this.panelHost.GetMode() == 1)
+        if (this.panelHost.GetSubMode() == 1)
         {
             // Mode 1 holds exactly one number. Toggling on replaces any held number with this one
             // and removes it from the chosen numbers.
@@ -665,7 +665,7 @@ internal sealed partial class MainForm : Form
                 this.entrustSlices = new int[0];
             }
         }
-        else if (this.panelHost.GetMode() == 2)
+        else if (this.panelHost.GetSubMode() == 2)
         {
             // Mode 2 holds at most two numbers. A third toggle while two are held is undone at
             // once.
