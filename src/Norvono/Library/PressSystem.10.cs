@@ -181,7 +181,7 @@ namespace Norvono.Library
 
                         // The special number is counted separately from the main hits and only
                         // decides between slots 2 and 3 when a line has exactly five hits.
-                        if (nowApppn == nowNumbers.SpeNumber())
+                        if (nowApppn == nowNumbers.BonusNumber)
                         {
                             speCount++;
                         }
