@@ -21,7 +21,7 @@ internal sealed class ColorLegendPanel : UserControl
 
     internal void ApplyColors()
     {
-        for (int i = 0; i < palette.Length; i++)
+        for (int i = 0; i < this.Controls.Count; i++)
         {
             this.Controls[i].BackColor = palette[i];
         }

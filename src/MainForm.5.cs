@@ -874,12 +874,10 @@ internal sealed partial class MainForm : Form
             return Convert.ToDouble(dgvRow2.Cells[18].Value).CompareTo(Convert.ToDouble(dgvRow1.Cells[18].Value));
         }
 
-        // Column 17 by the mark rank FormatHighlightColumn paints (the separate text is 17),
-        // highest first.
+        // Column 17, the current gap, largest first.
         private static int dlt(DataGridViewRow dgvRow1, DataGridViewRow dgvRow2)
         {
-            Func<object, int> rank = value => Convert.ToString(value) == StringTable.bwm(686525045) ? 17 : GetMarkIndex(Convert.ToString(value), 17);
-            return rank(dgvRow2.Cells[17].Value).CompareTo(rank(dgvRow1.Cells[17].Value));
+            return Convert.ToInt32(dgvRow2.Cells[17].Value).CompareTo(Convert.ToInt32(dgvRow1.Cells[17].Value));
         }
 
         public int Compare(object e, object ay)

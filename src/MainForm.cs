@@ -520,7 +520,7 @@ internal sealed partial class MainForm : Form
 
     private void MarkCurrentGridCell(object sender, EventArgs e)
     {
-        this.ApplyNumberSelection(EnumerateSelectedCells(this.grid03));
+        this.ApplyNumberSelection(this.GetRedCellValues(this.grid03));
     }
 
     private void ForwardClick(object sender, EventArgs e)
@@ -567,7 +567,7 @@ internal sealed partial class MainForm : Form
 
     private void MarkAltGridCurrent(object sender, EventArgs e)
     {
-        this.ApplyNumberSelection(EnumerateSelectedCells(this.grid06));
+        this.ApplyNumberSelection(this.GetRedCellValues(this.grid06));
     }
 
     private void SortAltGridByColumn(object sender, DataGridViewCellMouseEventArgs e)

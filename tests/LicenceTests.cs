@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using System.IO.IsolatedStorage;
 using System.Reflection;
+using System.Security.Policy;
+using System.Text;
 using System.Windows.Forms;
 using Norvono.Library.Properties;
 using Xunit;
@@ -19,10 +21,12 @@ public class LicenceTests
         // A construction that threw frees the single-instance flag only in its finalizer.
         GC.Collect();
         GC.WaitForPendingFinalizers();
-        var store = IsolatedStorageFile.GetUserStoreForDomain();
-        string old = store.FileExists(FileName) ? Read(store) : null;
+        // LicenseManager's store: this domain's, for the program's assembly rather than the tests'.
+        var store = IsolatedStorageFile.GetStore(IsolatedStorageScope.User | IsolatedStorageScope.Domain | IsolatedStorageScope.Assembly,
+            IsolatedStorageFile.GetUserStoreForDomain().DomainIdentity, new Url(typeof(LicenseManager).Assembly.CodeBase));
+        byte[] old = store.FileExists(FileName) ? Read(store) : null;
         string date = EncryptedStorage.SerializeAndEncrypt(new byte[32], new byte[16], DateTime.Today.AddDays(daysLeft));
-        Write(store, $"<{StringTable.Get(686526058)}>{date}</{StringTable.Get(686526058)}>");
+        Write(store, Encoding.UTF8.GetBytes($"<{StringTable.Get(686526058)}>{date}</{StringTable.Get(686526058)}>"));
         try { action(); }
         finally
         {
@@ -30,14 +34,14 @@ public class LicenceTests
         }
     }
 
-    static string Read(IsolatedStorageFile store)
+    static byte[] Read(IsolatedStorageFile store)
     {
-        using (var reader = new StreamReader(new IsolatedStorageFileStream(FileName, FileMode.Open, store))) return reader.ReadToEnd();
+        using (var stream = new IsolatedStorageFileStream(FileName, FileMode.Open, store)) return new BinaryReader(stream).ReadBytes((int)stream.Length);
     }
 
-    static void Write(IsolatedStorageFile store, string text)
+    static void Write(IsolatedStorageFile store, byte[] bytes)
     {
-        using (var writer = new StreamWriter(new IsolatedStorageFileStream(FileName, FileMode.Create, store))) writer.Write(text);
+        using (var stream = new IsolatedStorageFileStream(FileName, FileMode.Create, store)) stream.Write(bytes, 0, bytes.Length);
     }
 
     static T Field<T>(object owner, string name) => (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
@@ -63,7 +67,8 @@ public class LicenceTests
         var form = new MainForm();
         Program.SetMainForm(form);
         try { WithLicenceFile(daysLeft, () => check(form, string.Join("\n", Dialogs.CloseAll(form.Show)))); }
-        finally { form.Dispose(); Settings.Default.Reset(); }
+        // Under Mono a Close() from Load leaves a message behind that would end the next modal box at once.
+        finally { form.Dispose(); Settings.Default.Reset(); Application.DoEvents(); }
     }
 
     [Fact]
