@@ -503,7 +503,7 @@ internal sealed partial class MainForm : Form
         // the 12-hour clock, so 14:05:09 appears as 020509.
         tmpFile = DateTime.Now.ToString("yyyyMMddhhmmss", DateTimeFormatInfo.InvariantInfo);
         string exFile = string.Empty;
-        this.saveFileDialog.FileName = tmpFile + ".txt";
+        this.saveFileDialog.FileName = tmpFile + "." + ex;
         this.saveFileDialog.DefaultExt = ex;
         this.saveFileDialog.Filter = "(*." + ex + ")|*." + ex + "|すべてのファイル(*.*)|*.*";
         // FilterIndex 2 preselects the all-files entry.

@@ -229,6 +229,7 @@ internal sealed partial class MainForm : Form
         // current set.
         rangeList = numbersCollection;
         pearCounts.ToggleSelectedButtons();
+        pearSlices = new int[0];
         availableNumbers.ToggleSelectedButtons();
         UpdateCountLabel();
         panelHost.SetMode(0);

@@ -830,6 +830,9 @@ internal sealed partial class MainForm : Form
             this.flag02 = this.printOptions.ResetGrid();
         }
 
+        // The designer's binding of Location to this setting is left out (README), so it is
+        // copied here.
+        Properties.Settings.Default.MainFormMyLocation = this.Location;
         System.Drawing.Point re = Properties.Settings.Default.MainFormMyLocation;
         // The location resets to (0, 0) only when both X and Y are negative; a single negative
         // coordinate is kept.

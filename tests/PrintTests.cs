@@ -17,9 +17,16 @@ public class PrintTests
     static void Call(object owner, string name) =>
         owner.GetType().GetMethod(name, Any).Invoke(owner, new object[] { null, EventArgs.Empty });
 
-    // Types the path into a file dialog once its window shows (Mono's dialogs are forms of their own).
-    static void Feed(FileDialog dialog, string path) =>
-        ((Form)Field(dialog, "form", typeof(CommonDialog))).VisibleChanged += (s, e) => dialog.FileName = path;
+    // Once the file dialog shows (under Mono a form of its own), types the path and presses its button.
+    static void Feed(FileDialog dialog, string path)
+    {
+        var form = (Form)Field(dialog, "form", typeof(CommonDialog));
+        form.VisibleChanged += (s, e) => { if (form.Visible) form.BeginInvoke((Action)(() =>
+        {
+            ((Control)Field(dialog, "fileNameComboBox", typeof(FileDialog))).Text = path;
+            ((Button)Field(dialog, "openSaveButton", typeof(FileDialog))).PerformClick();
+        })); };
+    }
 
     [Fact]
     public void MarksSitInTheColumnOfTheirNumberAndMoveWithTheOffset()
@@ -81,7 +88,7 @@ public class PrintTests
     public void ImportRefusesAWrongHeaderAndFiftyDrawsOrFewer()
     {
         string sep = StringTable.Get(686539854);
-        string[] rows = Settings.Default.LastLotoDBCSV.Split(new[] { sep }, StringSplitOptions.RemoveEmptyEntries);
+        string[] rows = ((string)Settings.Default.Properties["LastLotoDBCSV"].DefaultValue).Split(new[] { sep }, StringSplitOptions.RemoveEmptyEntries);
         Assert.EndsWith(TextResources.DialogMsg009, Import(string.Join(sep, rows)));
         Assert.EndsWith(TextResources.DialogMsg008, Import(TextResources.ProductLotosix + string.Join(sep, rows.Take(50))));
     }
@@ -89,7 +96,7 @@ public class PrintTests
     [Fact]
     public void ExportWritesTheHeaderAndTheHistory()
     {
-        string path = Path.GetTempFileName();
+        string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
         using (var main = new MainForm())
         {
             Program.SetMainForm(main);

@@ -10,6 +10,19 @@ namespace Norvono.Library.Properties
 
         internal static Settings Default => defaultInstance;
 
+        /// <summary>
+        /// Mono writes a setting that still holds its default as an empty value, which would empty the
+        /// history at the next start; setting each value to itself makes it write the value.
+        /// </summary>
+        public override void Save()
+        {
+            foreach (SettingsPropertyValue value in PropertyValues)
+            {
+                value.PropertyValue = value.PropertyValue;
+            }
+            base.Save();
+        }
+
         /// <summary>Ends every history row: StringTable.Get(686539854) under the stand-in.</summary>
         private const string HistoryRowEnd = "S686539854";
 
