@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -35,5 +36,32 @@ internal static class Dialogs
             timer.Dispose();
         }
         return seen;
+    }
+
+    internal static string Offered;
+
+    /// <summary>
+    /// Types path into the file dialog once it shows (keeping the name it offered in Offered) and
+    /// presses its button. Mono's dialog opens on the Desktop folder, which a fresh machine lacks.
+    /// </summary>
+    internal static void Feed(FileDialog dialog, string path)
+    {
+        Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
+        const System.Reflection.BindingFlags any = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+        var form = (Form)typeof(CommonDialog).GetField("form", any).GetValue(dialog);
+        EventHandler typed = null;
+        typed = (s, e) =>
+        {
+            if (!form.Visible) return;
+            form.VisibleChanged -= typed;
+            form.BeginInvoke((Action)(() =>
+            {
+                var name = (Control)typeof(FileDialog).GetField("fileNameComboBox", any).GetValue(dialog);
+                Offered = name.Text;
+                name.Text = path;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", any).GetValue(dialog)).PerformClick();
+            }));
+        };
+        form.VisibleChanged += typed;
     }
 }

@@ -18,23 +18,6 @@ public class MainFormJobsBTests
     static T F<T>(object owner, string name) => (T)Field(owner, name);
     static void Call(object owner, string name, params object[] args) => owner.GetType().GetMethod(name, Any).Invoke(owner, args);
 
-    static string offered;
-
-    // Types the path into the file dialog once it shows (keeping the name it offered) and presses its button.
-    static void Feed(FileDialog dialog, string path)
-    {
-        var form = (Form)Field(dialog, "form", typeof(CommonDialog));
-        EventHandler typed = null;
-        typed = (s, e) => { if (form.Visible) { form.VisibleChanged -= typed; form.BeginInvoke((Action)(() =>
-        {
-            var name = (Control)Field(dialog, "fileNameComboBox", typeof(FileDialog));
-            offered = name.Text;
-            name.Text = path;
-            ((Button)Field(dialog, "openSaveButton", typeof(FileDialog))).PerformClick();
-        })); } };
-        form.VisibleChanged += typed;
-    }
-
     // Started as Program.Main does.
     static MainForm Start(string argument = null)
     {
@@ -50,7 +33,7 @@ public class MainFormJobsBTests
     static List<string> Click(MainForm form, string name) => Dialogs.CloseAll(F<Button>(form, name).PerformClick);
     static List<string> Menu(MainForm form, string name) => Dialogs.CloseAll(F<ToolStripMenuItem>(form, name).PerformClick);
     static int Lines(MainForm form) => F<DataGridView>(form, "grid11").RowCount;
-    static List<string> Open(MainForm form, string path, string item) { Feed(F<OpenFileDialog>(form, "openFileDialog"), path); return Menu(form, item); }
+    static List<string> Open(MainForm form, string path, string item) { Dialogs.Feed(F<OpenFileDialog>(form, "openFileDialog"), path); return Menu(form, item); }
     static string Temp(string name, string text = null) { var p = Path.Combine(Path.GetTempPath(), "jobsB-" + name); if (text != null) File.WriteAllText(p, text); return p; }
     static DataGridViewCellMouseEventArgs Header(int column) => new DataGridViewCellMouseEventArgs(column, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
 
@@ -132,9 +115,9 @@ public class MainFormJobsBTests
         {
             Run(form);
             Assert.Equal(7, Lines(form));
-            Feed(F<SaveFileDialog>(form, "saveFileDialog"), path);
+            Dialogs.Feed(F<SaveFileDialog>(form, "saveFileDialog"), path);
             Click(form, "actionButton11");
-            Assert.EndsWith(".loam", offered);
+            Assert.EndsWith(".loam", Dialogs.Offered);
         }
         Assert.StartsWith("#LOTS#", File.ReadAllText(path, Encoding.Default));
         File.Copy(path, argument, true);
@@ -168,7 +151,7 @@ public class MainFormJobsBTests
             Assert.Equal("0", F<Label>(form, "label92").Text);
 
             Tab(form, "tabControl03", "tabPage05");
-            Feed(F<SaveFileDialog>(form, "saveFileDialog"), text);
+            Dialogs.Feed(F<SaveFileDialog>(form, "saveFileDialog"), text);
             Assert.EndsWith("|書き出しに成功しました。", Assert.Single(Click(form, "actionButton07")));
             Assert.Equal(Enumerators.JoinRows(F<Collection<int[]>>(form, "rangeList")), File.ReadAllText(text, Encoding.Default));
         }

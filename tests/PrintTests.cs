@@ -17,17 +17,6 @@ public class PrintTests
     static void Call(object owner, string name) =>
         owner.GetType().GetMethod(name, Any).Invoke(owner, new object[] { null, EventArgs.Empty });
 
-    // Once the file dialog shows (under Mono a form of its own), types the path and presses its button.
-    static void Feed(FileDialog dialog, string path)
-    {
-        var form = (Form)Field(dialog, "form", typeof(CommonDialog));
-        form.VisibleChanged += (s, e) => { if (form.Visible) form.BeginInvoke((Action)(() =>
-        {
-            ((Control)Field(dialog, "fileNameComboBox", typeof(FileDialog))).Text = path;
-            ((Button)Field(dialog, "openSaveButton", typeof(FileDialog))).PerformClick();
-        })); };
-    }
-
     [Fact]
     public void MarksSitInTheColumnOfTheirNumberAndMoveWithTheOffset()
     {
@@ -77,7 +66,7 @@ public class PrintTests
         using (var form = new PrintSettingsForm())
         {
             Program.SetMainForm(main);
-            Feed((FileDialog)Field(main, "openFileDialog"), path);
+            Dialogs.Feed((FileDialog)Field(main, "openFileDialog"), path);
             var seen = Dialogs.CloseAll(() => Call(form, "ResetOption"));
             File.Delete(path);
             return seen.Last();
@@ -100,7 +89,7 @@ public class PrintTests
         using (var main = new MainForm())
         {
             Program.SetMainForm(main);
-            Feed((FileDialog)Field(main, "saveFileDialog"), path);
+            Dialogs.Feed((FileDialog)Field(main, "saveFileDialog"), path);
             Dialogs.CloseAll(() => ((ToolStripItem)Field(main, "menuItem16")).PerformClick());
         }
         Assert.Equal(TextResources.ProductLotosix + Settings.Default.LastLotoDBCSV, File.ReadAllText(path, Encoding.Default));
