@@ -8,9 +8,9 @@ public class HistoryTests
     static string Shipped => (string)Settings.Default.Properties["LastLotoDBCSV"].DefaultValue;
 
     // The editor's boxes for a new draw 121 on 2013/04/30 that TryBuildEntry accepts.
-    static CombiBoard Board(string box = null, string value = null)
+    static CombiBoard Board(string box = null, string value = null, CombiBoard board = null)
     {
-        var board = new CombiBoard();
+        board = board ?? new CombiBoard();
         var texts = new[] {
             ("MainBox", "121"), ("DateYearBox", "2013"), ("DateMonthBox", "04"), ("DateShortBox", "30"),
             ("SecondaryBox1", "3"), ("SecondaryBox2", "11"), ("SecondaryBox3", "19"), ("SecondaryBox4", "27"),
@@ -71,6 +71,32 @@ public class HistoryTests
         Assert.Equal(120, book.GetDrawCount());
         Assert.Equal(Shipped, book.TheHistoryCSV());
         Assert.Equal(-1, book.DeleteLoto(121));
+    }
+
+    // The editor in the running window: record (AutoScrollCSV saves and reloads), then delete the last draw.
+    [Fact]
+    public void TheEditorRecordsAndDeletesADrawInSettingsAndTheMainWindow()
+    {
+        const System.Reflection.BindingFlags Private = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+        MainForm main = null;
+        Dialogs.CloseAll(() => { main = new MainForm(); Program.SetMainForm(main); main.Show(); Application.DoEvents(); });
+        var grid = (DataGridView)typeof(MainForm).GetField("grid12", Private).GetValue(main);
+        try
+        {
+            using (var editor = new EntryListForm(main.GetLotoDatabase()))
+            {
+                void Call(string name) => Dialogs.CloseAll(() => typeof(EntryListForm).GetMethod(name, Private).Invoke(editor, new object[] { null, System.EventArgs.Empty }), DialogResult.Yes);
+                Board(board: (CombiBoard)typeof(EntryListForm).GetField("hisPanel", Private).GetValue(editor));
+                Call("RecordHistoryRow");
+                Assert.Equal(121, Enumerators.CountWords(Settings.Default.LastLotoDBCSV));
+                Assert.Equal(121, grid.RowCount);
+                Call("ShowInsertHistoryPanel");
+                Call("DeleteHistoryRow");
+                Assert.Equal(Shipped, Settings.Default.LastLotoDBCSV);
+                Assert.Equal(120, grid.RowCount);
+            }
+        }
+        finally { main.Dispose(); Settings.Default.Reset(); }
     }
 
     [Fact]
