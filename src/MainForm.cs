@@ -680,7 +680,7 @@ internal sealed partial class MainForm : Form
     }
 
     /// <summary>
-    /// A red back color in column 0 is the mark state itself, and EnumerateSelectedCells reads it
+    /// A red back color in column 0 is the mark state itself, and GetRedCellValues reads it
     /// back. Any other color there counts as unmarked.
     /// </summary>
     private static void ToggleRedMark(DataGridView gridView)

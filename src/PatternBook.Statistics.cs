@@ -12,13 +12,13 @@ using System.Linq;
 /// </summary>
 internal sealed partial class PatternBook {
     /// <summary>
-    /// Per draw, in stored order: the flags of its numbers (rows), its seven numbers (profiles),
-    /// the odd count (steps), the count of 1..21 shown mirrored as the count of 22..43 (mirrors),
+    /// Per draw, in stored order: the flags of its numbers (rows), the odd count (steps), the count
+    /// of 1..21 shown mirrored as the count of 22..43 (mirrors),
     /// counts per block of 4, 2, 11 and 3 numbers (signatures11, signatures22, quads, the 15-column
     /// bucketIndexSets), the spacings 1..13 and 14 or more between neighbours (signatures14), counts
     /// per column of seven (septets), per last digit (decades), per group code before the draw
     /// (variants), the last-digit sum (compositions) and the sum (configurations); then their
-    /// statistics over windows of ten draws, each family's normalised score, and per number.
+    /// statistics over windows of ten draws, and per number with its normalised score.
     /// </summary>
     private void BuildStatistics() {
         List<int[]> flagRows = new List<int[]>();
@@ -33,7 +33,6 @@ internal sealed partial class PatternBook {
             flagRows.Add(flags);
             IndexedSequence draw = new IndexedSequence(flags);
             rows.Add(draw);
-            profiles.Add(new ArrayWalkerHost(item.GetNumberByColumn2.ToArray()));
             steps.Add(new GroupedSequence(Odds(numbers)));
             mirrors.Add(new ArraySequence(Lows(numbers)));
             signatures11.Add(new ButtonSequence(Blocks(numbers, 4, 11)));
@@ -61,13 +60,6 @@ internal sealed partial class PatternBook {
         configurationSamples = Sample(configurations);
         bucketSamples = Sequences.GetStatisticsResult(bucketIndexSets, 10, 0, true);
         itemSamples = Sequences.GetStatisticsResult(flagRows, 10, 0, true);
-        weights11 = Sequences.GetStatisticsResultForDecisionSelector(signature11Samples);
-        weights14 = Sequences.GetStatisticsResultForDecisionSelector(signature14Samples);
-        weights22 = Sequences.GetStatisticsResultForDecisionSelector(signature22Samples);
-        septetWeights = Sequences.GetStatisticsResultForDecisionSelector(septetSamples);
-        decadeWeights = Sequences.GetStatisticsResultForDecisionSelector(decadeSamples);
-        variantWeights = Sequences.GetStatisticsResultForDecisionSelector(variantSamples);
-        bucketWeights = Sequences.GetStatisticsResultForDecisionSelector(bucketSamples);
         primaryWeights = Sequences.GetStatisticsResultForDecisionSelector(itemSamples);
     }
 
@@ -349,14 +341,14 @@ internal sealed partial class PatternBook {
     /// </summary>
     internal IEnumerable<int[]> Exposures(IEnumerable<int> numbers, int size, int shared, BackgroundWorker worker) {
         HashSet<long> taken = new HashSet<long>();
-        foreach (int[] line in Combinations(numbers.OrderBy(n => n).ToArray(), size)) {
+        foreach (int[] line in new Norvono.Library.CombinationGenerator(numbers.OrderBy(n => n).ToArray(), size).Enumerate()) {
             if (worker.CancellationPending) {
                 yield break;
             }
             if (!Passes(line)) {
                 continue;
             }
-            long[] keys = Combinations(line, shared).Select(part => part.Aggregate(0L, (key, n) => key | 1L << n)).ToArray();
+            long[] keys = new Norvono.Library.CombinationGenerator(line, shared).Enumerate().Select(part => part.Aggregate(0L, (key, n) => key | 1L << n)).ToArray();
             if (keys.Any(taken.Contains)) {
                 continue;
             }
@@ -384,26 +376,6 @@ internal sealed partial class PatternBook {
         return values.Select((v, i) => v <= limits[i]).All(ok => ok);
     }
 
-    private static IEnumerable<int[]> Combinations(int[] source, int size) {
-        if (size > source.Length) {
-            yield break;
-        }
-        int[] index = Enumerable.Range(0, size).ToArray();
-        while (true) {
-            yield return index.Select(i => source[i]).ToArray();
-            int k = size - 1;
-            while (k >= 0 && index[k] == source.Length - size + k) {
-                k--;
-            }
-            if (k < 0) {
-                yield break;
-            }
-            index[k]++;
-            for (int j = k + 1; j < size; j++) {
-                index[j] = index[j - 1] + 1;
-            }
-        }
-    }
     #endregion
 
     #region Helpers

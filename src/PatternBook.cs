@@ -57,7 +57,6 @@ internal sealed partial class PatternBook {
         configurations.Clear();
         selectedIndices = null;
         rows.Clear();
-        profiles.Clear();
         compositions.Clear();
         variants.Clear();
         BuildStatistics();

@@ -4,16 +4,16 @@
 /// </summary>
 internal static class TextResources
 {
-    internal static string InfoRegistSuccessful => "The registration has been accepted.";
-    internal static string DialogMsg008 => "The file holds too few draws.";
-    internal static string DialogMsg009 => "The file is not a draw history.";
-    internal static string DialogMsg013 => "The file holds no draws.";
-    internal static string DialogMsg015 => "The file is a history of another lottery.";
-    internal static string DialogMsg017 => "The settings could not be saved.";
-    internal static string DialogMsg018 => "Please check the entered values.";
-    internal static string DialogMsg019 => "Please fill in every field.";
-    internal static string DialogResetOption => "The history will be replaced by a file and the program restarted.";
-    internal static string DialogResetOptionTitle => "Import history";
+    internal static string InfoRegistSuccessful => "登録を受け付けました。";
+    internal static string DialogMsg008 => "ファイルの抽籤結果が足りません。";
+    internal static string DialogMsg009 => "抽籤結果のファイルではありません。";
+    internal static string DialogMsg013 => "ファイルに抽籤結果がありません。";
+    internal static string DialogMsg015 => "ほかのくじの抽籤結果のファイルです。";
+    internal static string DialogMsg017 => "設定を保存できませんでした。";
+    internal static string DialogMsg018 => "入力内容を確認してください。";
+    internal static string DialogMsg019 => "すべての項目を入力してください。";
+    internal static string DialogResetOption => "抽籤結果をファイルの内容に置き換えて、アプリケーションを再起動します。";
+    internal static string DialogResetOptionTitle => "抽籤結果の取込";
     internal static string DialogOpenFile => "csv";
     internal static string ProductLotosix => StringTable.Get(686524794);
     internal static string ProductLotoseven => "LOTO7";

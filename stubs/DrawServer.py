@@ -1,7 +1,7 @@
 #!/usr/bin/env python3
 """Stand-in for the draw-data server that the history update (MainForm CheckForUpdates) downloads from.
 
-Usage: python3 stubs/DrawServer.py PORT   -- listens on 127.0.0.1:PORT.
+Usage: python3 stubs/DrawServer.py PORT   -- listens on localhost:PORT.
 GET /N answers, as Shift_JIS text, the rows of draws.csv (beside this file) whose draw number is
 greater than N, one row a line, in the history row format; an empty body when there are none.
 """
@@ -29,4 +29,4 @@ class Handler(BaseHTTPRequestHandler):
         self.wfile.write(body)
 
 
-HTTPServer(('127.0.0.1', int(sys.argv[1])), Handler).serve_forever()
+HTTPServer(('localhost', int(sys.argv[1])), Handler).serve_forever()

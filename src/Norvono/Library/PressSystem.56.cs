@@ -13,9 +13,8 @@ namespace Norvono.Library
             //総計:226通り
             cph = 226;
             // A new collection replaces any earlier table on every call, so rows are never added
-            // twice. Code still holding the previous collection keeps reading the old rows. The
-            // value put in cph just above is a fixed figure, not a count of the rows added here.
-            // Adding or removing a row leaves it unchanged.
+            // twice. Code still holding the previous collection keeps reading the old rows. cph
+            // must equal the number of rows below.
             appliedNum = new Collection<int[]>();
             // Each row holds six ints, and cpi is always at index 5. Only the first five slots
             // vary, and they draw on the seventeen fields cpj, cpt, cpz, cpo, cpl, cpv, cpx, cpq,
