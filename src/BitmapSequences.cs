@@ -68,14 +68,6 @@ internal sealed partial class BitmapSequences : IDisposable
           // either order without disposing a bitmap twice.
           this.frames0 = null;
         }
-        if (this.frames1 != null)
-        {
-          foreach (Bitmap current1 in this.frames1)
-          {
-            current1.Dispose();
-          }
-          this.frames1 = null;
-        }
         if (this.frames2 != null)
         {
           foreach (Bitmap current2 in this.frames2)
@@ -230,14 +222,6 @@ internal sealed partial class BitmapSequences : IDisposable
         current.Dispose();
       }
       this.frames0 = null;
-    }
-    if (this.frames1 != null)
-    {
-      foreach (Bitmap current1 in this.frames1)
-      {
-        current1.Dispose();
-      }
-      this.frames1 = null;
     }
     if (this.frames2 != null)
     {

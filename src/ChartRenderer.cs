@@ -621,10 +621,10 @@ internal sealed partial class ChartRenderer : System.IDisposable
                 else
                 {
                     // Mirror of the case above: if the positive side fits inside one lower step,
-                    // the lower step is used.
+                    // the upper limit is a single step above zero.
                     if(upperLimit <= lowerStep)
                     {
-                        return new CompositeKey(upperLimit, -1 * lowerLimit, lowerStep);
+                        return new CompositeKey(lowerStep, -1 * lowerLimit, lowerStep);
                     }
                     else
                     {

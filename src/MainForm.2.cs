@@ -850,11 +850,13 @@ internal sealed partial class MainForm : Form
                         KeepOrderedMatches(ref this.pearSlices, this.dataSource.Get_PresetStish());
                         this.pressState.SetPressWithNumbersAndAxis(this.pickCount, this.pearSlices, this.entrustSlices);
                     }
-                    // rangeList is taken before the emptiness check, so a run that yields nothing
-                    // still replaces it.
+                    // A run that yields nothing replaces the results, so the grid, count and
+                    // report are emptied with them.
                     this.rangeList = this.pressState.GetAppliedNumbers();
                     if (!this.pressState.HasAppliedNumbers())
                     {
+                        this.RefreshResultGrid();
+                        this.UpdateMainText();
                         string str = "条件が不十分です。";
                         MessageBoxHelper.ShowWarning(str);
                         return;
@@ -931,7 +933,12 @@ internal sealed partial class MainForm : Form
                 {
                     this.dataSource.SetPresetStish(this.BuildSelectionGroups());
                     this.actionButton14.Enabled = false;
+                    this.actionButton14.ForeColor = Color.LightGray;
                     this.actionButton15.Enabled = false;
+                    this.actionButton15.ForeColor = Color.LightGray;
+                    this.runButton.Enabled = true;
+                    this.runButton.ForeColor = Color.Red;
+                    this.backgroundWorker.WorkerSupportsCancellation = true;
                     this.backgroundWorker.RunWorkerAsync();
                 }
             }

@@ -4479,6 +4479,7 @@ internal sealed partial class MainForm : System.Windows.Forms.Form
 		//this.DataBindings.Add(new System.Windows.Forms.Binding(StringTable.bwm(686523414), Norvono.Library.Properties.Settings.Default, StringTable.bwm(686524389), true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 		Icon = (System.Drawing.Icon)resources.GetObject(StringTable.bwm(686524366));
 		Location = Norvono.Library.Properties.Settings.Default.MainFormMyLocation;
+		StartPosition = System.Windows.Forms.FormStartPosition.Manual;
 		MainMenuStrip = menuStrip;
 		MaximizeBox = false;
 		this.MaximumSize = new System.Drawing.Size(851, 641);

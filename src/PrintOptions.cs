@@ -39,9 +39,8 @@ internal sealed class PrintOptions : System.Windows.Forms.Form {
         // assignment throw.
         numericViewCount.Value = viewCount;
         totalCount = Program.GetMainForm().GetLotoDatabase().GetDrawCount();
-        // With fewer draws than viewCount this goes negative. Skip treats a negative count as
-        // zero, so every draw is listed.
-        startIndex = totalCount - viewCount;
+        // With fewer draws than viewCount every draw is listed, numbered from draw 1.
+        startIndex = Math.Max(0, totalCount - viewCount);
     }
 
     /// <summary>
@@ -121,7 +120,7 @@ internal sealed class PrintOptions : System.Windows.Forms.Form {
     /// </summary>
     private void NumericViewCount_ValueChanged(object sender, EventArgs e) {
         viewCount = (int)numericViewCount.Value;
-        startIndex = totalCount - viewCount;
+        startIndex = Math.Max(0, totalCount - viewCount);
     }
 
     /// <summary>

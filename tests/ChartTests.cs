@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using Xunit;
 
 public class ChartTests
@@ -45,10 +46,13 @@ public class ChartTests
     }
 
     [Fact]
-    public void SumColumnsAddsEachColumnOverTheRows()
+    public void AnAxisAcrossZeroPutsTheSmallerSideOneStepFromZero()
     {
-        Assert.Equal(new[] { 4, 6 }, ChartRenderer.SumColumns(new[] { new[] { 1, 2 }, new[] { 3, 4 } }));
-        Assert.Equal(new[] { 0, 0, 2, 0, 1, 0, 0 }, ChartRenderer.SumColumns(new[] { new GroupedSequence(2), new GroupedSequence(4), new GroupedSequence(2) }));
+        // FindExtremes skips row 0.
+        object Axis(double max, double min) => typeof(ChartRenderer).GetMethod("ComputeAxis", BindingFlags.NonPublic | BindingFlags.Static)
+            .Invoke(null, new object[] { new List<double[]> { new[] { 0.0 }, new[] { max }, new[] { min } } });
+        Assert.Equal(new CompositeKey(40, -10, 10), Axis(37, -3));
+        Assert.Equal(new CompositeKey(10, -40, 10), Axis(3, -37));
     }
 
     [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Globalization;
 using System.Linq;
@@ -140,6 +141,23 @@ public class MainFormJobsATests
     }
 
     [Fact]
+    public void ARunThatYieldsNoLinesEmptiesTheResults()
+    {
+        using (MainForm form = Open())
+        {
+            Click(Chosen(form), Enumerable.Range(1, 8).ToArray());
+            Handler(form, "OnRunClicked");
+            Assert.Equal(28, Lines(form).Length);
+            // Type 1 has no lines for 16 numbers.
+            Click(Chosen(form), Enumerable.Range(9, 8).ToArray());
+            Assert.EndsWith("|条件が不十分です。", Handler(form, "OnRunClicked").Last());
+            Assert.Empty(Lines(form));
+            Assert.Equal("0", Field<Label>(form, "countLabel").Text);
+            Assert.Empty(Field<Collection<int[]>>(form, "rangeList"));
+        }
+    }
+
+    [Fact]
     public void TypesFortyOneToFortyThreeRunInTheBackgroundResumeAndCancel()
     {
         using (MainForm form = Open())
@@ -156,6 +174,8 @@ public class MainFormJobsATests
             Assert.Equal(2 * lines.Length, Lines(form).Length);
             Field<TabControl>(form, "tabControl03").SelectedIndex = 0;
             Assert.EndsWith("|キャンセルされました。", Handler(form, "OnRunClicked", true).Last());
+            Assert.Equal(2 * lines.Length, Lines(form).Length);
+            Assert.EndsWith("|キャンセルされました。", Handler(form, "OnResumeClicked", true).Last());
             Assert.Equal(2 * lines.Length, Lines(form).Length);
         }
     }

@@ -189,6 +189,34 @@ public class MainFormJobsBTests
             Settings.Default.Reload();
             Assert.Equal(2m, Settings.Default.CombiPearOnCount);
             Assert.Equal(new Point(40, 30), Settings.Default.MainFormMyLocation);
+            using (var again = Start()) Assert.Equal(new Point(40, 30), again.Location);
+        }
+        finally { Settings.Default.Reset(); }
+    }
+
+    [Fact]
+    public void TheDrawListShowsTheLastDrawsByNumber()
+    {
+        Settings.Default.DataGridFormViewCount = 150;
+        try
+        {
+            using (var form = Start())
+            {
+                Menu(form, "menuItem22");
+                var list = Application.OpenForms.OfType<PrintOptions>().Single();
+                var grid = F<DataGridView>(list, "dataGridView");
+                IEnumerable<string> Numbers() => grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.HeaderCell.Value);
+                IEnumerable<string> Draws(int first) => Enumerable.Range(first, 121 - first).Select(n => n.ToString());
+                // Fewer draws than the count: every draw, from draw 1.
+                Assert.Equal(Draws(1), Numbers());
+                F<NumericUpDown>(list, "numericViewCount").Value = 50;
+                F<RadioButton>(list, "radioQuery").Checked = true;
+                Assert.Equal(Draws(71), Numbers());
+                F<NumericUpDown>(list, "numericViewCount").Value = 200;
+                F<RadioButton>(list, "radioValues").Checked = true;
+                Assert.Equal(Draws(1), Numbers());
+                list.Close();
+            }
         }
         finally { Settings.Default.Reset(); }
     }

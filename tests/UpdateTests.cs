@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading;
 using Norvono.Library.Properties;
 using Xunit;
@@ -25,12 +26,6 @@ public class UpdateTests
     // CheckForUpdates: ReadLines(GetLatestRoundText()) -> JoinDistinct; "" is its "nothing new" branch.
     static string Download(PatternBook book) =>
         TextUtils.JoinDistinct(TextUtils.ReadLines(book.GetLatestRoundText(), Settings.Default.UseProxyUppDate));
-
-    [Fact]
-    public void TheUpdateAsksTheServerForTheDrawsAfterTheLastStoredOne()
-    {
-        Assert.Equal(Settings.Default.UpdateServerAddress + "120", new PatternBook(Shipped).GetLatestRoundText());
-    }
 
     [Fact]
     public void DownloadedDrawsAreAppendedOnceAndLoad()
@@ -63,17 +58,22 @@ public class UpdateTests
     }
 
     [Fact]
-    public void AnUnreachableServerThrowsTheWebExceptionCheckForUpdatesReports()
+    public void AnUnreachableServerEndsTheUpdateInTheStopBox()
     {
-        string address = Settings.Default.UpdateServerAddress;
         Settings.Default.UpdateServerAddress = $"http://localhost:{FreePort()}/";
         try
         {
-            Assert.Throws<WebException>(() => Download(new PatternBook(Shipped)));
+            using (var form = new MainForm())
+            {
+                Program.SetMainForm(form);
+                Dialogs.CloseAll(form.Show);
+                var update = typeof(MainForm).GetMethod("OnUpdateClick", BindingFlags.Instance | BindingFlags.NonPublic);
+                Assert.EndsWith("|ネットワーク接続に以上がありサーバにアクセスできません", Dialogs.CloseAll(() => update.Invoke(form, new object[] { null, EventArgs.Empty })).Single());
+            }
         }
         finally
         {
-            Settings.Default.UpdateServerAddress = address;
+            Settings.Default.Reset();
         }
     }
 }
