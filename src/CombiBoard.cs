@@ -239,6 +239,7 @@ public sealed class CombiBoard : UserControl
 
     internal void EnterBrowseMode()
     {
+        DisableForEditActively();
         NavigationState = SelectionModes.EditMode.Browse;
         // The record count is set before ShowLastEntry so that SetCurrentIndex accepts the last
         // draw number.
@@ -253,6 +254,7 @@ public sealed class CombiBoard : UserControl
         // ClearFields runs before the mode changes, so it clears by the rules of the mode being
         // left.
         ClearFields();
+        DisableForEditActively();
         NavigationState = SelectionModes.EditMode.Edit;
         CurrentSlideNumber = Program.GetMainForm().GetLotoDatabase().GetDrawCount();
         ShowLastEntry();
@@ -269,6 +271,7 @@ public sealed class CombiBoard : UserControl
 
     internal void EnterAddMode()
     {
+        DisableForEditActively();
         NavigationState = SelectionModes.EditMode.Add;
         ClearFields();
         // MainBox is taken out so the loop below leaves it read-only, and it is put back
@@ -300,6 +303,7 @@ public sealed class CombiBoard : UserControl
         // Set before ClearFields, so the Update rules keep the draw number in MainBox.
         NavigationState = SelectionModes.EditMode.Update;
         ClearFields();
+        DisableForEditActively();
         CurrentSlideNumber = Program.GetMainForm().GetLotoDatabase().GetDrawCount();
         ShowLastEntry();
         foreach (TextBox item in NavigationControlBoxes)
@@ -321,9 +325,19 @@ public sealed class CombiBoard : UserControl
         item.PreviewKeyDown += OnSlideChangeEnterActiveControlOrSequenceActiveControl;
     }
 
+    private void DisableForEditActively()
+    {
+        foreach (TextBox item in NavigationControlBoxes)
+        {
+            item.KeyPress -= OnSlideChangeValidateKeys;
+            item.PreviewKeyDown -= OnSlideChangeEnterActiveControlOrSequenceActiveControl;
+        }
+    }
+
     internal void EnterDeleteMode()
     {
         ClearFields();
+        DisableForEditActively();
         NavigationState = SelectionModes.EditMode.Delete;
         CurrentSlideNumber = Program.GetMainForm().GetLotoDatabase().GetDrawCount();
         ShowLastEntry();
