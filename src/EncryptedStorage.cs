@@ -227,13 +227,13 @@ static class EncryptedStorage
             }
             finally
             {
-                ms.Close();
+                if (ms != null) ms.Close();
                 ms = null;
-                cs.Close();
+                if (cs != null) cs.Close();
                 cs = null;
-                decryptor.Dispose();
+                if (decryptor != null) decryptor.Dispose();
                 decryptor = null;
-                rm.Clear();
+                if (rm != null) rm.Clear();
                 rm = null;
             }
         }
@@ -283,15 +283,15 @@ static class EncryptedStorage
             }
             finally
             {
-                data.Close();
+                if (data != null) data.Close();
                 data = null;
-                ms.Close();
+                if (ms != null) ms.Close();
                 ms = null;
-                cs.Close();
+                if (cs != null) cs.Close();
                 cs = null;
-                decryptor.Dispose();
+                if (decryptor != null) decryptor.Dispose();
                 decryptor = null;
-                rm.Clear();
+                if (rm != null) rm.Clear();
                 rm = null;
             }
         }
