@@ -405,7 +405,7 @@ internal sealed partial class EntryListForm : Form
         this.btnClose.Text = "閉じる(&L)";
         this.toolTip1.SetToolTip(this.btnClose, "閉じる");
         this.btnClose.UseVisualStyleBackColor = true;
-        this.btnClose.Click += new System.EventHandler(this.ShowGenerateForm);
+        this.btnClose.Click += new System.EventHandler(this.CloseLotoDBForm);
         // tHistory
         this.tHistory.AllowUserToAddRows = false;
         this.tHistory.AllowUserToDeleteRows = false;

@@ -94,6 +94,9 @@ public class HistoryTests
                 Call("DeleteHistoryRow");
                 Assert.Equal(Shipped, Settings.Default.LastLotoDBCSV);
                 Assert.Equal(120, grid.RowCount);
+                editor.Show();
+                ((Button)typeof(EntryListForm).GetField("btnClose", Private).GetValue(editor)).PerformClick();
+                Assert.True(editor.IsDisposed);
             }
         }
         finally { main.Dispose(); Settings.Default.Reset(); }
