@@ -984,6 +984,11 @@ internal sealed partial class MainForm : Form
         this.actionButton15.ForeColor = Color.Black;
         this.runButton.Enabled = false;
         this.runButton.ForeColor = Color.LightGray;
+        if (e.Error != null)
+        {
+            MessageBoxHelper.ShowStop(e.Error.Message);
+            return;
+        }
         // A cancelled run leaves rangeList and the displayed results unchanged.
         if (e.Cancelled)
         {
