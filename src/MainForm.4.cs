@@ -358,11 +358,12 @@ internal sealed partial class MainForm : Form
         DateTime now = DateTime.Now;
         string separator = StringTable.Get(686524759);
         // The menu text is the dictionary key used when an entry is clicked. Two sets with the
-        // same description applied within the same second give the same name, and Dictionary.Add
-        // throws on it after the menu item has been added.
+        // same description applied within the same second give the same name, and the later one
+        // replaces the stored entry under the existing menu item.
         string entryName = pressState.GetDescription() + separator + now.ToShortDateString() + separator + now.ToLongTimeString();
-        menuItem20.DropDownItems.Add(entryName);
-        groupedRanges.Add(entryName, new Collection<int[]>(Enumerators.EnumerateRows(pressState.GetAppliedNumbers()).ToList()));
+        if (!groupedRanges.ContainsKey(entryName))
+            menuItem20.DropDownItems.Add(entryName);
+        groupedRanges[entryName] = new Collection<int[]>(Enumerators.EnumerateRows(pressState.GetAppliedNumbers()).ToList());
         UpdateHistoryMenu();
     }
 

@@ -121,6 +121,11 @@ public class MainFormJobsATests
             Assert.Equal(5600.ToString(StringTable.bwm(686541029), CultureInfo.CurrentCulture), Field<Label>(form, "totalLabel").Text);
             Assert.NotEmpty(Field<TextBoxBase>(form, "notesBox").Text);
             Assert.Single(Field<ToolStripMenuItem>(form, "menuItem20").DropDownItems);
+            // The same set run again within the same second keeps one entry under its one name.
+            while (DateTime.Now.Millisecond > 500) Thread.Sleep(10);
+            Handler(form, "OnRunClicked");
+            Handler(form, "OnRunClicked");
+            Assert.Equal(Field<Dictionary<string, Collection<int[]>>>(form, "groupedRanges").Count, Field<ToolStripMenuItem>(form, "menuItem20").DropDownItems.Count);
         }
     }
 
