@@ -459,12 +459,12 @@ internal sealed partial class MainForm : Form
                     return;
                 }
 
-                this.printDocument.PrinterSettings.DefaultPageSettings.Landscape = false;
-                this.printDocument.PrinterSettings.DefaultPageSettings.PaperSize = new PaperSize(StringTable.bwm(686541675), 324, 633);
-                this.printDocument.PrinterSettings.DefaultPageSettings.Margins = new Margins(0, 0, 0, 0);
+                this.printDocument.DefaultPageSettings.Landscape = false;
+                this.printDocument.DefaultPageSettings.PaperSize = new PaperSize(StringTable.bwm(686541675), 324, 633);
+                this.printDocument.DefaultPageSettings.Margins = new Margins(0, 0, 0, 0);
                 // Landscape was set to false just above, so this always takes the sequence layout
                 // in BuildPageRectangles.
-                this.BuildPageRectangles((int)this.printDocument.DefaultPageSettings.HardMarginX, (int)this.printDocument.DefaultPageSettings.HardMarginY, this.printDocument.PrinterSettings.DefaultPageSettings.Landscape);
+                this.BuildPageRectangles((int)this.printDocument.DefaultPageSettings.HardMarginX, (int)this.printDocument.DefaultPageSettings.HardMarginY, this.printDocument.DefaultPageSettings.Landscape);
             }
             // One entry of pageRectangles is one page, and all its marks are filled black in one
             // call.
@@ -506,7 +506,7 @@ internal sealed partial class MainForm : Form
 
     private void HandleMarkCellClick(object sender, DataGridViewCellEventArgs e)
     {
-        if (e.ColumnIndex == 0)
+        if (e.ColumnIndex == 0 && e.RowIndex >= 0)
         {
             ToggleRedMark(this.grid03);
         }
@@ -554,7 +554,7 @@ internal sealed partial class MainForm : Form
 
     private void HandleMarkCellClickSecond(object sender, DataGridViewCellEventArgs e)
     {
-        if (e.ColumnIndex == 0)
+        if (e.ColumnIndex == 0 && e.RowIndex >= 0)
         {
             ToggleRedMark(this.grid06);
         }

@@ -54,6 +54,8 @@ public class MainFormJobsBTests
                 grid.CurrentCell = grid[0, row];
                 Call(form, "HandleMarkCellClick", null, new DataGridViewCellEventArgs(0, row));
             }
+            // A click on the column's header, as when sorting by it, marks and unmarks nothing.
+            Call(form, "HandleMarkCellClick", null, new DataGridViewCellEventArgs(0, -1));
             Assert.Single(Click(form, "actionButton30"));
             Assert.Equal(Column(grid, 0).Take(2).OrderBy(n => n), Chosen(form));
             Click(form, "actionButton35");
