@@ -46,16 +46,14 @@ static partial class PrintUtilities
     /// </summary>
     internal static System.Drawing.Printing.PrintDocument CreatePrintDocument()
     {
-        using (System.Drawing.Printing.PrintDocument document = new System.Drawing.Printing.PrintDocument())
-        {
-            document.DefaultPageSettings.Color = false;
-            document.DefaultPageSettings.Landscape = false;
-            // PaperSize takes hundredths of an inch, so 324 x 633 is a 3.24 x 6.33 inch slip; the
-            // zero margins below let marks reach its edges.
-            document.DefaultPageSettings.PaperSize = new System.Drawing.Printing.PaperSize(StringTable.bwm(686541675), 324, 633);
-            document.DefaultPageSettings.Margins = new System.Drawing.Printing.Margins(0, 0, 0, 0);
-            return document;
-        }
+        System.Drawing.Printing.PrintDocument document = new System.Drawing.Printing.PrintDocument();
+        document.DefaultPageSettings.Color = false;
+        document.DefaultPageSettings.Landscape = false;
+        // PaperSize takes hundredths of an inch, so 324 x 633 is a 3.24 x 6.33 inch slip; the
+        // zero margins below let marks reach its edges.
+        document.DefaultPageSettings.PaperSize = new System.Drawing.Printing.PaperSize(StringTable.bwm(686541675), 324, 633);
+        document.DefaultPageSettings.Margins = new System.Drawing.Printing.Margins(0, 0, 0, 0);
+        return document;
     }
 
     /// <summary>
