@@ -994,7 +994,7 @@ internal static class TextFileLoader {
     internal static string ReadTextFile(string path) {
         string text = string.Empty;
         try {
-            using (FileStream stream = new FileStream(path, FileMode.Open))
+            using (FileStream stream = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read))
             using (StreamReader reader = new StreamReader(stream, Encoding.Default)) {
                 text = reader.ReadToEnd();
             }
