@@ -15,8 +15,8 @@ internal sealed partial class BitmapSequences : IDisposable
 	{
 		if (frames0 == null)
 		{
-			IEnumerable<ValueSource> items = owner.dic();
-			Collection<double[]> values = owner.djm();
+			IEnumerable<ValueSource> items = owner.GetGroupCodeRows();
+			Collection<double[]> values = owner.GetGroupCodeStats();
 			List<string> labels = new List<string>
 			{
 				StringTable.bwm(686541053),
@@ -47,8 +47,8 @@ internal sealed partial class BitmapSequences : IDisposable
 	{
 		if (frames1 == null)
 		{
-			IEnumerable<QueryHost> items = owner.did();
-			Collection<double[]> values = owner.djo();
+			IEnumerable<QueryHost> items = owner.GetDigitSumRangeRows();
+			Collection<double[]> values = owner.GetDigitSumRangeStats();
 			List<string> labels = new List<string>
 			{
 				StringTable.bwm(686529633),
@@ -76,8 +76,8 @@ internal sealed partial class BitmapSequences : IDisposable
 	{
 		if (frames2 == null)
 		{
-			IEnumerable<TenValueSequence> items = owner.dhx();
-			Collection<double[]> values = owner.ji();
+			IEnumerable<TenValueSequence> items = owner.GetLastDigitRows();
+			Collection<double[]> values = owner.GetLastDigitStats();
 			// These are the first ten labels of ValueSourceFrames, in the same order.
 			List<string> labels = new List<string>
 			{
@@ -107,9 +107,9 @@ internal sealed partial class BitmapSequences : IDisposable
 		// frames11.
 		if (frames4 == null)
 		{
-			IEnumerable<FourValueSequence> items = owner.dhv();
+			IEnumerable<FourValueSequence> items = owner.GetBlockOf11Rows();
 			// BuildGenericSequence takes an IList, which the List copy supplies.
-			List<double[]> values = owner.jg().ToList<double[]>();
+			List<double[]> values = owner.GetBlockOf11Stats().ToList<double[]>();
 			List<string> labels = new List<string>
 			{
 				StringTable.bwm(686530345),
@@ -129,8 +129,8 @@ internal sealed partial class BitmapSequences : IDisposable
 	{
 		if (frames3 == null)
 		{
-			IEnumerable<RangeBucketRowSource> items = owner.dil();
-			Collection<double[]> values = owner.djt();
+			IEnumerable<RangeBucketRowSource> items = owner.GetSumRangeRows();
+			Collection<double[]> values = owner.GetSumRangeStats();
 			List<string> labels = new List<string>
 			{
 				StringTable.bwm(686530557),
@@ -159,8 +159,8 @@ internal sealed partial class BitmapSequences : IDisposable
 	{
 		if (frames5 == null)
 		{
-			IEnumerable<SevenValueSequence> items = owner.dhw();
-			List<double[]> values = owner.jh().ToList<double[]>();
+			IEnumerable<SevenValueSequence> items = owner.GetColumnOf7Rows();
+			List<double[]> values = owner.GetColumnOf7Stats().ToList<double[]>();
 			List<string> labels = new List<string>
 			{
 				StringTable.bwm(686530325),
@@ -183,8 +183,8 @@ internal sealed partial class BitmapSequences : IDisposable
 	{
 		if (frames6 == null)
 		{
-			IEnumerable<ButtonSequence> items = owner.dhs();
-			Collection<double[]> values = owner.jd();
+			IEnumerable<ButtonSequence> items = owner.GetBlockOf4Rows();
+			Collection<double[]> values = owner.GetBlockOf4Stats();
 			List<string> labels = new List<string>
 			{
 				StringTable.bwm(686530231),
@@ -211,8 +211,8 @@ internal sealed partial class BitmapSequences : IDisposable
 	{
 		if (frames7 == null)
 		{
-			IEnumerable<ArraySequence> items = owner.dhr();
-			Collection<double[]> values = owner.jc();
+			IEnumerable<ArraySequence> items = owner.GetLowCountRows();
+			Collection<double[]> values = owner.GetLowCountStats();
 			// These are the first seven labels of ValueSourceFrames, the same seven that
 			// GroupedFrames uses with a different index.
 			List<string> labels = new List<string>
@@ -237,8 +237,8 @@ internal sealed partial class BitmapSequences : IDisposable
 	{
 		if (frames8 == null)
 		{
-			IEnumerable<GroupedSequence> items = owner.jb();
-			Collection<double[]> values = owner.dhp();
+			IEnumerable<GroupedSequence> items = owner.GetOddCountRows();
+			Collection<double[]> values = owner.GetOddCountStats();
 			List<string> labels = new List<string>
 			{
 				StringTable.bwm(686541053),
@@ -263,8 +263,8 @@ internal sealed partial class BitmapSequences : IDisposable
 		{
 			// These are plain int arrays, so this call picks the non-generic BuildGenericSequence
 			// overload.
-			Collection<int[]> items = owner.dhy();
-			Collection<double[]> values = owner.djk();
+			Collection<int[]> items = owner.GetBlockOf3Rows();
+			Collection<double[]> values = owner.GetBlockOf3Stats();
 			// This list skips the first label of the ValueSourceFrames list and adds five more
 			// after its tenth.
 			List<string> labels = new List<string>
@@ -297,8 +297,8 @@ internal sealed partial class BitmapSequences : IDisposable
 	{
 		if (frames11 == null)
 		{
-			IEnumerable<TimingSequence> items = owner.dhu();
-			Collection<double[]> values = owner.jf();
+			IEnumerable<TimingSequence> items = owner.GetBlockOf2Rows();
+			Collection<double[]> values = owner.GetBlockOf2Stats();
 			List<string> labels = new List<string>
 			{
 				StringTable.bwm(686530901),
@@ -336,8 +336,8 @@ internal sealed partial class BitmapSequences : IDisposable
 	{
 		if (frames10 == null)
 		{
-			IEnumerable<CodeSequence> items = owner.dht();
-			Collection<double[]> values = owner.je();
+			IEnumerable<CodeSequence> items = owner.GetSpacingRows();
+			Collection<double[]> values = owner.GetSpacingStats();
 			List<string> labels = new List<string>
 			{
 				StringTable.bwm(686530065),

@@ -596,7 +596,7 @@ internal static class GridHelper
 
             var spanCount = 24;
 
-            var table = PatternBook.jb(sequences);
+            var table = PatternBook.BuildGapTable(sequences);
 
             var rowCount = table.Count;
 

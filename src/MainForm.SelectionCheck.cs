@@ -111,7 +111,7 @@ internal sealed partial class MainForm : System.Windows.Forms.Form
         return confirmed;
     }
     /// <summary>
-    /// Scans the numbers 1 to 43, selects those whose jc value equals the group, then reads the
+    /// Scans the numbers 1 to 43, selects those whose GetGroupCode value equals the group, then reads the
     /// selection back into pearSlices.
     /// </summary>
     private void SelectByGroup(int group)
@@ -120,7 +120,7 @@ internal sealed partial class MainForm : System.Windows.Forms.Form
         System.Collections.Generic.List<int> matches = new System.Collections.Generic.List<int>();
         for (int total = 43, index = 0; index < total; index++)
         {
-            if (targetGroup == GetLotoDatabase().jc(index + 1))
+            if (targetGroup == GetLotoDatabase().GetGroupCode(index + 1))
             {
                 matches.Add(index + 1);
             }

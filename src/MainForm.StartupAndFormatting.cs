@@ -335,7 +335,7 @@ internal sealed partial class MainForm : Form
             // until flag07 is cleared.
             if (!flag07)
             {
-                GridHelper.FillIndexedRows(grid08, dataSource.diz().ToList());
+                GridHelper.FillIndexedRows(grid08, dataSource.GetGapRows().ToList());
                 flag07 = true;
             }
             grid08.Focus();
@@ -346,7 +346,7 @@ internal sealed partial class MainForm : Form
         {
             if (!flag08)
             {
-                GridHelper.FillReportRows(grid07, dataSource.dik());
+                GridHelper.FillReportRows(grid07, dataSource.GetDrawLabels());
                 flag08 = true;
             }
             // Clearing the current cell leaves no row highlighted in the list.
@@ -374,10 +374,10 @@ internal sealed partial class MainForm : Form
             }
 
             // With count 44, mark indices 1..43 map to 0..42. For example, the label at index 1
-            // looks up jb(0).
+            // looks up GetGap(0).
             int prizeIndex = markIndex - 1;
 
-            int reta = dataSource.jb(prizeIndex);
+            int reta = dataSource.GetGap(prizeIndex);
             e.CellStyle.BackColor = GetRankColor(reta);
         }
     }
@@ -672,7 +672,7 @@ internal sealed partial class MainForm : Form
         // Slot v - 1 holds number v, so the values must be 1..43. A number never seen keeps slice
         // 0.
         int[] numbers = new int[43];
-        var rows = this.dataSource.dip();
+        var rows = this.dataSource.GetNumbersByGroupCode();
         var rowCount = rows.Count();
 
         // The column count is taken from the first row and assumed for every row. An empty

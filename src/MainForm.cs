@@ -593,7 +593,7 @@ internal sealed partial class MainForm : Form
 
     private void ExportAnalysis()
     {
-        // Five groups from diu() plus the dii() row give six rows. rows and displayRows are filled
+        // Five groups from GetCountRankings() plus the GetRankedNumbers() row give six rows. rows and displayRows are filled
         // in the same order, so index i of one matches index i of the other.
         int[] groupIndices = new int[] { 0, 1, 2, 3, 4 };
         try
@@ -610,17 +610,17 @@ internal sealed partial class MainForm : Form
             for (int index = 0; index < length; index = index + 1)
             {
                 groupIndex = groupIndices[index];
-                row = this.dataSource.diu()[groupIndex].Take(takeCount).ToArray();
+                row = this.dataSource.GetCountRankings()[groupIndex].Take(takeCount).ToArray();
                 displayRow = this.MapBitsForDisplay(row);
                 rows.Add(row);
                 displayRows.Add(displayRow);
             }
-            int[] lastRow = this.dataSource.dii().Take(takeCount).ToArray();
+            int[] lastRow = this.dataSource.GetRankedNumbers().Take(takeCount).ToArray();
             rows.Add(lastRow);
             int[] lastDisplayRow = this.MapBitsForDisplay(lastRow);
             displayRows.Add(lastDisplayRow);
             this.exporter.SetRowRanges(rows, displayRows);
-            // The last row, taken from dii(), is applied to every row.
+            // The last row, taken from GetRankedNumbers(), is applied to every row.
             this.exporter.ApplyToAllRows(lastRow);
         }
         catch (ApplicationException exception)
@@ -631,7 +631,7 @@ internal sealed partial class MainForm : Form
     }
 
     /// <summary>
-    /// Each value is converted through jc, then codes 0..12 are folded onto 0..8. Codes 0-4 stay
+    /// Each value is converted through GetGroupCode, then codes 0..12 are folded onto 0..8. Codes 0-4 stay
     /// the same, 5 becomes 4, 6-7 become 5, 8-10 become 6, 11 becomes 7 and 12 becomes 8. A code
     /// outside 0..12 throws ArgumentOutOfRangeException, which ExportAnalysis does not catch.
     /// </summary>
@@ -641,7 +641,7 @@ internal sealed partial class MainForm : Form
         int[] collection = new int[length];
         for (int colrow = 0; colrow < length; colrow = colrow + 1)
         {
-            collection[colrow] = this.dataSource.jc(values[colrow]);
+            collection[colrow] = this.dataSource.GetGroupCode(values[colrow]);
         }
         int code = 0;
         for (int index = 0; index < length; index = index + 1)

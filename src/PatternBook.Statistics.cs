@@ -65,9 +65,9 @@ internal sealed partial class PatternBook {
 
     /// <summary>
     /// The number tables, from rows (none without history, so every gap is 0): the gaps after each
-    /// draw (diz), the current gaps and counts, the numbers by group code (dip), the rankings by
-    /// count over five spans (diu), the count ranking in rows of 15 (EnumerateSummaryRows), one row
-    /// per number (EnumerateLineRows) and one text row per draw (dik).
+    /// draw (GetGapRows), the current gaps and counts, the numbers by group code (GetNumbersByGroupCode), the rankings by
+    /// count over five spans (GetCountRankings), the count ranking in rows of 15 (EnumerateSummaryRows), one row
+    /// per number (EnumerateLineRows) and one text row per draw (GetDrawLabels).
     /// </summary>
     private void BuildPatterns() {
         itemIndexSets = new Collection<int[]>();
@@ -84,7 +84,7 @@ internal sealed partial class PatternBook {
         }
         itemIndices = gaps;
         stepIndexSets = new Collection<int[]>();
-        int[][] groups = Enumerable.Range(0, 13).Select(g => Enumerable.Range(1, 43).Where(n => jc(n) == g).ToArray()).ToArray();
+        int[][] groups = Enumerable.Range(0, 13).Select(g => Enumerable.Range(1, 43).Where(n => GetGroupCode(n) == g).ToArray()).ToArray();
         for (int k = 0; k < groups.Max(g => g.Length); k++) {
             stepIndexSets.Add(groups.Select(g => k < g.Length ? g[k] : 0).ToArray());
         }
@@ -116,68 +116,68 @@ internal sealed partial class PatternBook {
     }
 
     #region Families per draw (charts and the draw list window)
-    internal Collection<GroupedSequence> jb() { return steps; }
-    internal Collection<double[]> dhp() { return stepSamples; }
-    internal Collection<ArraySequence> dhr() { return mirrors; }
-    internal Collection<double[]> jc() { return mirrorSamples; }
-    internal Collection<ButtonSequence> dhs() { return signatures11; }
-    internal Collection<double[]> jd() { return signature11Samples; }
-    internal Collection<CodeSequence> dht() { return signatures14; }
-    internal Collection<double[]> je() { return signature14Samples; }
-    internal Collection<TimingSequence> dhu() { return signatures22; }
-    internal Collection<double[]> jf() { return signature22Samples; }
-    internal Collection<FourValueSequence> dhv() { return quads; }
-    internal Collection<double[]> jg() { return quadSamples; }
-    internal Collection<SevenValueSequence> dhw() { return septets; }
-    internal Collection<double[]> jh() { return septetSamples; }
-    internal Collection<TenValueSequence> dhx() { return decades; }
-    internal Collection<double[]> ji() { return decadeSamples; }
-    internal Collection<ValueSource> dic() { return variants; }
-    internal Collection<ValueSource> Values { get { return dic(); } }
-    internal Collection<double[]> djm() { return variantSamples; }
-    internal Collection<QueryHost> did() { return compositions; }
-    internal Collection<double[]> djo() { return compositionSamples; }
-    internal Collection<RangeBucketRowSource> dil() { return configurations; }
-    internal Collection<double[]> djt() { return configurationSamples; }
+    internal Collection<GroupedSequence> GetOddCountRows() { return steps; }
+    internal Collection<double[]> GetOddCountStats() { return stepSamples; }
+    internal Collection<ArraySequence> GetLowCountRows() { return mirrors; }
+    internal Collection<double[]> GetLowCountStats() { return mirrorSamples; }
+    internal Collection<ButtonSequence> GetBlockOf4Rows() { return signatures11; }
+    internal Collection<double[]> GetBlockOf4Stats() { return signature11Samples; }
+    internal Collection<CodeSequence> GetSpacingRows() { return signatures14; }
+    internal Collection<double[]> GetSpacingStats() { return signature14Samples; }
+    internal Collection<TimingSequence> GetBlockOf2Rows() { return signatures22; }
+    internal Collection<double[]> GetBlockOf2Stats() { return signature22Samples; }
+    internal Collection<FourValueSequence> GetBlockOf11Rows() { return quads; }
+    internal Collection<double[]> GetBlockOf11Stats() { return quadSamples; }
+    internal Collection<SevenValueSequence> GetColumnOf7Rows() { return septets; }
+    internal Collection<double[]> GetColumnOf7Stats() { return septetSamples; }
+    internal Collection<TenValueSequence> GetLastDigitRows() { return decades; }
+    internal Collection<double[]> GetLastDigitStats() { return decadeSamples; }
+    internal Collection<ValueSource> GetGroupCodeRows() { return variants; }
+    internal Collection<ValueSource> Values { get { return GetGroupCodeRows(); } }
+    internal Collection<double[]> GetGroupCodeStats() { return variantSamples; }
+    internal Collection<QueryHost> GetDigitSumRangeRows() { return compositions; }
+    internal Collection<double[]> GetDigitSumRangeStats() { return compositionSamples; }
+    internal Collection<RangeBucketRowSource> GetSumRangeRows() { return configurations; }
+    internal Collection<double[]> GetSumRangeStats() { return configurationSamples; }
 
     /// <summary>
     /// Per draw, the count of its numbers in each block of three (1-3, ..., 40-42, 43).
     /// </summary>
-    internal Collection<int[]> dhy() { return bucketIndexSets; }
-    internal Collection<double[]> djk() { return bucketSamples; }
-    internal IEnumerable<int[]> EnumerateResultRows() { return dhy(); }
+    internal Collection<int[]> GetBlockOf3Rows() { return bucketIndexSets; }
+    internal Collection<double[]> GetBlockOf3Stats() { return bucketSamples; }
+    internal IEnumerable<int[]> EnumerateResultRows() { return GetBlockOf3Rows(); }
     #endregion
 
     #region Number tables (grids and the group panel)
     /// <summary>
     /// The current gap of number index + 1.
     /// </summary>
-    internal int jb(int index) {
+    internal int GetGap(int index) {
         return itemIndices[index];
     }
 
     /// <summary>
     /// The group code 0..12 of a number (1..43).
     /// </summary>
-    internal int jc(int number) {
-        return GroupCode(jb(number - 1));
+    internal int GetGroupCode(int number) {
+        return GroupCode(GetGap(number - 1));
     }
 
     /// <summary>
     /// Per draw, the gaps of the 43 numbers after it.
     /// </summary>
-    internal IEnumerable<int[]> diz() { return itemIndexSets; }
+    internal IEnumerable<int[]> GetGapRows() { return itemIndexSets; }
 
     /// <summary>
     /// Thirteen columns, one per group code; row k holds each group's k-th number, 0 past its end.
     /// </summary>
-    internal Collection<int[]> dip() { return stepIndexSets; }
-    internal IEnumerable<int[]> EnumerateNumberRows() { return dip(); }
+    internal Collection<int[]> GetNumbersByGroupCode() { return stepIndexSets; }
+    internal IEnumerable<int[]> EnumerateNumberRows() { return GetNumbersByGroupCode(); }
 
     /// <summary>
     /// The numbers by count, most drawn first, over all draws and the last 100, 50, 20 and 10.
     /// </summary>
-    internal Collection<int[]> diu() { return stepIndexSetsB; }
+    internal Collection<int[]> GetCountRankings() { return stepIndexSetsB; }
 
     /// <summary>
     /// The numbers by count in rows of 15 (0 fills the last), the least drawn row first.
@@ -194,7 +194,7 @@ internal sealed partial class PatternBook {
     /// Per number, its group code: the column of EnumerateLineRows' histogram it stands in now.
     /// </summary>
     internal IEnumerable<int> EnumerateLineHighlights() {
-        return Enumerable.Range(1, 43).Select(n => jc(n));
+        return Enumerable.Range(1, 43).Select(n => GetGroupCode(n));
     }
 
     internal IEnumerable<IndexedSequence> EnumerateSummaryCounts() { return rows; }
@@ -203,7 +203,7 @@ internal sealed partial class PatternBook {
     /// One row per number: the number, its gaps after each of the last 24 draws, oldest first,
     /// and its percentage of the draws. Needs at least 24 draws, as the grid's 24 columns do.
     /// </summary>
-    internal static Collection<int[]> jb(IEnumerable<IndexedSequence> sequences) {
+    internal static Collection<int[]> BuildGapTable(IEnumerable<IndexedSequence> sequences) {
         List<int[]> gapRows = new List<int[]>();
         int[] gaps = new int[43];
         int[] counts = new int[43];
@@ -224,7 +224,7 @@ internal sealed partial class PatternBook {
     /// <summary>
     /// One text row per draw: its number, then its date and numbers.
     /// </summary>
-    internal Collection<string[]> dik() { return labels; }
+    internal Collection<string[]> GetDrawLabels() { return labels; }
 
     /// <summary>
     /// Per draw: number, date, the six numbers, bonus, the three prizes and total sales.
@@ -273,7 +273,7 @@ internal sealed partial class PatternBook {
         return selectedIndices;
     }
 
-    internal IEnumerable<int> dii() { return Get_PresetStish(); }
+    internal IEnumerable<int> GetRankedNumbers() { return Get_PresetStish(); }
 
     /// <summary>
     /// The filter state, in BuildSelectionGroups' order: odd counts, 22..43 counts, sum ranges

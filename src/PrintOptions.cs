@@ -71,7 +71,7 @@ internal sealed class PrintOptions : System.Windows.Forms.Form {
                 StringTable.bwm(686546047),
                 },
                     new[] { 37, 37, 37, 37, 37, 37, 37, 37, 37, 37, 37, 37, 37 }
-                    , startIndex, Program.GetMainForm().GetLotoDatabase().dic().Skip(startIndex)
+                    , startIndex, Program.GetMainForm().GetLotoDatabase().GetGroupCodeRows().Skip(startIndex)
                     );
         }
         catch(Exception ex) {
@@ -145,7 +145,7 @@ internal sealed class PrintOptions : System.Windows.Forms.Form {
             StringTable.bwm(686546047),
             },
             new[] { 37, 37, 37, 37, 37, 37, 37, 37, 37, 37, 37, 37, 37 }
-            , startIndex, Program.GetMainForm().GetLotoDatabase().dic().Skip(startIndex)
+            , startIndex, Program.GetMainForm().GetLotoDatabase().GetGroupCodeRows().Skip(startIndex)
             );
     }
 
@@ -164,7 +164,7 @@ internal sealed class PrintOptions : System.Windows.Forms.Form {
             StringTable.bwm(686530531),
            },
             new[] { 40, 40, 40, 40, 40, 40, 40, 40, 40, 40, 40, 40 }
-            , startIndex, Program.GetMainForm().GetLotoDatabase().did().Skip(startIndex));
+            , startIndex, Program.GetMainForm().GetLotoDatabase().GetDigitSumRangeRows().Skip(startIndex));
     }
 
     private void RadioTenValues_CheckedChanged(object sender, EventArgs e) {
@@ -179,7 +179,7 @@ internal sealed class PrintOptions : System.Windows.Forms.Form {
             StringTable.bwm(686546957),
             StringTable.bwm(686551526),},
             new[] { 48, 48, 48, 48, 48, 48, 48, 48, 48, 48 }
-            , startIndex, Program.GetMainForm().GetLotoDatabase().dhx().Skip(startIndex));
+            , startIndex, Program.GetMainForm().GetLotoDatabase().GetLastDigitRows().Skip(startIndex));
     }
 
     private void RadioRangeBuckets_CheckedChanged(object sender, EventArgs e) {
@@ -197,7 +197,7 @@ internal sealed class PrintOptions : System.Windows.Forms.Form {
             , StringTable.bwm(686537541),
             StringTable.bwm(686530398),},
             new[] { 37, 37, 37, 37, 37, 37, 37, 37, 37, 37, 37, 37, 37 }
-            , startIndex, Program.GetMainForm().GetLotoDatabase().dil().Skip(startIndex));
+            , startIndex, Program.GetMainForm().GetLotoDatabase().GetSumRangeRows().Skip(startIndex));
     }
 
     private void RadioFourValues_CheckedChanged(object sender, EventArgs e) {
@@ -205,7 +205,7 @@ internal sealed class PrintOptions : System.Windows.Forms.Form {
         },
             new[] { 120, 120, 120, 120
             }
-            , startIndex, Program.GetMainForm().GetLotoDatabase().dhv().Skip(startIndex));
+            , startIndex, Program.GetMainForm().GetLotoDatabase().GetBlockOf11Rows().Skip(startIndex));
     }
 
     private void RadioSevenValues_CheckedChanged(object sender, EventArgs e) {
@@ -213,7 +213,7 @@ internal sealed class PrintOptions : System.Windows.Forms.Form {
         },
                     new[] { 68, 68, 68, 68, 68, 68, 68
         }
-            , startIndex, Program.GetMainForm().GetLotoDatabase().dhw().Skip(startIndex));
+            , startIndex, Program.GetMainForm().GetLotoDatabase().GetColumnOf7Rows().Skip(startIndex));
     }
 
     private void RadioButtonSequence_CheckedChanged(object sender, EventArgs e) {
@@ -231,7 +231,7 @@ internal sealed class PrintOptions : System.Windows.Forms.Form {
         },
                 new[] { 43, 43, 43, 43, 43, 43, 43,
             43, 43, 43, 43}
-            , startIndex, Program.GetMainForm().GetLotoDatabase().dhs().Skip(startIndex));
+            , startIndex, Program.GetMainForm().GetLotoDatabase().GetBlockOf4Rows().Skip(startIndex));
     }
 
     private void RadioArray_CheckedChanged(object sender, EventArgs e) {
@@ -239,7 +239,7 @@ internal sealed class PrintOptions : System.Windows.Forms.Form {
         },
                     new[] { 68, 68, 68, 68, 68, 68, 68
         }
-            , startIndex, Program.GetMainForm().GetLotoDatabase().dhr().Skip(startIndex));
+            , startIndex, Program.GetMainForm().GetLotoDatabase().GetLowCountRows().Skip(startIndex));
     }
 
     private void RadioGrouped_CheckedChanged(object sender, EventArgs e) {
@@ -247,7 +247,7 @@ internal sealed class PrintOptions : System.Windows.Forms.Form {
         },
                     new[] { 68, 68, 68, 68, 68, 68, 68
         }
-            , startIndex, Program.GetMainForm().GetLotoDatabase().jb().Skip(startIndex));
+            , startIndex, Program.GetMainForm().GetLotoDatabase().GetOddCountRows().Skip(startIndex));
     }
 
     /// <summary>

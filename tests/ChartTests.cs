@@ -42,7 +42,7 @@ public class ChartTests
         // The odd-count chart (sequence 9) counts the draws with 0..6 odd main numbers.
         var odd = new int[7];
         foreach (int[] d in draws) odd[d.Take(6).Count(x => x % 2 == 1)]++;
-        Assert.Equal(odd, ChartRenderer.SumColumns(book.jb()));
+        Assert.Equal(odd, ChartRenderer.SumColumns(book.GetOddCountRows()));
     }
 
     [Fact]

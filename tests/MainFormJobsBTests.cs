@@ -81,8 +81,8 @@ public class MainFormJobsBTests
             var rows = F<List<ColorGridControl>>(panel, "numRowList");
             PatternBook book = form.GetLotoDatabase();
             // Rows 1-5 hold the rankings, row 6 the preset order, whose numbers start pushed in every row.
-            Assert.Equal(book.diu()[0].Take(18).Select(n => n.ToString()), F<Collection<ToggleButton>>(rows[0], "cells").Select(b => b.Text));
-            Assert.Equal(book.dii().Take(18).OrderBy(n => n), rows[5].GetSelectedValues().OrderBy(n => n));
+            Assert.Equal(book.GetCountRankings()[0].Take(18).Select(n => n.ToString()), F<Collection<ToggleButton>>(rows[0], "cells").Select(b => b.Text));
+            Assert.Equal(book.GetRankedNumbers().Take(18).OrderBy(n => n), rows[5].GetSelectedValues().OrderBy(n => n));
             Click(form, "actionButton27");
             Assert.Empty(panel.GetCombinedIntValues());
             var cell = F<Collection<ToggleButton>>(rows[0], "cells")[0];

@@ -28,19 +28,19 @@ public class StatisticsTests
     public void FamiliesCountTheNumbersOfEachDraw()
     {
         PatternBook book = Book();
-        Assert.Equal(new[] { 0, 0, 0, 1, 0, 0, 0 }, book.jb()[0].Enumerate());
-        Assert.Equal(new[] { 1, 0, 0, 0, 0, 0, 0 }, book.dhr()[0].Enumerate());
-        Assert.Equal(new[] { 0, 1, 1, 1, 1, 1, 1, 0, 0, 0 }, book.dhx()[0].Enumerate());
-        Assert.Equal(new[] { 6, 0, 0, 0 }, book.dhv()[0].Enumerate());
-        Assert.Equal(new[] { 1, 1, 1, 1, 1, 1, 0 }, book.dhw()[0].Enumerate());
-        Assert.Equal(new[] { 4, 2 }, book.dhs()[0].Enumerate().Take(2));
-        Assert.Equal(5, book.dht()[0].Enumerate().First());
-        Assert.Equal(new[] { 2, 2, 2, 0 }, book.dhu()[0].Enumerate().Take(4));
-        Assert.Equal(new[] { 0, 0, 3, 3 }, book.dhy()[1].Take(4));
-        Assert.Equal(3, book.did()[0].Enumerate().ToList().IndexOf(1));
-        Assert.Equal(5, book.dil()[3].Enumerate().ToList().IndexOf(1));
-        Assert.Equal(11, book.dhp().Count);
-        Assert.Equal(7, book.dhp()[0].Length);
+        Assert.Equal(new[] { 0, 0, 0, 1, 0, 0, 0 }, book.GetOddCountRows()[0].Enumerate());
+        Assert.Equal(new[] { 1, 0, 0, 0, 0, 0, 0 }, book.GetLowCountRows()[0].Enumerate());
+        Assert.Equal(new[] { 0, 1, 1, 1, 1, 1, 1, 0, 0, 0 }, book.GetLastDigitRows()[0].Enumerate());
+        Assert.Equal(new[] { 6, 0, 0, 0 }, book.GetBlockOf11Rows()[0].Enumerate());
+        Assert.Equal(new[] { 1, 1, 1, 1, 1, 1, 0 }, book.GetColumnOf7Rows()[0].Enumerate());
+        Assert.Equal(new[] { 4, 2 }, book.GetBlockOf4Rows()[0].Enumerate().Take(2));
+        Assert.Equal(5, book.GetSpacingRows()[0].Enumerate().First());
+        Assert.Equal(new[] { 2, 2, 2, 0 }, book.GetBlockOf2Rows()[0].Enumerate().Take(4));
+        Assert.Equal(new[] { 0, 0, 3, 3 }, book.GetBlockOf3Rows()[1].Take(4));
+        Assert.Equal(3, book.GetDigitSumRangeRows()[0].Enumerate().ToList().IndexOf(1));
+        Assert.Equal(5, book.GetSumRangeRows()[3].Enumerate().ToList().IndexOf(1));
+        Assert.Equal(11, book.GetOddCountStats().Count);
+        Assert.Equal(7, book.GetOddCountStats()[0].Length);
         Assert.Equal(new object[] { "7", 37, 38, 39, 40, 41, 42, 237, 13, 27, 5, 3, 6 }, book.EnumerateDetailRows().ElementAt(6));
     }
 
@@ -48,22 +48,22 @@ public class StatisticsTests
     public void NumberTablesFollowCountsAndGaps()
     {
         PatternBook book = Book();
-        Assert.Equal(2, book.jb(0));
-        Assert.Equal(0, book.jb(12));
-        Assert.Equal(6, book.jc(19));
-        Assert.Equal(12, book.jc(43));
+        Assert.Equal(2, book.GetGap(0));
+        Assert.Equal(0, book.GetGap(12));
+        Assert.Equal(6, book.GetGroupCode(19));
+        Assert.Equal(12, book.GetGroupCode(43));
         int[] one = book.EnumerateLineRows().First();
         Assert.Equal(4, one[0]);
         Assert.Equal(new[] { 1, 3 }, new[] { one[1], one[1 + 6] });
         Assert.Equal(new[] { 6, 6, 2, 16 }, one.Skip(14));
         Assert.Equal(2, book.EnumerateLineHighlights().First());
         Assert.Equal(4, book.EnumerateLevelRows().ElementAt(21)[1]);
-        Assert.Equal(new[] { 13, 7, 1, 37, 31, 25, 19, 0, 0, 0, 0, 0, 43 }, book.dip()[0]);
-        Assert.Equal(Enumerable.Range(1, 18), book.diu()[0].Take(18).OrderBy(n => n));
-        Assert.Equal(43, book.diu()[0][42]);
+        Assert.Equal(new[] { 13, 7, 1, 37, 31, 25, 19, 0, 0, 0, 0, 0, 43 }, book.GetNumbersByGroupCode()[0]);
+        Assert.Equal(Enumerable.Range(1, 18), book.GetCountRankings()[0].Take(18).OrderBy(n => n));
+        Assert.Equal(43, book.GetCountRankings()[0][42]);
         Assert.Equal(new[] { 43, 0, 0 }, book.EnumerateSummaryRows().First().Skip(12));
-        Assert.Equal(24, book.diz().Last()[42]);
-        int[] gapRow = PatternBook.jb(book.EnumerateSummaryCounts())[0];
+        Assert.Equal(24, book.GetGapRows().Last()[42]);
+        int[] gapRow = PatternBook.BuildGapTable(book.EnumerateSummaryCounts())[0];
         Assert.Equal(new[] { 1, 0, 2, 16 }, new[] { gapRow[0], gapRow[22], gapRow[24], gapRow[25] });
     }
 
