@@ -860,46 +860,46 @@ internal sealed partial class MainForm : Form
         /// <summary>
         /// Sets the column the next Sort orders by.
         /// </summary>
-        internal void bbt(int column)
+        internal void SetSortColumn(int column)
         {
             this.sortColumn = column;
         }
 
         // Counts in the sort column, largest first.
-        private int bbt(DataGridViewRow dgvRow1, DataGridViewRow dgvRow2)
+        private int CompareCountsDescending(DataGridViewRow dgvRow1, DataGridViewRow dgvRow2)
         {
             return Convert.ToInt32(dgvRow2.Cells[this.sortColumn].Value).CompareTo(Convert.ToInt32(dgvRow1.Cells[this.sortColumn].Value));
         }
 
         // Column 18 as decimal values, largest first.
-        private int bbu(DataGridViewRow dgvRow1, DataGridViewRow dgvRow2)
+        private int ComparePercentagesDescending(DataGridViewRow dgvRow1, DataGridViewRow dgvRow2)
         {
             return Convert.ToDouble(dgvRow2.Cells[18].Value).CompareTo(Convert.ToDouble(dgvRow1.Cells[18].Value));
         }
 
         // Column 17, the current gap, largest first.
-        private static int dlt(DataGridViewRow dgvRow1, DataGridViewRow dgvRow2)
+        private static int CompareGapsDescending(DataGridViewRow dgvRow1, DataGridViewRow dgvRow2)
         {
             return Convert.ToInt32(dgvRow2.Cells[17].Value).CompareTo(Convert.ToInt32(dgvRow1.Cells[17].Value));
         }
 
-        public int Compare(object e, object ay)
+        public int Compare(object x, object y)
         {
             // Both arguments must be DataGridViewRow, otherwise the cast throws
             // InvalidCastException.
-            DataGridViewRow dgvRow1 = (DataGridViewRow)e;
-            DataGridViewRow dgvRow2 = (DataGridViewRow)ay;
+            DataGridViewRow dgvRow1 = (DataGridViewRow)x;
+            DataGridViewRow dgvRow2 = (DataGridViewRow)y;
 
-            // Columns 17 and 18 have their own orderings; every other column uses bbt.
+            // Columns 17 and 18 have their own orderings; every other column uses CompareCountsDescending.
             if (sortColumn == 17)
             {
-                return dlt(dgvRow1, dgvRow2);
+                return CompareGapsDescending(dgvRow1, dgvRow2);
             }
             if (sortColumn == 18)
             {
-                return this.bbu(dgvRow1, dgvRow2);
+                return this.ComparePercentagesDescending(dgvRow1, dgvRow2);
             }
-            return this.bbt(dgvRow1, dgvRow2);
+            return this.CompareCountsDescending(dgvRow1, dgvRow2);
         }
     }
 
@@ -910,34 +910,34 @@ internal sealed partial class MainForm : Form
         /// <summary>
         /// Sets the column the next Sort orders by.
         /// </summary>
-        internal void bbw(int column)
+        internal void SetSortColumn(int column)
         {
             this.sortColumn = column;
         }
 
         // Column 0 holds the row number: back to the filled order.
-        private int bbw(DataGridViewRow dgvRow1, DataGridViewRow dgvRow2)
+        private int CompareRowNumbers(DataGridViewRow dgvRow1, DataGridViewRow dgvRow2)
         {
             return Convert.ToInt32(dgvRow1.Cells[0].Value).CompareTo(Convert.ToInt32(dgvRow2.Cells[0].Value));
         }
 
         // Values in the sort column, largest first.
-        private int dlu(DataGridViewRow dgvRow1, DataGridViewRow dgvRow2)
+        private int CompareValuesDescending(DataGridViewRow dgvRow1, DataGridViewRow dgvRow2)
         {
             return Convert.ToDouble(dgvRow2.Cells[this.sortColumn].Value).CompareTo(Convert.ToDouble(dgvRow1.Cells[this.sortColumn].Value));
         }
 
-        public int Compare(object e, object ay)
+        public int Compare(object x, object y)
         {
-            DataGridViewRow dgvRow1 = (DataGridViewRow)e;
-            DataGridViewRow dgvRow2 = (DataGridViewRow)ay;
+            DataGridViewRow dgvRow1 = (DataGridViewRow)x;
+            DataGridViewRow dgvRow2 = (DataGridViewRow)y;
 
-            // Column 0 has its own ordering; all other columns use dlu.
+            // Column 0 has its own ordering; all other columns use CompareValuesDescending.
             if (this.sortColumn == 0)
             {
-                return this.bbw(dgvRow1, dgvRow2);
+                return this.CompareRowNumbers(dgvRow1, dgvRow2);
             }
-            return dlu(dgvRow1, dgvRow2);
+            return CompareValuesDescending(dgvRow1, dgvRow2);
         }
 
     }

@@ -548,7 +548,7 @@ internal sealed partial class MainForm : Form
             grid03.Sort(grid03.Columns[selected], ListSortDirection.Ascending);
             return;
         }
-        this.columnSorter.bbt(selected);
+        this.columnSorter.SetSortColumn(selected);
         grid03.Sort(this.columnSorter);
     }
 
@@ -573,7 +573,7 @@ internal sealed partial class MainForm : Form
     private void SortAltGridByColumn(object sender, DataGridViewCellMouseEventArgs e)
     {
         int selected = e.ColumnIndex;
-        this.cellSorter.bbw(selected);
+        this.cellSorter.SetSortColumn(selected);
         grid06.Sort(this.cellSorter);
     }
 
