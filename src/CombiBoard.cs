@@ -360,12 +360,11 @@ public sealed class CombiBoard : UserControl
     {
         loto = null;
 
-        int drawCount;
-        if (!Int32.TryParse(MainBox.Text, out drawCount))
+        int drawNumber;
+        if (!Int32.TryParse(MainBox.Text, out drawNumber))
             return false;
 
-        System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CurrentCulture;
-        string dateShort = String.Format(culture, "{0}", MainBox.Text);
+        string roundText = MainBox.Text;
 
 
         int year;
@@ -383,7 +382,7 @@ public sealed class CombiBoard : UserControl
             return false;
 
         // DisplayEntry splits this exact layout, so both must change together.
-        string dateStringLong = DateYearBox.Text + "/" + DateMonthBox.Text + "/" + DateShortBox.Text + "T00:00:00Z";
+        string dateText = DateYearBox.Text + "/" + DateMonthBox.Text + "/" + DateShortBox.Text + "T00:00:00Z";
         
         int firstSecondary;
         if (!Int32.TryParse(SecondaryBox1.Text, out firstSecondary))
@@ -475,7 +474,7 @@ public sealed class CombiBoard : UserControl
         if (!Enumerators.IsBetween(tertiaryFourth, -1, 1000000))
             return false;
 
-        loto = new PhaseHost(drawCount, dateShort, dateStringLong, firstSecondary, secondSecondary, thirdSecondary, fourthSecondary, fifthSecondary, sixthSecondary, seventhSecondary, tertiaryFirst, tertiarySecond, tertiaryThird, tertiaryFourth);
+        loto = new PhaseHost(drawNumber, roundText, dateText, firstSecondary, secondSecondary, thirdSecondary, fourthSecondary, fifthSecondary, sixthSecondary, seventhSecondary, tertiaryFirst, tertiarySecond, tertiaryThird, tertiaryFourth);
 
         return true;
     }
@@ -486,9 +485,8 @@ public sealed class CombiBoard : UserControl
         ShowEntryAt(currentIndex);
     }
 
-    internal void ShowEntryAt(int drawCount)
+    internal void ShowEntryAt(int drawNumber)
     {
-        int drawNumber = drawCount;
         int foundIndex = Program.GetMainForm().GetLotoDatabase().IndexOf(drawNumber);
         if (foundIndex > -1)
         {
@@ -503,7 +501,7 @@ public sealed class CombiBoard : UserControl
         PhaseHost result = hightlightedSlide;
         // "2013/05/07T00:00:00Z" splits into "2013", "05", "07" and an empty trailing part, which
         // is unused.
-        string[] dateParts = result.WeekDay.Split(new string[]
+        string[] dateParts = result.DrawDate.Split(new string[]
         {
             "/",
             "/",

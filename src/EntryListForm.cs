@@ -304,7 +304,7 @@ internal sealed partial class EntryListForm : Form
                 lotoHistory = new List<object>();
 
                 lotoHistory.Add(item.RoundNum);
-                lotoHistory.Add(item.WeekDay);
+                lotoHistory.Add(item.DrawDate);
                 lotoHistory.Add(item.MainNumber1);
                 lotoHistory.Add(item.MainNumber2);
                 lotoHistory.Add(item.MainNumber3);

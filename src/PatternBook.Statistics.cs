@@ -111,7 +111,7 @@ internal sealed partial class PatternBook {
         }
         labels = new Collection<string[]>();
         foreach (PhaseHost item in items) {
-            labels.Add(new string[] { item.RoundNum.ToString(System.Globalization.CultureInfo.CurrentCulture), item.WeekDay + StringTable.Get(686539203) + Enumerators.JoinArray(item.DrawNumbers().OrderBy(n => n).ToArray()) });
+            labels.Add(new string[] { item.RoundNum.ToString(System.Globalization.CultureInfo.CurrentCulture), item.DrawDate + StringTable.Get(686539203) + Enumerators.JoinArray(item.DrawNumbers().OrderBy(n => n).ToArray()) });
         }
     }
 
@@ -230,7 +230,7 @@ internal sealed partial class PatternBook {
     /// Per draw: number, date, the six numbers, bonus, the three prizes and total sales.
     /// </summary>
     internal IEnumerable<object[]> EnumerateReportRows() {
-        return items.Select(item => new object[] { item.ResultDateStr, item.WeekDay }.Concat(item.GetNumberByColumn2.Cast<object>()).Concat(new object[] { item.FirstPrize, item.SecondPrize, item.ThirdPrize, item.TotalSales }).ToArray());
+        return items.Select(item => new object[] { item.RoundText, item.DrawDate }.Concat(item.GetNumberByColumn2.Cast<object>()).Concat(new object[] { item.FirstPrize, item.SecondPrize, item.ThirdPrize, item.TotalSales }).ToArray());
     }
 
     /// <summary>
@@ -240,7 +240,7 @@ internal sealed partial class PatternBook {
     internal IEnumerable<object[]> EnumerateDetailRows() {
         for (int i = 0; i < items.Count; i++) {
             int[] numbers = items[i].DrawNumbers().OrderBy(n => n).ToArray();
-            yield return new object[] { items[i].ResultDateStr }.Concat(numbers.Cast<object>()).Concat(new object[] { numbers.Sum(), Position(configurations[i]), DigitSum(numbers), Position(compositions[i]), Odds(numbers), 6 - Lows(numbers) }).ToArray();
+            yield return new object[] { items[i].RoundText }.Concat(numbers.Cast<object>()).Concat(new object[] { numbers.Sum(), Position(configurations[i]), DigitSum(numbers), Position(compositions[i]), Odds(numbers), 6 - Lows(numbers) }).ToArray();
         }
     }
 
@@ -252,7 +252,7 @@ internal sealed partial class PatternBook {
         int[] counts = new int[43];
         foreach (PhaseHost item in items) {
             object[] row = new object[44];
-            row[0] = item.ResultDateStr;
+            row[0] = item.RoundText;
             foreach (int n in item.DrawNumbers()) {
                 row[n] = ++counts[n - 1];
             }

@@ -15,8 +15,8 @@ internal sealed class PhaseHost {
     private readonly int _MainNumber5;
     private readonly int _MainNumber6;
     private readonly int _BonusNumber;
-    private readonly string _ResultDateStr; 
-    private readonly string _WeekDay;
+    private readonly string _RoundText; 
+    private readonly string _DrawDate;
     private readonly int _FirstPrize;
     private readonly int _SecondPrize;
     private readonly int _ThirdPrize;
@@ -29,12 +29,12 @@ internal sealed class PhaseHost {
     /// <summary>
     /// Draw without prize data: the three prizes and total sales are all stored as 0.
     /// </summary>
-    internal PhaseHost(int round_num, string result_date, string weekday, int main_number1, int main_number2, int main_number3 , int main_number4, int main_number5, int main_number6, int bonus_number) : this(round_num, result_date, weekday, main_number1, main_number2, main_number3, main_number4, main_number5, main_number6, bonus_number, 0, 0, 0, 0) {
+    internal PhaseHost(int round_num, string round_text, string draw_date, int main_number1, int main_number2, int main_number3 , int main_number4, int main_number5, int main_number6, int bonus_number) : this(round_num, round_text, draw_date, main_number1, main_number2, main_number3, main_number4, main_number5, main_number6, bonus_number, 0, 0, 0, 0) {
         }
-    internal PhaseHost(int round_num, string result_date, string weekday, int main_number1, int main_number2, int main_number3, int main_number4, int main_number5, int main_number6, int bonus_number, int first_prize, int second_prize, int third_prize, int total_sales) {
+    internal PhaseHost(int round_num, string round_text, string draw_date, int main_number1, int main_number2, int main_number3, int main_number4, int main_number5, int main_number6, int bonus_number, int first_prize, int second_prize, int third_prize, int total_sales) {
         this._RoundNum = round_num;
-        this._ResultDateStr = result_date;
-        this._WeekDay = weekday;
+        this._RoundText = round_text;
+        this._DrawDate = draw_date;
         this._MainNumber1 = main_number1;
         this._MainNumber2 = main_number2;
         this._MainNumber3 = main_number3;
@@ -59,8 +59,8 @@ internal sealed class PhaseHost {
     internal int MainNumber4 => _MainNumber4;
     internal int MainNumber5 => _MainNumber5;
     internal int MainNumber6 => _MainNumber6;
-    internal string ResultDateStr => _ResultDateStr;
-    internal string WeekDay => _WeekDay;
+    internal string RoundText => _RoundText;
+    internal string DrawDate => _DrawDate;
     internal int BonusNumber => _BonusNumber;
     internal int FirstPrize => _FirstPrize;
     internal int SecondPrize => _SecondPrize;
@@ -122,11 +122,11 @@ internal sealed class PhaseHost {
     /// <summary>
     /// Yields the prize amounts from the top tier down: first, second, third.
     /// </summary>
-    internal IEnumerable<int> DrawNumbersBsc() {
+    internal IEnumerable<int> PrizeAmounts() {
         return new int[] { this._FirstPrize, this._SecondPrize, this._ThirdPrize };
     }
     public override string ToString() {
-        return String.Format(System.Globalization.CultureInfo.CurrentCulture, "{0}回（{1}）：{2}-{3}-{4}-{5}-{6}-{7} ボーナス:{8} 一等賞{9} 二等賞{10} 三等賞{11} 売上{12}", this.ResultDateStr, this.WeekDay, this.MainNumber1, this.MainNumber2, this.MainNumber3, this.MainNumber4, this.MainNumber5, this.MainNumber6, this.BonusNumber, this.FirstPrize, this.SecondPrize, this.ThirdPrize, this.TotalSales);
+        return String.Format(System.Globalization.CultureInfo.CurrentCulture, "{0}回（{1}）：{2}-{3}-{4}-{5}-{6}-{7} ボーナス:{8} 一等賞{9} 二等賞{10} 三等賞{11} 売上{12}", this.RoundText, this.DrawDate, this.MainNumber1, this.MainNumber2, this.MainNumber3, this.MainNumber4, this.MainNumber5, this.MainNumber6, this.BonusNumber, this.FirstPrize, this.SecondPrize, this.ThirdPrize, this.TotalSales);
     }
 
     /// <summary>
@@ -134,6 +134,6 @@ internal sealed class PhaseHost {
     /// and this list must change together.
     /// </summary>
     internal string ToCSVString() {
-        return String.Format(System.Globalization.CultureInfo.CurrentCulture, ResultStringTemplate.CsvDataTemplate, this.ResultDateStr, this.WeekDay, this.MainNumber1, this.MainNumber2, this.MainNumber3, this.MainNumber4, this.MainNumber5, this.MainNumber6, this.BonusNumber, this.FirstPrize, this.SecondPrize, this.ThirdPrize, this.TotalSales);
+        return String.Format(System.Globalization.CultureInfo.CurrentCulture, ResultStringTemplate.CsvDataTemplate, this.RoundText, this.DrawDate, this.MainNumber1, this.MainNumber2, this.MainNumber3, this.MainNumber4, this.MainNumber5, this.MainNumber6, this.BonusNumber, this.FirstPrize, this.SecondPrize, this.ThirdPrize, this.TotalSales);
     }
 }

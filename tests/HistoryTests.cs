@@ -59,7 +59,7 @@ public class HistoryTests
         Assert.Equal(121, reloaded.GetLastRound());
         Assert.Equal("121,2013/04/30T00:00:00Z,3,11,19,27,35,43,7,200000000,9000000,500000,250000",
             reloaded.GetResultAt(120).ToCSVString());
-        Assert.Equal(new[] { 200000000, 9000000, 500000 }, reloaded.GetResultAt(120).DrawNumbersBsc());
+        Assert.Equal(new[] { 200000000, 9000000, 500000 }, reloaded.GetResultAt(120).PrizeAmounts());
 
         // Edit: the editor's draw number n goes to position n - 1, then the text is reloaded.
         reloaded.UpdateLoto(5 - 1, added);

@@ -238,7 +238,7 @@ namespace Norvono.Library
             // the next [3], and so on. With counts {2,1,0,0,0} and values {v0,v1,v2,v3,v4}, the
             // sum is 2*v4 + 1*v3. A sixth value would make i fall to -1 and the indexer throw, and
             // fewer than five values leave the lowest tiers unweighted.
-            foreach (int nonOap in nowNumbers.DrawNumbersBsc())
+            foreach (int nonOap in nowNumbers.PrizeAmounts())
             {
                 ret += matchedElements[i] * nonOap;
                 i--;
