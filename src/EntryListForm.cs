@@ -88,7 +88,7 @@ internal sealed partial class EntryListForm : Form
         tBtnUpd.Checked = true;
     }
 
-    private void ShowInsertHistoryPanel(object sender, EventArgs e)
+    private void ShowDeleteHistoryPanel(object sender, EventArgs e)
     {
         hisPanel.EnterDeleteMode();
         RadioButtonCancel();
@@ -138,7 +138,7 @@ internal sealed partial class EntryListForm : Form
     /// nothing. Any exception in the sequence is reported as a clash with another process, and
     /// steps that already ran are not rolled back.
     /// </summary>
-    private void RecordHistoryRow(object sender, EventArgs e)
+    private void AppendHistoryRow(object sender, EventArgs e)
     {
         try
         {
@@ -160,12 +160,12 @@ internal sealed partial class EntryListForm : Form
                         hisPanel.SetRecordCount(Program.GetMainForm().GetLotoDatabase().GetLastRound());
                         hisPanel.SetCurrentIndex(Program.GetMainForm().GetLotoDatabase().GetLastRound());
 
-                        // The grid is refilled from memory before AutoScrollCSV writes the file
+                        // The grid is refilled from memory before SaveHistory writes the file
                         // and settings, so the grid shows the append even if Update() returns
                         // false.
                         ResetEditor();
                         SetupHistoryDataGridView(Program.GetMainForm().GetLotoDatabase());
-                        AutoScrollCSV();
+                        SaveHistory();
 
                         // After an append the grid holds at least one row, so RowCount - 1 is a
                         // valid index here without the guard used on Load.
@@ -191,7 +191,7 @@ internal sealed partial class EntryListForm : Form
     /// Replaces the draw at the editor's current index. Only ApplicationException is caught; other
     /// exceptions reach the caller.
     /// </summary>
-    private void EditHistoryRow(object sender, EventArgs e)
+    private void UpdateHistoryRow(object sender, EventArgs e)
     {
         try
         {
@@ -262,7 +262,7 @@ internal sealed partial class EntryListForm : Form
                     Program.GetMainForm().GetLotoDatabase().SetLotsResultBetLot(updateIndex);
                     hisPanel.EnterDeleteMode();
                     // Unlike recording, this path persists first and refills the grid afterwards.
-                    AutoScrollCSV();
+                    SaveHistory();
                     SetupHistoryDataGridView(Program.GetMainForm().GetLotoDatabase());
                     tHistory.FirstDisplayedScrollingRowIndex = tHistory.RowCount - 1;
                 }
@@ -272,12 +272,12 @@ internal sealed partial class EntryListForm : Form
         }
     }
 
-    private void ShowGenerateForm(object sender, EventArgs e)
+    private void ClearEditorFields(object sender, EventArgs e)
     {
         hisPanel.ClearFields();
     }
 
-    private void CloseLotoDBForm(object sender, EventArgs e)
+    private void CloseEditor(object sender, EventArgs e)
     {
         this.Close();
     }
@@ -331,7 +331,7 @@ internal sealed partial class EntryListForm : Form
     /// form reloaded, and only then are the history text and GetLatestRoundText() stored in the
     /// user settings.
     /// </summary>
-    private static void AutoScrollCSV()
+    private static void SaveHistory()
     {
         if (!Program.GetMainForm().GetLotoDatabase().Update())
         {
@@ -341,8 +341,8 @@ internal sealed partial class EntryListForm : Form
         Program.GetMainForm().GetLotoDatabase().Save();
         Program.GetMainForm().InitializeData();
 
-        string csvPath = Program.GetMainForm().GetLotoDatabase().TheHistoryCSV();
-        Norvono.Library.Properties.Settings.Default.LastLotoDBCSV = csvPath;
+        string historyCsv = Program.GetMainForm().GetLotoDatabase().TheHistoryCSV();
+        Norvono.Library.Properties.Settings.Default.LastLotoDBCSV = historyCsv;
         Norvono.Library.Properties.Settings.Default.LastLotsRound = Program.GetMainForm().GetLotoDatabase().GetLatestRoundText();
         Norvono.Library.Properties.Settings.Default.Save();
     }
@@ -405,7 +405,7 @@ internal sealed partial class EntryListForm : Form
         this.btnClose.Text = "閉じる(&L)";
         this.toolTip1.SetToolTip(this.btnClose, "閉じる");
         this.btnClose.UseVisualStyleBackColor = true;
-        this.btnClose.Click += new System.EventHandler(this.CloseLotoDBForm);
+        this.btnClose.Click += new System.EventHandler(this.CloseEditor);
         // tHistory
         this.tHistory.AllowUserToAddRows = false;
         this.tHistory.AllowUserToDeleteRows = false;
@@ -562,7 +562,7 @@ internal sealed partial class EntryListForm : Form
         this.tBtnAdd.Name = "tBtnAdd";
         this.tBtnAdd.Size = new System.Drawing.Size(84, 22);
         this.tBtnAdd.Text = "当次抽籤情報の削除";
-        this.tBtnAdd.Click += new System.EventHandler(this.ShowInsertHistoryPanel);
+        this.tBtnAdd.Click += new System.EventHandler(this.ShowDeleteHistoryPanel);
         // toolStripButton4
         this.toolStripButton4.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
         this.toolStripButton4.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
@@ -570,7 +570,7 @@ internal sealed partial class EntryListForm : Form
         this.toolStripButton4.Name = "toolStripButton4";
         this.toolStripButton4.Size = new System.Drawing.Size(48, 22);
         this.toolStripButton4.Text = "閉じる";
-        this.toolStripButton4.Click += new System.EventHandler(this.CloseLotoDBForm);
+        this.toolStripButton4.Click += new System.EventHandler(this.CloseEditor);
         // groupBox1
         this.groupBox1.Controls.Add(this.label4);
         this.groupBox1.Controls.Add(this.btnDel);
@@ -634,7 +634,7 @@ internal sealed partial class EntryListForm : Form
         this.btnInsert.Text = "挿入";
         this.toolTip1.SetToolTip(this.btnInsert, "抽籤結果を挿入します。これまでの記録の間に挿入され，\r\n記録内容が変更されます。\r\nCSVファイルにも反映されます。");
         this.btnInsert.UseVisualStyleBackColor = true;
-        this.btnInsert.Click += new System.EventHandler(this.EditHistoryRow);
+        this.btnInsert.Click += new System.EventHandler(this.UpdateHistoryRow);
         // btnRecord
         this.btnRecord.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
         this.btnRecord.ForeColor = System.Drawing.SystemColors.ControlText;
@@ -648,7 +648,7 @@ internal sealed partial class EntryListForm : Form
         this.btnRecord.Text = "更新";
         this.toolTip1.SetToolTip(this.btnRecord, "抽籤結果を更新します。記録内容が変更されます。\r\nCSVファイルにも反映されます。");
         this.btnRecord.UseVisualStyleBackColor = true;
-        this.btnRecord.Click += new System.EventHandler(this.RecordHistoryRow);
+        this.btnRecord.Click += new System.EventHandler(this.AppendHistoryRow);
         // label3
         this.label3.AutoSize = true;
         this.label3.Location = new System.Drawing.Point(365, 299);

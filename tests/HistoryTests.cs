@@ -73,7 +73,7 @@ public class HistoryTests
         Assert.Equal(-1, book.DeleteLoto(121));
     }
 
-    // The editor in the running window: record (AutoScrollCSV saves and reloads), then delete the last draw.
+    // The editor in the running window: record (SaveHistory saves and reloads), then delete the last draw.
     [Fact]
     public void TheEditorRecordsAndDeletesADrawInSettingsAndTheMainWindow()
     {
@@ -87,10 +87,10 @@ public class HistoryTests
             {
                 void Call(string name) => Dialogs.CloseAll(() => typeof(EntryListForm).GetMethod(name, Private).Invoke(editor, new object[] { null, System.EventArgs.Empty }), DialogResult.Yes);
                 Board(board: (CombiBoard)typeof(EntryListForm).GetField("hisPanel", Private).GetValue(editor));
-                Call("RecordHistoryRow");
+                Call("AppendHistoryRow");
                 Assert.Equal(121, Enumerators.CountWords(Settings.Default.LastLotoDBCSV));
                 Assert.Equal(121, grid.RowCount);
-                Call("ShowInsertHistoryPanel");
+                Call("ShowDeleteHistoryPanel");
                 Call("DeleteHistoryRow");
                 Assert.Equal(Shipped, Settings.Default.LastLotoDBCSV);
                 Assert.Equal(120, grid.RowCount);
