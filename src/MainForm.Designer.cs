@@ -141,7 +141,7 @@ internal sealed partial class MainForm : System.Windows.Forms.Form
 		actionButton25 = new System.Windows.Forms.Button();
 		actionButton26 = new System.Windows.Forms.Button();
 		label84 = new System.Windows.Forms.Label();
-		runButton = new System.Windows.Forms.Button();
+		cancelButton = new System.Windows.Forms.Button();
 		label70 = new System.Windows.Forms.Label();
 		entrustCountBox = new System.Windows.Forms.NumericUpDown();
 		actionButton02 = new System.Windows.Forms.Button();
@@ -579,7 +579,7 @@ internal sealed partial class MainForm : System.Windows.Forms.Form
 		exportMenuItem.Name = StringTable.bwm(686543651);
 		exportMenuItem.Size = new System.Drawing.Size(232, 22);
 		exportMenuItem.Text = StringTable.bwm(686543618);
-		exportMenuItem.Click += new System.EventHandler(OnCopyClick);
+		exportMenuItem.Click += new System.EventHandler(OnExportTextMenuClick);
 		//
 		//menuSeparator04
 		//
@@ -607,7 +607,7 @@ internal sealed partial class MainForm : System.Windows.Forms.Form
 		menuItem08.ShortcutKeys = Keys.P | Keys.Control;
 		menuItem08.Size = new System.Drawing.Size(232, 22);
 		menuItem08.Text = StringTable.bwm(686543434);
-		menuItem08.Click += new System.EventHandler(OnGridFocusClick);
+		menuItem08.Click += new System.EventHandler(OnPrintMenuClick);
 		//
 		//menuSeparator03
 		//
@@ -678,7 +678,7 @@ internal sealed partial class MainForm : System.Windows.Forms.Form
 		menuItem22.Name = StringTable.bwm(686544025);
 		menuItem22.Size = new System.Drawing.Size(266, 22);
 		menuItem22.Text = StringTable.bwm(686543993);
-		menuItem22.Click += new System.EventHandler(OnShowTimerClick);
+		menuItem22.Click += new System.EventHandler(OnShowDrawListClick);
 		//
 		//menuItem12
 		//
@@ -1054,7 +1054,7 @@ internal sealed partial class MainForm : System.Windows.Forms.Form
 		actionButton35.Text = StringTable.bwm(686545562);
 		toolTip.SetToolTip(actionButton35, StringTable.bwm(686545559));
 		actionButton35.UseVisualStyleBackColor = true;
-		actionButton35.Click += new System.EventHandler(this.MarkCurrentCell);
+		actionButton35.Click += new System.EventHandler(this.ClearNumberGridMarks);
 		//
 		//label106
 		//
@@ -1086,7 +1086,7 @@ internal sealed partial class MainForm : System.Windows.Forms.Form
 		actionButton30.Text = StringTable.bwm(686545424);
 		toolTip.SetToolTip(actionButton30, StringTable.bwm(686545559));
 		actionButton30.UseVisualStyleBackColor = true;
-		actionButton30.Click += new System.EventHandler(this.MarkCurrentGridCell);
+		actionButton30.Click += new System.EventHandler(this.ApplyNumberGridMarks);
 		//
 		//label73
 		//
@@ -1144,7 +1144,7 @@ internal sealed partial class MainForm : System.Windows.Forms.Form
 		actionButton36.Text = StringTable.bwm(686545562);
 		toolTip.SetToolTip(actionButton36, StringTable.bwm(686545559));
 		actionButton36.UseVisualStyleBackColor = true;
-		actionButton36.Click += new System.EventHandler(MarkAltGridCell);
+		actionButton36.Click += new System.EventHandler(ClearGapGridMarks);
 		//
 		//label107
 		//
@@ -1176,7 +1176,7 @@ internal sealed partial class MainForm : System.Windows.Forms.Form
 		actionButton31.Text = StringTable.bwm(686545424);
 		toolTip.SetToolTip(actionButton31, StringTable.bwm(686545559));
 		actionButton31.UseVisualStyleBackColor = true;
-		actionButton31.Click += new System.EventHandler(MarkAltGridCurrent);
+		actionButton31.Click += new System.EventHandler(ApplyGapGridMarks);
 		//
 		//label74
 		//
@@ -1362,7 +1362,7 @@ internal sealed partial class MainForm : System.Windows.Forms.Form
 		actionButton27.Text = StringTable.bwm(686545562);
 		toolTip.SetToolTip(actionButton27, StringTable.bwm(686546868));
 		actionButton27.UseVisualStyleBackColor = true;
-		actionButton27.Click += new System.EventHandler(ExportResults);
+		actionButton27.Click += new System.EventHandler(ClearGroupPanel);
 		//
 		//label91
 		//
@@ -1436,7 +1436,7 @@ internal sealed partial class MainForm : System.Windows.Forms.Form
 		actionButton16.Text = StringTable.bwm(686545424);
 		toolTip.SetToolTip(actionButton16, StringTable.bwm(686546501));
 		actionButton16.UseVisualStyleBackColor = true;
-		actionButton16.Click += new System.EventHandler(ShowGridFromExporter);
+		actionButton16.Click += new System.EventHandler(ApplyGroupPanelSelection);
 		//
 		//overviewTab
 		//
@@ -1478,7 +1478,7 @@ internal sealed partial class MainForm : System.Windows.Forms.Form
 		panelTab.Controls.Add(actionButton28);
 		panelTab.Controls.Add(label92);
 		panelTab.Controls.Add(groupPanel09);
-		panelTab.Controls.Add(runButton);
+		panelTab.Controls.Add(cancelButton);
 		panelTab.Controls.Add(label70);
 		panelTab.Controls.Add(entrustCountBox);
 		panelTab.Controls.Add(actionButton02);
@@ -1738,18 +1738,18 @@ internal sealed partial class MainForm : System.Windows.Forms.Form
 		label84.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 		label84.UseCompatibleTextRendering = true;
 		//
-		//runButton
+		//cancelButton
 		//
-		runButton.Enabled = false;
-		runButton.ForeColor = System.Drawing.SystemColors.ButtonShadow;
-		runButton.Location = new System.Drawing.Point(718, 351);
-		runButton.Name = StringTable.bwm(686547692);
-		runButton.Size = new System.Drawing.Size(75, 21);
-		runButton.TabIndex = 22;
-		runButton.Text = StringTable.bwm(686547656);
-		runButton.UseCompatibleTextRendering = true;
-		runButton.UseVisualStyleBackColor = true;
-		runButton.Click += new System.EventHandler(OnCancelClicked);
+		cancelButton.Enabled = false;
+		cancelButton.ForeColor = System.Drawing.SystemColors.ButtonShadow;
+		cancelButton.Location = new System.Drawing.Point(718, 351);
+		cancelButton.Name = StringTable.bwm(686547692);
+		cancelButton.Size = new System.Drawing.Size(75, 21);
+		cancelButton.TabIndex = 22;
+		cancelButton.Text = StringTable.bwm(686547656);
+		cancelButton.UseCompatibleTextRendering = true;
+		cancelButton.UseVisualStyleBackColor = true;
+		cancelButton.Click += new System.EventHandler(OnCancelClicked);
 		//
 		//label70
 		//
@@ -2018,7 +2018,7 @@ internal sealed partial class MainForm : System.Windows.Forms.Form
 		toolTip.SetToolTip(actionButton11, StringTable.bwm(686548680));
 		actionButton11.UseCompatibleTextRendering = true;
 		actionButton11.UseVisualStyleBackColor = true;
-		actionButton11.Click += new System.EventHandler(RunPendingLoad);
+		actionButton11.Click += new System.EventHandler(OnSaveButtonClick);
 		//
 		//actionButton08
 		//
@@ -2047,7 +2047,7 @@ internal sealed partial class MainForm : System.Windows.Forms.Form
 		toolTip.SetToolTip(actionButton10, StringTable.bwm(686548547));
 		actionButton10.UseCompatibleTextRendering = true;
 		actionButton10.UseVisualStyleBackColor = true;
-		actionButton10.Click += new System.EventHandler(ForwardClick);
+		actionButton10.Click += new System.EventHandler(OnOpenButtonClick);
 		//
 		//detailLabel
 		//
@@ -2164,7 +2164,7 @@ internal sealed partial class MainForm : System.Windows.Forms.Form
 		toolTip.SetToolTip(actionButton07, StringTable.bwm(686549286));
 		actionButton07.UseCompatibleTextRendering = true;
 		actionButton07.UseVisualStyleBackColor = true;
-		actionButton07.Click += new System.EventHandler(ShowSelectedDetails);
+		actionButton07.Click += new System.EventHandler(OnExportTextButtonClick);
 		//
 		//actionButton06
 		//
@@ -2176,7 +2176,7 @@ internal sealed partial class MainForm : System.Windows.Forms.Form
 		toolTip.SetToolTip(actionButton06, StringTable.bwm(686549220));
 		actionButton06.UseCompatibleTextRendering = true;
 		actionButton06.UseVisualStyleBackColor = true;
-		actionButton06.Click += new System.EventHandler(RefreshResults);
+		actionButton06.Click += new System.EventHandler(OnClearResultsClick);
 		//
 		//actionButton05
 		//
@@ -2517,7 +2517,7 @@ internal sealed partial class MainForm : System.Windows.Forms.Form
 		actionButton33.Text = StringTable.bwm(686550097);
 		toolTip.SetToolTip(actionButton33, StringTable.bwm(686550060));
 		actionButton33.UseVisualStyleBackColor = true;
-		actionButton33.Click += new System.EventHandler(OnResetClicked);
+		actionButton33.Click += new System.EventHandler(OnSelectAllClicked);
 		//
 		//mainButton
 		//
@@ -3382,7 +3382,7 @@ internal sealed partial class MainForm : System.Windows.Forms.Form
 		actionButton01.Text = StringTable.bwm(686552746);
 		toolTip.SetToolTip(actionButton01, StringTable.bwm(686552753));
 		actionButton01.UseVisualStyleBackColor = true;
-		actionButton01.Click += new System.EventHandler(RunSharedAction);
+		actionButton01.Click += new System.EventHandler(OnDefaultsClick);
 		//
 		//checkList04
 		//

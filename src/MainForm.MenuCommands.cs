@@ -275,12 +275,12 @@ internal sealed partial class MainForm : Form
         }
     }
 
-    private void OnCopyClick(object sender, EventArgs e)
+    private void OnExportTextMenuClick(object sender, EventArgs e)
     {
-        CopyResultsToClipboard();
+        ExportLinesAsText();
     }
 
-    private void CopyResultsToClipboard()
+    private void ExportLinesAsText()
     {
         if (rangeList.Any())
         {
@@ -299,7 +299,7 @@ internal sealed partial class MainForm : Form
         SaveTextFile(text);
     }
 
-    private void OnGridFocusClick(object sender, EventArgs e)
+    private void OnPrintMenuClick(object sender, EventArgs e)
     {
         actionButton09.Focus();
         PrintDocumentDirect(sender, e);
@@ -401,7 +401,7 @@ internal sealed partial class MainForm : Form
         UpdateMenuState();
     }
 
-    private void OnShowTimerClick(object sender, EventArgs e)
+    private void OnShowDrawListClick(object sender, EventArgs e)
     {
         printOptions = new PrintOptions();
         printOptions.Show();
@@ -412,10 +412,10 @@ internal sealed partial class MainForm : Form
     }
 
     /// <summary>
-    /// This must run when the print options window closes. Otherwise flag02 stays set and the
+    /// This must run when the draw list window closes. Otherwise flag02 stays set and the
     /// controls governed by UpdateMenuState stay disabled.
     /// </summary>
-    internal void OnTimerFormClosed()
+    internal void OnDrawListClosed()
     {
         flag02 = false;
         menuItem22.Enabled = true;

@@ -104,9 +104,8 @@ internal sealed partial class MainForm : Form
     /// <summary>
     /// チェックボックスをすべてチェックする
     /// </summary>
-    private void OnResetClicked(object sender, EventArgs e)
+    private void OnSelectAllClicked(object sender, EventArgs e)
     {
-        // Despite the name, this applies the widest selections, not the defaults.
         this.ApplyAllSelections();
     }
     /// <summary>
@@ -827,7 +826,7 @@ internal sealed partial class MainForm : Form
         {
             // false marks a fresh run. OnWorkCompleted reads this flag and replaces the previous
             // results instead of appending to them.
-            this.isBusy = false;
+            this.appendRun = false;
             if (this.ValidateAndConfirm())
             {
                 // pickCount decides the path. 1 to 10 use the numbers alone, 11 to 40 also pass
@@ -869,15 +868,15 @@ internal sealed partial class MainForm : Form
                 else if (40 < this.pickCount)
                 {
                     // The worker reads the conditions from dataSource, so they are stored before
-                    // it starts. While it runs, the two action buttons are disabled and runButton
+                    // it starts. While it runs, the two action buttons are disabled and cancelButton
                     // is enabled. OnWorkCompleted reverses all three.
                     this.dataSource.SetPresetStish(this.BuildSelectionGroups());
                     this.actionButton14.Enabled = false;
                     this.actionButton14.ForeColor = Color.LightGray;
                     this.actionButton15.Enabled = false;
                     this.actionButton15.ForeColor = Color.LightGray;
-                    this.runButton.Enabled = true;
-                    this.runButton.ForeColor = Color.Red;
+                    this.cancelButton.Enabled = true;
+                    this.cancelButton.ForeColor = Color.Red;
                     this.backgroundWorker.WorkerSupportsCancellation = true;
                     this.backgroundWorker.RunWorkerAsync();
                 }
@@ -896,7 +895,7 @@ internal sealed partial class MainForm : Form
         {
             // true marks an append run. The foreground path merges the previous rangeList below,
             // and the background path merges it in OnWorkCompleted.
-            this.isBusy = true;
+            this.appendRun = true;
             if (this.ValidateAndConfirm())
             {
                 if (0 < this.pickCount && this.pickCount <= 40)
@@ -936,8 +935,8 @@ internal sealed partial class MainForm : Form
                     this.actionButton14.ForeColor = Color.LightGray;
                     this.actionButton15.Enabled = false;
                     this.actionButton15.ForeColor = Color.LightGray;
-                    this.runButton.Enabled = true;
-                    this.runButton.ForeColor = Color.Red;
+                    this.cancelButton.Enabled = true;
+                    this.cancelButton.ForeColor = Color.Red;
                     this.backgroundWorker.WorkerSupportsCancellation = true;
                     this.backgroundWorker.RunWorkerAsync();
                 }
@@ -982,8 +981,8 @@ internal sealed partial class MainForm : Form
         this.actionButton14.ForeColor = Color.Black;
         this.actionButton15.Enabled = true;
         this.actionButton15.ForeColor = Color.Black;
-        this.runButton.Enabled = false;
-        this.runButton.ForeColor = Color.LightGray;
+        this.cancelButton.Enabled = false;
+        this.cancelButton.ForeColor = Color.LightGray;
         if (e.Error != null)
         {
             MessageBoxHelper.ShowStop(e.Error.Message);
@@ -1000,9 +999,9 @@ internal sealed partial class MainForm : Form
             MessageBoxHelper.ShowWarning("条件が不十分です。");
             return;
         }
-        // isBusy is set by the button that started the run. false replaces the results, and true
+        // appendRun is set by the button that started the run. false replaces the results, and true
         // appends them to the previous rangeList.
-        if (!this.isBusy)
+        if (!this.appendRun)
         {
             this.rangeList = this.pressState.GetAppliedNumbers();
         }

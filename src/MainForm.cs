@@ -19,7 +19,7 @@ internal sealed partial class MainForm : Form
     private int pageCount;
     private int pageIndex;
     private List<Rectangle[]> pageRectangles;
-    private bool isBusy;
+    private bool appendRun;
     private DataModel modeSwitcher;
     private CombiBoard combiBoard;
     private ButtonGroupPanel exporter;
@@ -30,7 +30,7 @@ internal sealed partial class MainForm : Form
     private ColorLegendPanel secondRowButton;
     private ColorLegendPanel sectionC;
     private ColorLegendPanel fourthRowButton;
-    private Button runButton;
+    private Button cancelButton;
     private BackgroundWorker backgroundWorker;
     private Label countLabel;
     private Label totalLabel;
@@ -512,28 +512,28 @@ internal sealed partial class MainForm : Form
         }
     }
 
-    private void MarkCurrentCell(object sender, EventArgs e)
+    private void ClearNumberGridMarks(object sender, EventArgs e)
     {
         // Removes every red mark from grid03, while the rows themselves stay.
         ClearRedMarks(this.grid03);
     }
 
-    private void MarkCurrentGridCell(object sender, EventArgs e)
+    private void ApplyNumberGridMarks(object sender, EventArgs e)
     {
         this.ApplyNumberSelection(this.GetRedCellValues(this.grid03));
     }
 
-    private void ForwardClick(object sender, EventArgs e)
+    private void OnOpenButtonClick(object sender, EventArgs e)
     {
         this.OnLoadClick(sender, e);
     }
 
-    private void RunPendingLoad(object sender, EventArgs e)
+    private void OnSaveButtonClick(object sender, EventArgs e)
     {
         this.SaveToFile();
     }
 
-    private void RunSharedAction(object sender, EventArgs e)
+    private void OnDefaultsClick(object sender, EventArgs e)
     {
         this.ApplyDefaultSelections();
     }
@@ -560,12 +560,12 @@ internal sealed partial class MainForm : Form
         }
     }
 
-    private void MarkAltGridCell(object sender, EventArgs e)
+    private void ClearGapGridMarks(object sender, EventArgs e)
     {
         ClearRedMarks(this.grid06);
     }
 
-    private void MarkAltGridCurrent(object sender, EventArgs e)
+    private void ApplyGapGridMarks(object sender, EventArgs e)
     {
         this.ApplyNumberSelection(this.GetRedCellValues(this.grid06));
     }
@@ -577,12 +577,12 @@ internal sealed partial class MainForm : Form
         grid06.Sort(this.cellSorter);
     }
 
-    private void ShowGridFromExporter(object sender, EventArgs e)
+    private void ApplyGroupPanelSelection(object sender, EventArgs e)
     {
         this.ApplyNumberSelection(this.exporter.GetCombinedIntValues());
     }
 
-    private void ExportResults(object sender, EventArgs e)
+    private void ClearGroupPanel(object sender, EventArgs e)
     {
         this.exporter.ResetRows();
     }
@@ -771,7 +771,7 @@ internal sealed partial class MainForm : Form
         tabControl03.SelectedIndex = 0;
     }
 
-    private void RefreshResults(object sender, EventArgs e)
+    private void OnClearResultsClick(object sender, EventArgs e)
     {
         this.ClearResultGrid();
     }
@@ -806,7 +806,7 @@ internal sealed partial class MainForm : Form
         totalLabel.Text = StringTable.bwm(686541053);
     }
 
-    private void ShowSelectedDetails(object sender, EventArgs e)
+    private void OnExportTextButtonClick(object sender, EventArgs e)
     {
         // The lines are joined into text and saved. With no lines, only a warning is shown.
         if (this.rangeList.Any())

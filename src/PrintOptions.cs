@@ -329,7 +329,7 @@ internal sealed class PrintOptions : System.Windows.Forms.Form {
         dataGridView.Columns.Clear();
         dataGridView.DataSource = null;
         dataGridView.Rows.Clear();
-        Program.GetMainForm().OnTimerFormClosed();
+        Program.GetMainForm().OnDrawListClosed();
         Norvono.Library.Properties.Settings.Default.DataGridFormViewCount = viewCount;
         Norvono.Library.Properties.Settings.Default.Save();
         // ExceptionHandlerの必要ない。

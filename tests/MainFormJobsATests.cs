@@ -43,7 +43,7 @@ public class MainFormJobsATests
         return Dialogs.CloseAll(() =>
         {
             typeof(MainForm).GetMethod(name, Private).Invoke(form, new object[] { null, EventArgs.Empty });
-            if (cancel) Field<Button>(form, "runButton").PerformClick();
+            if (cancel) Field<Button>(form, "cancelButton").PerformClick();
             while (worker.IsBusy) { Application.DoEvents(); Thread.Sleep(10); }
         });
     }
