@@ -680,7 +680,7 @@ internal sealed partial class ItemListControl : UserControl
 
     #endregion
 
-    internal void ToggleSelectedButtons()
+    internal void DeselectAll()
     {
         // Walks the child controls rather than the list, so every child must be a ToggleButton for
         // the cast to succeed.

@@ -89,8 +89,8 @@ internal sealed partial class MainForm : Form
         }
         pickCount = pressCount;
         panelHost.SetMode(pressCount);
-        pearCounts.ToggleSelectedButtons();
-        availableNumbers.ToggleSelectedButtons();
+        pearCounts.DeselectAll();
+        availableNumbers.DeselectAll();
 
         // Layout bands are as follows. Up to 10 picks use mode 0, 11 to 20 use mode 1, 21 to 39
         // use mode 2, and 40 and above use mode 3. Only the two middle bands show the axis list,
@@ -228,9 +228,9 @@ internal sealed partial class MainForm : Form
         // A file with no non-empty rows arrives here with an empty collection and clears the
         // current set.
         rangeList = numbersCollection;
-        pearCounts.ToggleSelectedButtons();
+        pearCounts.DeselectAll();
         pearSlices = new int[0];
-        availableNumbers.ToggleSelectedButtons();
+        availableNumbers.DeselectAll();
         UpdateCountLabel();
         panelHost.SetMode(0);
         pressState.SetAppliedNumbers(rangeList);

@@ -567,28 +567,28 @@ internal sealed partial class MainForm : Form
                 this.availableNumbers.Visible = false;
                 this.label72.Visible = false;
                 this.actionButton13.Visible = false;
-                this.availableNumbers.ToggleSelectedButtons();
+                this.availableNumbers.DeselectAll();
                 this.entrustSlices = new int[0];
                 break;
             case 1:
                 this.availableNumbers.Visible = true;
                 this.label72.Visible = true;
                 this.actionButton13.Visible = true;
-                this.availableNumbers.ToggleSelectedButtons();
+                this.availableNumbers.DeselectAll();
                 this.entrustSlices = new int[0];
                 break;
             case 2:
                 this.availableNumbers.Visible = true;
                 this.label72.Visible = true;
                 this.actionButton13.Visible = true;
-                this.availableNumbers.ToggleSelectedButtons();
+                this.availableNumbers.DeselectAll();
                 this.entrustSlices = new int[0];
                 break;
             case 3:
                 this.availableNumbers.Visible = false;
                 this.label72.Visible = false;
                 this.actionButton13.Visible = false;
-                this.availableNumbers.ToggleSelectedButtons();
+                this.availableNumbers.DeselectAll();
                 this.entrustSlices = new int[0];
                 break;
         }
@@ -655,7 +655,7 @@ internal sealed partial class MainForm : Form
                     this.pearCounts.DeselectValue(num);
                     this.pearSlices = Enumerable.ToArray<int>(this.pearCounts.EnumerateSelectedValues());
                 }
-                this.availableNumbers.ToggleSelectedButtons();
+                this.availableNumbers.DeselectAll();
                 this.availableNumbers.SelectValue(num);
                 this.entrustSlices = new int[] { num };
             }
@@ -709,7 +709,7 @@ internal sealed partial class MainForm : Form
     /// </summary>
     private void OnClearRightClicked(object sender, EventArgs e)
     {
-        this.pearCounts.ToggleSelectedButtons();
+        this.pearCounts.DeselectAll();
         this.pearSlices = new int[0];
         this.UpdateCountLabel();
     }
@@ -719,7 +719,7 @@ internal sealed partial class MainForm : Form
     /// </summary>
     private void OnClearLeftClicked(object sender, EventArgs e)
     {
-        this.availableNumbers.ToggleSelectedButtons();
+        this.availableNumbers.DeselectAll();
         this.entrustSlices = new int[0];
         this.UpdateCountLabel();
     }
@@ -738,7 +738,7 @@ internal sealed partial class MainForm : Form
             List<int> lai = new List<int>(ai_temp);
             ai_temp = Enumerable.ToArray<int>(Enumerable.Except<int>(lai, this.entrustSlices));
         }
-        this.pearCounts.ToggleSelectedButtons();
+        this.pearCounts.DeselectAll();
         this.pearCounts.SelectValues(ai_temp);
         this.pearSlices = Enumerable.ToArray<int>(this.pearCounts.EnumerateSelectedValues());
         this.UpdateCountLabel();
@@ -761,7 +761,7 @@ internal sealed partial class MainForm : Form
             ai_temp = Enumerable.ToArray<int>(Enumerable.Except<int>(ai_temp, this.entrustSlices));
         }
         this.pearSlices = this.dataSource.UpSetEnhacedX(this.pearSlices, ai_temp, red);
-        this.pearCounts.ToggleSelectedButtons();
+        this.pearCounts.DeselectAll();
         this.pearCounts.SelectValues(this.pearSlices);
         this.UpdateCountLabel();
     }
@@ -773,7 +773,7 @@ internal sealed partial class MainForm : Form
     {
         int red = Convert.ToInt32(this.numericInput03.Text, CultureInfo.CurrentCulture);
         this.pearSlices = Enumerable.ToArray<int>(this.dataSource.UpSetEnhacedX(this.pearCounts.EnumerateSelectedValues(), red));
-        this.pearCounts.ToggleSelectedButtons();
+        this.pearCounts.DeselectAll();
         this.pearCounts.SelectValues(this.pearSlices);
         this.UpdateCountLabel();
     }

@@ -56,9 +56,9 @@ sealed class PrintSettingsForm : System.Windows.Forms.Form
         // Loading must follow InitializeComponent, which creates the controls and wires their
         // CheckStateChanged handlers. A stored true therefore fires the save handler, which writes
         // the same value back. A stored false leaves the box unchanged, so no event fires.
-        this.SaveSetting();
-        this.SaveUsePrintOption();
-        this.SaveUseProxy();
+        this.LoadPrintAdjust();
+        this.LoadUsePrintOption();
+        this.LoadUseProxy();
     }
     #endregion // コンストラクタ
     #region 読込
@@ -66,17 +66,14 @@ sealed class PrintSettingsForm : System.Windows.Forms.Form
     /// <summary>
     /// [印刷調整値を UI に反映する]
     /// </summary>
-    private void SaveSetting()
+    private void LoadPrintAdjust()
     {
-        decimal decTrimX = new decimal();
-        decimal decTrimY = new decimal();
-        
         // Settings から印刷調整値の取得
-        decTrimX = TrimmingXToDecimal( Settings.Default.PrintAdjustX );
-        // The int argument selects the overload that turns stored 0.6 mm steps into mm, e.g. 5 →
-        // 3.0. Value must lie within the control's Minimum and Maximum, or the assignment throws
+        decimal decTrimX = StepsToMillimetres( Settings.Default.PrintAdjustX );
+        // StepsToMillimetres turns stored 0.6 mm steps into mm, e.g. 5 → 3.0. Value must lie
+        // within the control's Minimum and Maximum, or the assignment throws
         // ArgumentOutOfRangeException while the form is being built.
-        decTrimY = TrimmingXToDecimal( Settings.Default.PrintAdjustY );
+        decimal decTrimY = StepsToMillimetres( Settings.Default.PrintAdjustY );
         
         // 以下の UI に取得した値を反映
         this.numTrimX.Value = decTrimX;
@@ -86,10 +83,9 @@ sealed class PrintSettingsForm : System.Windows.Forms.Form
     /// <summary>
     /// [アップデートプロキシ設定値を UI に反映する]
     /// </summary>
-    private void SaveUseProxy()
+    private void LoadUseProxy()
     {
-        bool useProxy = false;
-        useProxy = Settings.Default.UseProxyUppDate;
+        bool useProxy = Settings.Default.UseProxyUppDate;
         // 以下の UI に取得した値を反映
         BooleanToChk( this.UseProxyUpp, useProxy );
     }
@@ -97,10 +93,9 @@ sealed class PrintSettingsForm : System.Windows.Forms.Form
     /// <summary>
     /// [印刷選択値を UI に反映する]
     /// </summary>
-    private void SaveUsePrintOption()
+    private void LoadUsePrintOption()
     {
-        bool useOption = false;
-        useOption = Settings.Default.IsPrintSaveOption;
+        bool useOption = Settings.Default.IsPrintSaveOption;
         // 以下の UI に取得した値を反映
         BooleanToChk( this.chkPrintOption, useOption );
     }
@@ -159,7 +154,7 @@ sealed class PrintSettingsForm : System.Windows.Forms.Form
     /// <summary>
     /// [ファイルを読み込み、その内容で再起動します。]
     /// </summary>
-    private void ResetOption( object sender, EventArgs e )
+    private void ImportHistory( object sender, EventArgs e )
     {
         // Close runs after a cancel, an empty path, an empty file, too few words or the restart
         // call. The two early returns for a wrong prefix leave the dialog open.
@@ -237,10 +232,10 @@ sealed class PrintSettingsForm : System.Windows.Forms.Form
         try
         {
             // 調整値を更新する。
-            Settings.Default.PrintAdjustX = TrimmingXToDecimal( this.numTrimX.Value );
+            Settings.Default.PrintAdjustX = MillimetresToSteps( this.numTrimX.Value );
             	
             // 調整値を更新する。
-            Settings.Default.PrintAdjustY = TrimmingXToDecimal( this.numTrimY.Value );
+            Settings.Default.PrintAdjustY = MillimetresToSteps( this.numTrimY.Value );
             
             // 各ユーザースコープ設定の更新
             Settings.Default.Save();
@@ -254,7 +249,7 @@ sealed class PrintSettingsForm : System.Windows.Forms.Form
     }
 
     // mm X 単位から、0.1 mm * 6 単位のみ返す。
-    private static int TrimmingXToDecimal( decimal TrimX )
+    private static int MillimetresToSteps( decimal TrimX )
     {
         int Value = 0;	// 返す値( 0.1 mm * 6 )
         
@@ -268,13 +263,11 @@ sealed class PrintSettingsForm : System.Windows.Forms.Form
     }
     
     // 0.1 mm * 6 X 単位から、mm 単位のみ返す。
-    private static decimal TrimmingXToDecimal( int TrimX )
+    private static decimal StepsToMillimetres( int TrimX )
     {
-        decimal Value = new decimal();
         // The product is computed as a double, and Convert.ToDecimal rounds to 15 significant
         // digits. For example, 3 * 0.6 = 1.7999999999999998 becomes 1.8.
-        Value = Convert.ToDecimal( TrimX * 0.6 );
-        return Value;
+        return Convert.ToDecimal( TrimX * 0.6 );
     }
     
     #endregion // 保存
@@ -364,7 +357,7 @@ sealed class PrintSettingsForm : System.Windows.Forms.Form
         this.btnClose.TabIndex = 0;
         this.btnClose.Text = "閉じる";
         this.btnClose.UseVisualStyleBackColor = true;
-        this.btnClose.Click += new System.EventHandler( this.ResetOption );
+        this.btnClose.Click += new System.EventHandler( this.ImportHistory );
         // 
         // lblUpdateUpp
         // 

@@ -14,14 +14,14 @@ static class TextUtils
     /// <para>返し値の型がIEnumerableの理由は[yield]を使っているからである</para> 
     /// </summary>
     /// <param name="url">URL</param>
-    /// <param name="notUseProxy">プロキシーを使うか</param>
+    /// <param name="useProxy">プロキシーを使うか</param>
     /// <returns>ダウンロードした文字列群</returns>
-    internal static IEnumerable<string> ReadLines(string url, bool notUseProxy)
+    internal static IEnumerable<string> ReadLines(string url, bool useProxy)
     {
         // The body runs only when enumeration starts, so the download and any exception happen on
         // the first MoveNext, not when ReadLines is called.
         WebClient wClient = new WebClient();
-        string temp = DownloadText(ref wClient, url, notUseProxy);
+        string temp = DownloadText(ref wClient, url, useProxy);
         foreach (string item in SplitFields(temp))
         {
             yield return item;
@@ -32,14 +32,14 @@ static class TextUtils
     /// </summary>
     /// <param name="wc">ダウンロードに使用するWebClient</param>
     /// <param name="url">URL</param>
-    /// <param name="notUseProxy">プロキシーを使うか</param>
+    /// <param name="useProxy">プロキシーを使うか</param>
     /// <returns>ダウンロードした文字列</returns>
-    private static string DownloadText(ref WebClient wc, string url, bool notUseProxy)
+    private static string DownloadText(ref WebClient wc, string url, bool useProxy)
     {
         // The encoding must be set before DownloadString, which decodes the response bytes with
         // it.
         wc.Encoding = Encoding.GetEncoding("Shift-JIS");
-        if (notUseProxy) UseDefaultProxy(ref wc);
+        if (useProxy) UseDefaultProxy(ref wc);
         return wc.DownloadString(url);
     }
     /// <summary>
@@ -128,7 +128,7 @@ static class TextUtils
     {
         foreach (string item in SplitFields(text))
         {
-            yield return GetLastSegment(item);
+            yield return GetMiddleSegment(item);
         }
     }
 
@@ -149,7 +149,7 @@ static class TextUtils
     /// </summary>
     /// <param name="text">対象文字列</param>
     /// <returns>見つからない場合は空文字列</returns>
-    private static string GetLastSegment(string text)
+    private static string GetMiddleSegment(string text)
     {
         string[] separators = new string[] { "<SEP1>", "<SEP2>", "<SEP3>", "<SEP4>", "<SEP5>", "<SEP6>" };
         string[] items = text.Split(separators, StringSplitOptions.RemoveEmptyEntries);

@@ -22,7 +22,7 @@ public class ControlTests
         Assert.True(list.IsValueSelected(10));
         Assert.False(list.IsValueSelected(7));
         Assert.Equal(Enumerable.Range(1, 43).Except(new[] { 3, 10, 43 }), list.InactiveItemIds());
-        list.ToggleSelectedButtons();
+        list.DeselectAll();
         Assert.Empty(list.EnumerateSelectedValues());
         // ItemListControl.resources lays the 43 buttons out on a grid, 1 at the top left.
         Assert.Equal(43, list.Controls.Cast<Control>().Select(c => c.Location).Distinct().Count());

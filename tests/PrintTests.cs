@@ -67,7 +67,7 @@ public class PrintTests
         {
             Program.SetMainForm(main);
             Dialogs.Feed((FileDialog)Field(main, "openFileDialog"), path);
-            var seen = Dialogs.CloseAll(() => Call(form, "ResetOption"));
+            var seen = Dialogs.CloseAll(() => Call(form, "ImportHistory"));
             File.Delete(path);
             return seen.Last();
         }
