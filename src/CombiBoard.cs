@@ -231,7 +231,7 @@ public sealed class CombiBoard : UserControl
     /// </summary>
     private void OnSlideChangeValidateKeys(Object sender, KeyPressEventArgs e)
     {
-        if (!Char.IsDigit(e.KeyChar) && e.KeyChar != 8)
+        if (!Char.IsDigit(e.KeyChar) && e.KeyChar != '\b')
         {
             e.Handled = true;
         }

@@ -626,7 +626,7 @@ internal sealed partial class ItemListControl : UserControl
         this.buttons.Add(this.button42);
         this.buttons.Add(this.button43);
         // コントロールの文字列を付け足し
-        for (int i = 0; i < 43; i++)
+        for (int i = 0; i < this.buttons.Count; i++)
         {
             // This text replaces any text set by ApplyResources, and every value lookup below
             // matches or parses it.

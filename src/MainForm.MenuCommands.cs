@@ -295,7 +295,7 @@ internal sealed partial class MainForm : Form
 
     private void OnOpenLastCsvClick(object sender, EventArgs e)
     {
-        string text = StringTable.Get(686524794) + Settings.Default.LastLotoDBCSV;
+        string text = TextResources.ProductLotosix + Settings.Default.LastLotoDBCSV;
         SaveTextFile(text);
     }
 

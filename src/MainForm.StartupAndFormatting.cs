@@ -394,7 +394,7 @@ internal sealed partial class MainForm : Form
             string val = e.Value.ToString();
 
             // Index 0 hides the text by drawing it in the same colour as the background.
-            int markIndex = GetMarkIndex(val, 57);
+            int markIndex = GetMarkIndex(val, MarkLabelIds.Length);
             if (markIndex == 0)
             {
                 e.CellStyle.BackColor = Color.Indigo;
@@ -406,8 +406,8 @@ internal sealed partial class MainForm : Form
             }
             else
             {
-                // Unmatched text uses the same red as the last RollColors entry.
-                e.CellStyle.BackColor = Color.FromArgb(255, 75, 80);
+                // Unmatched text uses the last RollColors entry.
+                e.CellStyle.BackColor = RollColors[RollColors.Length - 1];
             }
         }
     }

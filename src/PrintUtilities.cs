@@ -65,31 +65,31 @@ static partial class PrintUtilities
     {
         // Each setting is formatted as its own piece first, then all eleven pieces fill one layout
         // string.
-        string header = string.Format((System.IFormatProvider)System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686534917));
-        string printerName = string.Format((System.IFormatProvider)System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686534906), new object[1] { document.PrinterSettings.PrinterName });
-        string collate = string.Format((System.IFormatProvider)System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686534877), new object[1] { document.PrinterSettings.Collate });
-        string copies = string.Format((System.IFormatProvider)System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686534834), new object[1] { document.PrinterSettings.Copies });
-        string duplex = string.Format((System.IFormatProvider)System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686534803), new object[1] { document.PrinterSettings.Duplex });
-        string fromPage = string.Format((System.IFormatProvider)System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686534772), new object[1] { document.PrinterSettings.FromPage });
-        string landscapeAngle = string.Format((System.IFormatProvider)System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686534699), new object[1] { document.PrinterSettings.LandscapeAngle });
-        string maximumCopies = string.Format((System.IFormatProvider)System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686534680), new object[1] { document.PrinterSettings.MaximumCopies });
-        string toPage = string.Format((System.IFormatProvider)System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686535677), new object[1] { document.PrinterSettings.ToPage });
-        string printerPaperSize = string.Format((System.IFormatProvider)System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686535636), new object[1] { document.PrinterSettings.DefaultPageSettings.PaperSize });
-        string printerResolutions = string.Format((System.IFormatProvider)System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686535607), new object[1] { document.PrinterSettings.PrinterResolutions });
-        string printerSettingsText = string.Format((System.IFormatProvider)System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686535574), (object)header, (object)printerName, (object)collate, (object)copies, (object)duplex, (object)fromPage, (object)landscapeAngle, (object)maximumCopies, (object)toPage, (object)printerPaperSize, (object)printerResolutions);
-        string pageHeader = string.Format((System.IFormatProvider)System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686535429));
-        string bounds = string.Format((System.IFormatProvider)System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686535422), new object[1] { document.DefaultPageSettings.Bounds });
-        string hardMarginX = string.Format((System.IFormatProvider)System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686535355), new object[1] { document.DefaultPageSettings.HardMarginX });
-        string hardMarginY = string.Format((System.IFormatProvider)System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686535272), new object[1] { document.DefaultPageSettings.HardMarginY });
+        string header = string.Format(System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686534917));
+        string printerName = string.Format(System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686534906), document.PrinterSettings.PrinterName);
+        string collate = string.Format(System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686534877), document.PrinterSettings.Collate);
+        string copies = string.Format(System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686534834), document.PrinterSettings.Copies);
+        string duplex = string.Format(System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686534803), document.PrinterSettings.Duplex);
+        string fromPage = string.Format(System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686534772), document.PrinterSettings.FromPage);
+        string landscapeAngle = string.Format(System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686534699), document.PrinterSettings.LandscapeAngle);
+        string maximumCopies = string.Format(System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686534680), document.PrinterSettings.MaximumCopies);
+        string toPage = string.Format(System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686535677), document.PrinterSettings.ToPage);
+        string printerPaperSize = string.Format(System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686535636), document.PrinterSettings.DefaultPageSettings.PaperSize);
+        string printerResolutions = string.Format(System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686535607), document.PrinterSettings.PrinterResolutions);
+        string printerSettingsText = string.Format(System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686535574), header, printerName, collate, copies, duplex, fromPage, landscapeAngle, maximumCopies, toPage, printerPaperSize, printerResolutions);
+        string pageHeader = string.Format(System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686535429));
+        string bounds = string.Format(System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686535422), document.DefaultPageSettings.Bounds);
+        string hardMarginX = string.Format(System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686535355), document.DefaultPageSettings.HardMarginX);
+        string hardMarginY = string.Format(System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686535272), document.DefaultPageSettings.HardMarginY);
         // Picks one of two text values by the Landscape flag instead of printing the bool.
-        string orientation = string.Format((System.IFormatProvider)System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686535237), new object[1] { !document.DefaultPageSettings.Landscape ? (object)StringTable.bwm(686535181) : (object)StringTable.bwm(686535206) });
-        string margins = string.Format((System.IFormatProvider)System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686535190), new object[1] { document.DefaultPageSettings.Margins });
+        string orientation = string.Format(System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686535237), !document.DefaultPageSettings.Landscape ? StringTable.bwm(686535181) : StringTable.bwm(686535206));
+        string margins = string.Format(System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686535190), document.DefaultPageSettings.Margins);
         // Uses the same label as the printer paper size above, so both sections read alike.
-        string pagePaperSize = string.Format((System.IFormatProvider)System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686535636), new object[1] { document.DefaultPageSettings.PaperSize });
-        string paperSource = string.Format((System.IFormatProvider)System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686536137), new object[1] { document.DefaultPageSettings.PaperSource });
-        string printableArea = string.Format((System.IFormatProvider)System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686536106), new object[1] { document.DefaultPageSettings.PrintableArea });
-        string printerResolution = string.Format((System.IFormatProvider)System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686535607), new object[1] { document.DefaultPageSettings.PrinterResolution });
-        string pageSettingsText = string.Format((System.IFormatProvider)System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686536079), (object)pageHeader, (object)bounds, (object)hardMarginX, (object)hardMarginY, (object)orientation, (object)margins, (object)pagePaperSize, (object)paperSource, (object)printableArea, (object)printerResolution);
+        string pagePaperSize = string.Format(System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686535636), document.DefaultPageSettings.PaperSize);
+        string paperSource = string.Format(System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686536137), document.DefaultPageSettings.PaperSource);
+        string printableArea = string.Format(System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686536106), document.DefaultPageSettings.PrintableArea);
+        string printerResolution = string.Format(System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686535607), document.DefaultPageSettings.PrinterResolution);
+        string pageSettingsText = string.Format(System.Globalization.CultureInfo.CurrentCulture, StringTable.bwm(686536079), pageHeader, bounds, hardMarginX, hardMarginY, orientation, margins, pagePaperSize, paperSource, printableArea, printerResolution);
         // Both blocks go into one notice, after the caller's title.
         MessageBoxHelper.ShowNotice(title + StringTable.bwm(686539854) + printerSettingsText + pageSettingsText);
     }
