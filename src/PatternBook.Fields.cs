@@ -2,15 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using System.Diagnostics;
-using System.Globalization;
-using System.IO;
-using System.IO.IsolatedStorage;
-using System.Linq;
-using System.Runtime.Serialization;
-using System.Text;
-using System.Windows.Forms;
-using System.Xml;
 
 internal sealed partial class PatternBook : IEnumerable {
     internal Collection<GroupedSequence> steps;
