@@ -163,17 +163,17 @@ namespace Norvono.Library
             try
             {
                 int correctCount = 0;
-                int speCount = 0;
+                int bonusHits = 0;
 
-                foreach (int[] nowApp in this.appliedNum)
+                foreach (int[] line in this.appliedNum)
                 {
                     correctCount = 0;
-                    speCount = 0;
-                    foreach (int nowApppn in nowApp)
+                    bonusHits = 0;
+                    foreach (int number in line)
                     {
                         foreach (int nowNum in nowNumbers.DrawNumbers())
                         {
-                            if (nowApppn == nowNum)
+                            if (number == nowNum)
                             {
                                 correctCount++;
                             }
@@ -181,9 +181,9 @@ namespace Norvono.Library
 
                         // The special number is counted separately from the main hits and only
                         // decides between slots 2 and 3 when a line has exactly five hits.
-                        if (nowApppn == nowNumbers.BonusNumber)
+                        if (number == nowNumbers.BonusNumber)
                         {
-                            speCount++;
+                            bonusHits++;
                         }
                     }
 
@@ -198,7 +198,7 @@ namespace Norvono.Library
                         }
                         else if (5 == correctCount)
                         {
-                            if (0 == speCount)
+                            if (0 == bonusHits)
                             {
                                 ret[2]++;
                             }
@@ -238,9 +238,9 @@ namespace Norvono.Library
             // the next [3], and so on. With counts {2,1,0,0,0} and values {v0,v1,v2,v3,v4}, the
             // sum is 2*v4 + 1*v3. A sixth value would make i fall to -1 and the indexer throw, and
             // fewer than five values leave the lowest tiers unweighted.
-            foreach (int nonOap in nowNumbers.PrizeAmounts())
+            foreach (int prize in nowNumbers.PrizeAmounts())
             {
-                ret += matchedElements[i] * nonOap;
+                ret += matchedElements[i] * prize;
                 i--;
             }
 
@@ -250,40 +250,39 @@ namespace Norvono.Library
         /// <summary>
         /// Computes the statistics over a number of past draws.
         /// </summary>
-        /// <param name="alrDiv">The draw history.</param>
+        /// <param name="history">The draw history.</param>
         /// <param name="applyCount">The number of draws.</param>
         /// <returns>The statistics.</returns>
-        internal long[] ComputeStatistics(PatternBook alrDiv, int applyCount)
+        internal long[] ComputeStatistics(PatternBook history, int applyCount)
         {
-            int calNapp = applyCount;
             // Slot layout: 0-4 hold the summed tier counts, 5 all hits, 6 the hits in tiers 2-4, 7
             // the draws with at least one hit, 8 the cost, 9 the winnings and 10 the return as a
             // whole percent.
             long[] ret = new long[11];
-            Collection<int> nowCol;
-            bool flag666 = false;
+            Collection<int> tierCounts;
+            bool anyHit = false;
             try
             {
-                foreach (PhaseHost nowQ in alrDiv.DrawNumSys(calNapp))
+                foreach (PhaseHost draw in history.DrawNumSys(applyCount))
                 {
                     // The flag is reset for each draw so that slot 7 counts draws, not tiers.
-                    flag666 = false;
-                    nowCol = this.TallyGroups(nowQ);
+                    anyHit = false;
+                    tierCounts = this.TallyGroups(draw);
                     for (int i = 0; i < 5; i++)
                     {
-                        ret[i] += nowCol[i];
-                        if (nowCol[i] > 0)
+                        ret[i] += tierCounts[i];
+                        if (tierCounts[i] > 0)
                         {
-                            flag666 = true;
+                            anyHit = true;
                         }
                     }
 
-                    if (flag666)
+                    if (anyHit)
                     {
                         ret[7]++;
                     }
 
-                    ret[9] += ScoreWeighted(nowQ, nowCol);
+                    ret[9] += ScoreWeighted(draw, tierCounts);
                 }
 
                 ret[5] = ret[0] + ret[1] + ret[2] + ret[3] + ret[4];
@@ -291,7 +290,7 @@ namespace Norvono.Library
                 // Cost is 200 per combination per requested draw, and it uses applyCount rather
                 // than the number of draws the loop visited. For example, 10 combinations over 20
                 // draws cost 10 * 200 * 20 = 40000.
-                ret[8] = this.GetCombinationCount() * 200 * calNapp;
+                ret[8] = this.GetCombinationCount() * 200 * applyCount;
                 // Zero combinations or zero draws make the cost zero, so the return is set to 0
                 // instead of dividing by it.
                 if (ret[8] != 0)
@@ -318,12 +317,12 @@ namespace Norvono.Library
         /// <summary>
         /// Builds the statistics report.
         /// </summary>
-        /// <param name="alrDiv">The draw history.</param>
+        /// <param name="history">The draw history.</param>
         /// <param name="applyCount">The number of draws.</param>
         /// <returns>The report text.</returns>
-        internal string BuildReport(PatternBook alrDiv, int applyCount)
+        internal string BuildReport(PatternBook history, int applyCount)
         {
-            long[] ret = this.ComputeStatistics(alrDiv, applyCount);
+            long[] ret = this.ComputeStatistics(history, applyCount);
             StringBuilder sBuilder = new StringBuilder();
             sBuilder.Append("仢]鵐sM昳黲黕e\r\n此" + Enumerators.JoinArray(this.selectNumbers) + "\r\n");
             // The axis line is written only when the slot count differs from the length of the
