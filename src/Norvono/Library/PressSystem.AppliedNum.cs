@@ -16,7 +16,7 @@ namespace Norvono.Library
         {
             // This is the ticket count and must equal the number of rows built below, which is
             // seventy-one. When a row is added or removed, change this number to match.
-            this.cph = 71;
+            this.combinationCount = 71;
             // Each row holds six of the nineteen cells, so the table spreads the nineteen picked
             // numbers over seventy-one tickets. An int is copied into its row when the row is
             // built. The cells must therefore hold their numbers before this runs, because later

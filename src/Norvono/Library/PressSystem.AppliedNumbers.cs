@@ -7,14 +7,14 @@ namespace Norvono.Library
 	{
 		/// <summary>
 		/// Conditional("DEBUG") strips every call to this method from builds that lack the DEBUG
-		/// symbol, so there cph and appliedNum are never set here.
+		/// symbol, so there combinationCount and appliedNum are never set here.
 		/// </summary>
 		[Conditional("DEBUG")]
 		private void BuildAppliedNumbers()
 		{
 			// This count must match the number of rows below, 52; change it along with any added
 			// or removed row.
-			cph = 52;
+			combinationCount = 52;
 			// Each row is one ticket of six distinct fields taken from the eighteen cpi through
 			// cpz. The ints are copied when the rows are built, so changing those fields later
 			// leaves the table stale until this runs again.

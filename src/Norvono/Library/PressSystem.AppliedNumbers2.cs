@@ -7,14 +7,14 @@ namespace Norvono.Library
 	{
 		/// <summary>
 		/// Conditional("DEBUG") removes every call to this method from builds without DEBUG
-		/// defined. In those builds cph and appliedNum keep whatever they held before.
+		/// defined. In those builds combinationCount and appliedNum keep whatever they held before.
 		/// </summary>
 		[Conditional("DEBUG")]
 		private void BuildAppliedNumbers2()
 		{
 			// This count must equal the number of rows in the collection below (76), so change
 			// both together.
-			cph = 76;
+			combinationCount = 76;
 			// Each row is one six-number ticket drawn from the twenty picks: the eighteen fields
 			// cpi through cpz plus PressCell19 and PressCell20. The int values are copied when
 			// this runs, so later changes to those fields do not reach the tickets until it runs

@@ -6,7 +6,7 @@ namespace Norvono.Library
     {
         /// <summary>
         /// The Conditional attribute makes the compiler drop every call to this method unless DEBUG
-        /// is defined. In other builds neither cph nor appliedNum is set here, so code reading them
+        /// is defined. In other builds neither combinationCount nor appliedNum is set here, so code reading them
         /// must not rely on this method having run.
         /// </summary>
         [Conditional("DEBUG")]
@@ -15,7 +15,7 @@ namespace Norvono.Library
             #region Comp
             // This must equal the number of rows added below (77). Adding or removing a row
             // without changing this count leaves the two out of step.
-            this.cph = 77;
+            this.combinationCount = 77;
             // A new collection is built on each call. Assigning it at the end replaces the whole
             // table rather than appending to an earlier one.
             var col = new Collection<int[]>();

@@ -7,15 +7,15 @@ namespace Norvono.Library
 	{
 		/// <summary>
 		/// Because of Conditional("DEBUG"), the compiler drops every call to this method from
-		/// builds without the DEBUG symbol. In release builds cph and appliedNum are therefore
+		/// builds without the DEBUG symbol. In release builds combinationCount and appliedNum are therefore
 		/// never set here, so code that reads them must not assume this method ran.
 		/// </summary>
 		[Conditional("DEBUG")]
 		private void BuildAppliedNumbers4() {
 			// This must equal the number of rows built below (104). If a row is added or removed,
-			// change this count too, or anything that relies on cph will disagree with
+			// change this count too, or anything that relies on combinationCount will disagree with
 			// appliedNum.Count.
-			cph = 104;
+			combinationCount = 104;
 
 			// Each call replaces the whole collection, so any earlier list is discarded rather
 			// than added to. The first 77 rows draw only on the 22 fields other than cpj, and each

@@ -3,7 +3,7 @@ using System.Collections.ObjectModel;
 namespace Norvono.Library{
 	/// <summary>
 	/// Only appliedNum, pressType, selectNumbers and axisNumber are serialized. Every slot field
-	/// comes back as 0 after deserialization, cph included, so a restored object keeps its tickets
+	/// comes back as 0 after deserialization, combinationCount included, so a restored object keeps its tickets
 	/// but not the slots they were built from.
 	/// </summary>
 	[System.Serializable]
@@ -24,7 +24,7 @@ namespace Norvono.Library{
 		/// table.
 		/// </summary>
 		[System.NonSerialized]
-		private int cph;
+		private int combinationCount;
 
 		/// <summary>
 		/// cpi and cpj fill the last two slots of every ticket.
@@ -36,7 +36,7 @@ namespace Norvono.Library{
 		private int cpj;
 
 		/// <summary>
-		/// From here on, every field except cph, cpi and cpj is one of the 28 candidate numbers.
+		/// From here on, every field except combinationCount, cpi and cpj is one of the 28 candidate numbers.
 		/// Each ticket draws four of them.
 		/// </summary>
 		[System.NonSerialized]
@@ -132,7 +132,7 @@ namespace Norvono.Library{
 		/// here checks for repeated numbers, so equal field values give a ticket with duplicates.
 		/// </summary>
 		void BuildPressTable5(){
-			cph=71;
+			combinationCount=71;
 			appliedNum=new Collection<int[]>{
 				new[]{cpk,cpw,Cell22,cpq,cpi,cpj},
 				new[]{cpk,cpm,cpy,Cell24,cpi,cpj},

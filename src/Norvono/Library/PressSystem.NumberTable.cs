@@ -7,7 +7,7 @@ namespace Norvono.Library
 	{
 		/// <summary>
 		/// Calls to this method compile only when DEBUG is defined where they are made. In other
-		/// builds the calls are dropped, so neither cph nor appliedNum is set here, and callers
+		/// builds the calls are dropped, so neither combinationCount nor appliedNum is set here, and callers
 		/// must not depend on them being filled. Because of Conditional, the method must stay void.
 		/// </summary>
 		[Conditional("DEBUG")]
@@ -15,10 +15,10 @@ namespace Norvono.Library
 		BuildNumberTable()
 		{
 			// This is the ticket count and must equal the number of rows below, which is 103. If a
-			// row is added or removed, change this value too, or anything that uses cph as the row
+			// row is added or removed, change this value too, or anything that uses combinationCount as the row
 			// count will disagree with appliedNum. For scale, all six-number picks from a
 			// 21-number pool come to 21·20·19·18·17·16 / 720 = 54,264 tickets, against 103 here.
-			this.cph = 103;
+			this.combinationCount = 103;
 			// Each row is one ticket of six pool cells. The table uses 21 distinct cells: cpi
 			// through cpz plus PressCell19, PressCell20 and PressCell21. The arrays copy the int
 			// values the cells hold when this runs, not references to them. So every cell must

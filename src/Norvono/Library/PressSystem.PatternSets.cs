@@ -10,14 +10,14 @@ namespace Norvono.Library
     {
         /// <summary>
         /// Calls to this method are compiled only when DEBUG is defined. In other builds the call
-        /// sites are removed, so cph and appliedNum keep whatever values they already had.
+        /// sites are removed, so combinationCount and appliedNum keep whatever values they already had.
         /// </summary>
         [System.Diagnostics.Conditional("DEBUG")]
         private void BuildFirstPatternSet()
         {
             // This must equal the number of rows in appliedNum below (43). Adding or removing a
             // row means updating it too.
-            cph = 43;
+            combinationCount = 43;
 
             // Each row is one ticket of six positions drawn from the 16 slots cpi through cpx; cpy
             // is not used in this set. The arrays copy the current int values, so the slots must
@@ -79,7 +79,7 @@ namespace Norvono.Library
         {
             // This must equal the number of rows in appliedNum below (52). Adding or removing a
             // row means updating it too.
-            cph = 52;
+            combinationCount = 52;
 
             // This set uses 17 slots, cpi through cpy, so cpy must hold a chosen number as well.
             // Each row still holds six values copied at this moment, and the previous collection

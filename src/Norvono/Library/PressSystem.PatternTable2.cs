@@ -7,7 +7,7 @@ namespace Norvono.Library
 	{
 		/// <summary>
 		/// The Conditional attribute makes the compiler drop every call to this method from code
-		/// built without the DEBUG symbol. In a release build, the call never runs, so cph and
+		/// built without the DEBUG symbol. In a release build, the call never runs, so combinationCount and
 		/// appliedNum keep whatever they held before it. Anything that reads them has to cope with
 		/// that state. Because of this attribute, the method must stay void, and its result can
 		/// only reach callers through these fields.
@@ -17,8 +17,8 @@ namespace Norvono.Library
 		{
 			// This count is kept by hand and is not taken from appliedNum. It matches the 122
 			// arrays listed below. Adding, removing or merging a row means changing this number in
-			// the same edit, or anything that trusts cph will disagree with appliedNum.Count.
-			this.cph = 122;
+			// the same edit, or anything that trusts combinationCount will disagree with appliedNum.Count.
+			this.combinationCount = 122;
 			// A new collection replaces the old one on each call, so rows are never appended twice
 			// and earlier contents are discarded. The collection initializer calls Add once per
 			// array in the order written, so a row's index is its position in this listing. Each

@@ -6,14 +6,14 @@ namespace Norvono.Library
     internal sealed partial class PressSystem
     {
         /// <summary>
-        /// Calls to this method are dropped from non-DEBUG builds, so there cph and appliedNum keep
+        /// Calls to this method are dropped from non-DEBUG builds, so there combinationCount and appliedNum keep
         /// whatever values they held before.
         /// </summary>
         [Conditional("DEBUG")]
         private void BuildPatternTable()
         {
             // Must equal the number of rows below, so change both together.
-            cph = 26;
+            combinationCount = 26;
             // Each row copies the current values of cpi through cpv, so those fields must be set
             // first, and later changes to them do not reach these arrays. Nothing here checks that
             // the values are distinct, so two equal fields give a row with a repeated number.
@@ -55,7 +55,7 @@ namespace Norvono.Library
         private void BuildAltPatternTable()
         {
             // Matches the 34 rows below.
-            cph = 34;
+            combinationCount = 34;
             // Adds cpw to the fields used. The first seven rows are the same as in the 26-row
             // table, and the rest differ.
             appliedNum = new Collection<int[]>

@@ -353,8 +353,8 @@ namespace Norvono.Library
         /// </summary>
         private void LoadStage4Patterns()
         {
-            // cph must equal the number of rows loaded below; change both together.
-            this.cph = 4;
+            // combinationCount must equal the number of rows loaded below; change both together.
+            this.combinationCount = 4;
             // The arrays copy the current values of the int fields, so the fields must be set
             // before this runs, and later changes to them do not reach these lines.
             this.appliedNum = new Collection<int[]>
@@ -371,8 +371,8 @@ namespace Norvono.Library
         /// </summary>
         private void LoadStage5Patterns()
         {
-            // cph must equal the number of rows loaded below; change both together.
-            this.cph = 5;
+            // combinationCount must equal the number of rows loaded below; change both together.
+            this.combinationCount = 5;
             this.appliedNum = new Collection<int[]>
             {
                 new int[] { this.cpk, this.cpo, this.cpm, this.cpj, this.cpp, this.cpi },
@@ -388,8 +388,8 @@ namespace Norvono.Library
         /// </summary>
         private void LoadStage9Patterns()
         {
-            // cph must equal the number of rows loaded below; change both together.
-            this.cph = 9;
+            // combinationCount must equal the number of rows loaded below; change both together.
+            this.combinationCount = 9;
             this.appliedNum = new Collection<int[]>
             {
                 new int[] { this.cpk, this.cpo, this.cpm, this.cpj, this.cpp, this.cpi },
@@ -409,8 +409,8 @@ namespace Norvono.Library
         /// </summary>
         private void LoadStage12Patterns()
         {
-            // cph must equal the number of rows loaded below; change both together.
-            this.cph = 12;
+            // combinationCount must equal the number of rows loaded below; change both together.
+            this.combinationCount = 12;
             this.appliedNum = new Collection<int[]>
             {
                 new int[] { this.cpj, this.cpr, this.cpn, this.cpl, this.cpp, this.cpi },
@@ -433,8 +433,8 @@ namespace Norvono.Library
         /// </summary>
         private void LoadStage18Patterns()
         {
-            // cph must equal the number of rows loaded below; change both together.
-            this.cph = 18;
+            // combinationCount must equal the number of rows loaded below; change both together.
+            this.combinationCount = 18;
             this.appliedNum = new Collection<int[]>
             {
                 new int[] { this.cpj, this.cpr, this.cpn, this.cpl, this.cps, this.cpi },

@@ -8,7 +8,7 @@ namespace Norvono.Library
         /// <summary>
         /// Calls to this method are kept only where the DEBUG symbol is defined in the file that
         /// makes the call. Elsewhere the whole call is removed when compiling, not skipped at run
-        /// time. In builds without DEBUG this method therefore never assigns cph or appliedNum, and
+        /// time. In builds without DEBUG this method therefore never assigns combinationCount or appliedNum, and
         /// both keep whatever value they had before, so code that reads them must not assume this
         /// table is there. The attribute only allows a void method, so this cannot be changed to
         /// return the table while the attribute stays.
@@ -19,7 +19,7 @@ namespace Norvono.Library
             // 192 is the number of rows in the collection built below. The value is written by
             // hand and nothing ties it to the table, so adding or removing a row leaves it
             // unchanged unless it is edited too.
-            cph = 192;
+            combinationCount = 192;
             // me is this same instance, so the assignment below replaces this object's own
             // appliedNum and no other.
             var me = this;

@@ -13,7 +13,7 @@ namespace Norvono.Library
         {
             // 0x22 is 34, the number of arrays listed below. The count and the list must be
             // changed together.
-            this.cph = 0x22;
+            this.combinationCount = 0x22;
             // This replaces appliedNum with a new collection instead of adding to it, so only the
             // last Build method called is kept. Every line has six entries and always ends with
             // cpi. Only the first five positions differ from line to line.
@@ -63,7 +63,7 @@ namespace Norvono.Library
         private void BuildSmallPatternOne()
         {
             // The count must stay equal to the number of lines in appliedNum.
-            this.cph = 1;
+            this.combinationCount = 1;
             this.appliedNum = new Collection<int[]>
             {
                 { new int[] { this.cpk, this.cpo, this.cpm, this.cpj, this.cpn, this.cpi } }
@@ -77,7 +77,7 @@ namespace Norvono.Library
         private void BuildPatternThree()
         {
             // The count must stay equal to the number of lines in appliedNum.
-            this.cph = 3;
+            this.combinationCount = 3;
             this.appliedNum = new Collection<int[]>
             {
                 { new int[] { this.cpk, this.cpo, this.cpm, this.cpj, this.cpp, this.cpi } },
@@ -93,7 +93,7 @@ namespace Norvono.Library
         private void BuildPatternThreeAlt()
         {
             // The count must stay equal to the number of lines in appliedNum.
-            this.cph = 3;
+            this.combinationCount = 3;
             this.appliedNum = new Collection<int[]>
             {
                 { new int[] { this.cpk, this.cpo, this.cpm, this.cpj, this.cpp, this.cpi } },
@@ -109,7 +109,7 @@ namespace Norvono.Library
         private void BuildPatternFive()
         {
             // The count must stay equal to the number of lines in appliedNum.
-            this.cph = 5;
+            this.combinationCount = 5;
             this.appliedNum = new Collection<int[]>
             {
                 { new int[] { this.cpj, this.cpr, this.cpn, this.cpl, this.cpp, this.cpi } },
@@ -127,7 +127,7 @@ namespace Norvono.Library
         private void BuildPatternEight()
         {
             // The count must stay equal to the number of lines in appliedNum.
-            this.cph = 8;
+            this.combinationCount = 8;
             this.appliedNum = new Collection<int[]>
             {
                 { new int[] { this.cpj, this.cpm, this.cpq, this.cpo, this.cpk, this.cpi } },
@@ -148,7 +148,7 @@ namespace Norvono.Library
         private void BuildPatternEleven()
         {
             // The count must stay equal to the number of lines in appliedNum.
-            this.cph = 11;
+            this.combinationCount = 11;
             this.appliedNum = new Collection<int[]>
             {
                 { new int[] { this.cpr, this.cpn, this.cpl, this.cpo, this.cpk, this.cpi } },
@@ -171,7 +171,7 @@ namespace Norvono.Library
         private void BuildPatternFourteen()
         {
             // The count must stay equal to the number of lines in appliedNum.
-            this.cph = 14;
+            this.combinationCount = 14;
             this.appliedNum = new Collection<int[]>
             {
                 { new int[] { this.cpj, this.cpr, this.cpn, this.cpl, this.cps, this.cpi } },
@@ -199,7 +199,7 @@ namespace Norvono.Library
         private void BuildPatternNineteen()
         {
             // The count must stay equal to the number of lines in appliedNum.
-            this.cph = 19;
+            this.combinationCount = 19;
             // As in every layout, cpi takes the sixth place. The line order here is the order in
             // which lines are read out of appliedNum.
             this.appliedNum = new Collection<int[]>

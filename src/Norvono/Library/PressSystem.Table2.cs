@@ -8,7 +8,7 @@ namespace Norvono.Library
 		/// <summary>
 		/// Because of the Conditional attribute, the compiler drops every call to BuildTable2 from
 		/// code built without the DEBUG symbol, along with the evaluation of any call arguments.
-		/// The method body itself is still compiled. In such builds cph and appliedNum keep
+		/// The method body itself is still compiled. In such builds combinationCount and appliedNum keep
 		/// whatever values they held before, so code that reads them must not depend on this method
 		/// having run. The attribute also requires the void return type, so giving the method a
 		/// return value would stop it compiling. The method has no access modifier, so it is
@@ -21,7 +21,7 @@ namespace Norvono.Library
 			// The count is a literal and is not taken from appliedNum.Count. Adding, removing or
 			// moving rows in the table below leaves it unchanged, so it has to be edited by hand
 			// to stay equal to the number of rows.
-			cph = 726;
+			combinationCount = 726;
 			this.appliedNum = new Collection<int[]>
 				{
 					new[]{cpi,cpj,cpk,cpl,cpm,cpn},

@@ -12,7 +12,7 @@ namespace Norvono.Library
         {
             // Must equal the number of rows below; adding or removing a row without changing this
             // leaves the two out of step.
-            cph = 93;
+            combinationCount = 93;
             // Each row copies the field values as they are now, so those fields must be set before
             // this runs; later changes to them do not reach the built rows. The whole collection
             // is replaced, never appended to.
@@ -120,7 +120,7 @@ namespace Norvono.Library
         void BuildPattern3()
         {
             // Kept equal to the three rows below.
-            cph = 3;
+            combinationCount = 3;
             // Uses eight fields; cpk and cpi appear in all three rows, so every combination shares
             // those two numbers.
             appliedNum = new Collection<int[]>
@@ -137,7 +137,7 @@ namespace Norvono.Library
         void BuildPattern52()
         {
             // Kept equal to the five rows below, whatever the method name suggests.
-            cph = 5;
+            combinationCount = 5;
             // Uses nine fields, cpj through cpq. cpi closes every row, and each row drops three of
             // the other eight; for example, the first row leaves out cpq, cpn and cpl.
             appliedNum = new Collection<int[]>

@@ -7,8 +7,8 @@ namespace Norvono.Library {
         /// ticket keeps cpi in its sixth place and picks five of the other nine.
         /// </summary>
         void BuildPhase11Table() {
-            // cph must equal the number of rows listed below, here 11.
-            cph = 11;
+            // combinationCount must equal the number of rows listed below, here 11.
+            combinationCount = 11;
             // The slot fields are read once, when the arrays are built, so they must hold the
             // chosen numbers before this runs; later changes to them do not reach the tickets.
             // Each call replaces appliedNum outright rather than adding to it.
@@ -31,7 +31,7 @@ namespace Norvono.Library {
         /// Eleven slots: the ten of the 11-ticket table plus cps.
         /// </summary>
         void BuildPhase14Table() {
-            cph = 14;
+            combinationCount = 14;
             // Rows come in pairs that split the ten slots other than cpi between them, so each
             // pair covers every chosen number once, with cpi in both. For example, rows one and
             // two hold cpj, cpr, cpn, cpl, cps and then cpp, cpm, cpq, cpo, cpk. cpj and cpr
@@ -58,7 +58,7 @@ namespace Norvono.Library {
         /// Twelve slots: the 14-ticket pool plus cpt, and cpi still closes every ticket.
         /// </summary>
         void BuildPhase26Table() {
-            cph = 26;
+            combinationCount = 26;
             appliedNum = new Collection<int[]> {
                 new int [6] {cpj, cpr, cpn, cpl, cps, cpi},
                 new int [6] {cpp, cpm, cpq, cpo, cpk, cpi},
@@ -94,7 +94,7 @@ namespace Norvono.Library {
         /// sixth place.
         /// </summary>
         void BuildPhase41Table() {
-            cph = 41;
+            combinationCount = 41;
             appliedNum = new Collection<int[]> {
                 new int [6] {cpj, cpr, cpn, cpl, cps, cpi},
                 new int [6] {cpm, cpq, cpu, cpo, cpk, cpi},

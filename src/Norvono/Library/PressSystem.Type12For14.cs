@@ -13,7 +13,7 @@ namespace Norvono.Library {
         private void BuildAppliedNumbers13 () {
             // This count must match the number of rows below. If a ticket is added or removed,
             // change it too.
-            cph = 61;
+            combinationCount = 61;
             // The field values are copied into the arrays when this runs, so later changes to the
             // cp fields show up only after another call. A new collection replaces the old one
             // each time. If two fields hold the same number, a ticket repeats that number.

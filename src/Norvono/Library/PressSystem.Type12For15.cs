@@ -11,7 +11,7 @@ namespace Norvono.Library
         {
               // This must equal the number of arrays in appliedNum below (87). Adding or removing
               // a ticket without changing it leaves the two out of step.
-              this.cph = 87;
+              this.combinationCount = 87;
               // The int values are copied into the arrays when this runs, so the fields must
               // already hold the selection, and later changes to them do not reach the tickets.
               // Nothing here checks that the fifteen fields differ, so equal values would put one

@@ -12,7 +12,7 @@ namespace Norvono.Library
 		{
 			// 122 is the number of rows added below. Adding or removing a row means changing this
 			// count to match.
-			cph = 122;
+			combinationCount = 122;
 			// The new table is written through this reference only once, at the end, after every
 			// row has been added.
 			PressSystem z = this;
@@ -508,7 +508,7 @@ namespace Norvono.Library
 			{
 				cps, cpt, cpx, cpo, cpk, cpi
 			});
-			// This is the 122nd row, the count set in cph above. Any row added after it must also
+			// This is the 122nd row, the count set in combinationCount above. Any row added after it must also
 			// be counted there.
 			dosCopies.Add(new int[]
 			{

@@ -15,9 +15,9 @@ namespace Norvono.Library
 		private void BuildSequenceTable2()
 		{
 			// 169 is the number of rows added below, and the two must change together. After
-			// adding or removing a row, update this value, or cph will no longer match
+			// adding or removing a row, update this value, or combinationCount will no longer match
 			// appliedNum.Count.
-			this.cph = 169;
+			this.combinationCount = 169;
 			// The rows go into a local collection that is published only at the end. Until then,
 			// appliedNum still points at the previous table.
 			var collection = new Collection<Int32[]>();

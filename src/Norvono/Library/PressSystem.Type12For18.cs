@@ -11,9 +11,9 @@ namespace Norvono.Library
         private void BuildPressPatterns()
         {
             //総計:226通り
-            cph = 226;
+            combinationCount = 226;
             // A new collection replaces any earlier table on every call, so rows are never added
-            // twice. Code still holding the previous collection keeps reading the old rows. cph
+            // twice. Code still holding the previous collection keeps reading the old rows. combinationCount
             // must equal the number of rows below.
             appliedNum = new Collection<int[]>();
             // Each row holds six ints, and cpi is always at index 5. Only the first five slots

@@ -7,9 +7,9 @@ namespace Norvono.Library {
 		/// recombine them.
 		/// </summary>
 		void BuildPattern13() {
-			// cph records the line count and has to match the number of arrays built below, here
+			// combinationCount records the line count and has to match the number of arrays built below, here
 			// 13.
-			cph = 13;
+			combinationCount = 13;
 			// Replaces any earlier layout rather than adding to it. The int values are copied into
 			// the arrays now, so fields changed after this call do not alter these lines. The last
 			// slot of every line is always cpi, the shared number.
@@ -33,7 +33,7 @@ namespace Norvono.Library {
 		/// the sixth brings in cpz, cpq and cpk.
 		/// </summary>
 		void BuildPattern14() {
-			cph = 14;
+			combinationCount = 14;
 			this.appliedNum = new Collection<int[]>() {
 				new int[6] { this.cpj, this.cpv, this.PressCell22, this.cpp, this.cpl, this.cpi },
 				new int[6] { this.cpx, this.Cell23, this.PressCell19, this.cpr, this.cpn, this.cpi },
@@ -55,7 +55,7 @@ namespace Norvono.Library {
 		/// only cpj placed twice.
 		/// </summary>
 		void BuildPattern16() {
-			cph = 16;
+			combinationCount = 16;
 			this.appliedNum = new Collection<int[]>() {
 				new int[6] { this.cpj, this.cpv, this.PressCell22, this.Cell29, this.cpp, this.cpi },
 				new int[6] { this.cpl, this.cpx, this.Cell23, this.PressCell19, this.cpr, this.cpi },
@@ -79,7 +79,7 @@ namespace Norvono.Library {
 		/// exactly, five each, and this is the only pattern that reads Cell30.
 		/// </summary>
 		void BuildPattern24() {
-			cph = 24;
+			combinationCount = 24;
 			this.appliedNum = new Collection<int[]>() {
 				new int[6] { this.cpj, this.cpv, this.PressCell22, this.Cell29, this.cpp, this.cpi },
 				new int[6] { this.cpl, this.cpx, this.Cell23, this.Cell30, this.PressCell19, this.cpi },
@@ -110,7 +110,7 @@ namespace Norvono.Library {
 		/// A single line of five chosen numbers plus cpi.
 		/// </summary>
 		void BuildPatternOne() {
-			cph = 1;
+			combinationCount = 1;
 			this.appliedNum = new Collection<int[]>() {
 				new int[6] { this.cpj, this.cpk, this.cpl, this.cpm, this.cpn, this.cpi } } ;
 		}
@@ -118,7 +118,7 @@ namespace Norvono.Library {
 		/// Same size as BuildPatternOne, but it takes cpo and cpp in place of cpl and cpn.
 		/// </summary>
 		void BuildPatternOneAlt() {
-			cph = 1;
+			combinationCount = 1;
 			this.appliedNum = new Collection<int[]>() {
 				new int[6] { this.cpk, this.cpo, this.cpm, this.cpj, this.cpp, this.cpi } } ;
 		}
@@ -126,7 +126,7 @@ namespace Norvono.Library {
 		/// Two lines over 8 chosen numbers; besides cpi they share cpk and cpo.
 		/// </summary>
 		void BuildPatternTwo() {
-			cph = 2;
+			combinationCount = 2;
 			this.appliedNum = new Collection<int[]>() {
 				new int[6] { this.cpk, this.cpo, this.cpm, this.cpj, this.cpp, this.cpi },
 				new int[6] { this.cpk, this.cpo, this.cpq, this.cpn, this.cpl, this.cpi } } ;
@@ -135,7 +135,7 @@ namespace Norvono.Library {
 		/// Two lines over 9 chosen numbers; besides cpi they share only cpj.
 		/// </summary>
 		void BuildPatternTwoAlt() {
-			cph = 2;
+			combinationCount = 2;
 			this.appliedNum = new Collection<int[]>() {
 				new int[6] { this.cpj, this.cpr, this.cpn, this.cpl, this.cpp, this.cpi },
 				new int[6] { this.cpj, this.cpm, this.cpq, this.cpo, this.cpk, this.cpi } } ;
@@ -145,7 +145,7 @@ namespace Norvono.Library {
 		/// once.
 		/// </summary>
 		void BuildPatternTwoAltB() {
-			cph = 2;
+			combinationCount = 2;
 			this.appliedNum = new Collection<int[]>() {
 				new int[6] { this.cpj, this.cpr, this.cpn, this.cpl, this.cps, this.cpi },
 				new int[6] { this.cpp, this.cpm, this.cpq, this.cpo, this.cpk, this.cpi } } ;
@@ -154,7 +154,7 @@ namespace Norvono.Library {
 		/// Five lines over 11 chosen numbers plus cpi.
 		/// </summary>
 		void BuildPattern5() {
-			cph = 5;
+			combinationCount = 5;
 			this.appliedNum = new Collection<int[]>() {
 				new int[6] { this.cpj, this.cpr, this.cpn, this.cpl, this.cps, this.cpi },
 				new int[6] { this.cpt, this.cpp, this.cpm, this.cpq, this.cpo, this.cpi },
@@ -166,7 +166,7 @@ namespace Norvono.Library {
 		/// Six lines over 12 chosen numbers plus cpi.
 		/// </summary>
 		void BuildPattern6() {
-			cph = 6;
+			combinationCount = 6;
 			this.appliedNum = new Collection<int[]>() {
 				new int[6] { this.cpj, this.cpr, this.cpn, this.cpl, this.cps, this.cpi },
 				new int[6] { this.cpt, this.cpp, this.cpm, this.cpq, this.cpu, this.cpi },
@@ -179,7 +179,7 @@ namespace Norvono.Library {
 		/// Nine lines over 13 chosen numbers plus cpi.
 		/// </summary>
 		void BuildPattern9() {
-			cph = 9;
+			combinationCount = 9;
 			this.appliedNum = new Collection<int[]>() {
 				new int[6] { this.cpj, this.cpr, this.cpv, this.cpn, this.cpl, this.cpi },
 				new int[6] { this.cps, this.cpt, this.cpp, this.cpm, this.cpq, this.cpi },

@@ -9,10 +9,10 @@ namespace Norvono.Library
         /// </summary>
         private void BuildRowsForPhase13()
         {
-            // cph is the set size and must match the number of rows built below. If a row is added
+            // combinationCount is the set size and must match the number of rows built below. If a row is added
             // or removed, change this value too. With 13 rows and 5 slots each besides cpi, 65
             // places are shared among the fourteen other numbers.
-            this.cph = 13;
+            this.combinationCount = 13;
             PressSystem press = this;
             // Each row is one ticket of six numbers, and cpi always takes the last slot, so it
             // appears on all 13 tickets. The int values are copied out of the fields when each
@@ -139,7 +139,7 @@ namespace Norvono.Library
         {
             // This value must equal the 16 rows below. Sixteen rows times 5 non-axis slots gives
             // 80 places over fifteen numbers, which cannot split into equal counts.
-            this.cph = 16;
+            this.combinationCount = 16;
             PressSystem press = this;
             // Fields are placed into rows exactly as they are. A ticket has six different numbers
             // only if the fields themselves hold distinct values.
@@ -286,7 +286,7 @@ namespace Norvono.Library
         {
             // This value must equal the 20 rows below. Twenty rows times 5 non-axis slots gives
             // 100 places over sixteen numbers, while cpi alone appears 20 times.
-            this.cph = 20;
+            this.combinationCount = 20;
             PressSystem press = this;
             // Row order fixes each ticket's index in appliedNum. The slot order inside a row
             // varies from row to row, so no ticket here is kept sorted.
@@ -453,7 +453,7 @@ namespace Norvono.Library
                     this.cpi
                 }
             };
-            // cph and appliedNum now both describe the 20-ticket set.
+            // combinationCount and appliedNum now both describe the 20-ticket set.
             press.appliedNum = rows;
         }
 
@@ -465,7 +465,7 @@ namespace Norvono.Library
         {
             // This value must equal the 23 rows below. Twenty-three rows times 5 non-axis slots
             // gives 115 places over seventeen numbers.
-            this.cph = 23;
+            this.combinationCount = 23;
             PressSystem press = this;
             // The pattern is which fields share a row. Swapping two field names in one row changes
             // which picks are combined on the same ticket, even though every field is still used.
@@ -669,7 +669,7 @@ namespace Norvono.Library
         {
             // This value must equal the 28 rows below. Twenty-eight rows times 5 non-axis slots
             // gives 140 places over eighteen numbers.
-            this.cph = 28;
+            this.combinationCount = 28;
             PressSystem press = this;
             // cpu and PressCell19 appear together in two rows, the second and the
             // twenty-first. Editing either row changes how often those two picks meet on one

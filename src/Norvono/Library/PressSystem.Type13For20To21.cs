@@ -9,9 +9,9 @@ namespace Norvono.Library {
 		/// alter tickets already built.
 		/// </summary>
 		void BuildFirstPattern() {
-			// cph must equal the number of arrays added below. If a ticket is added or removed
+			// combinationCount must equal the number of arrays added below. If a ticket is added or removed
 			// without updating 34, the stated count and the collection disagree.
-			this.cph=34;
+			this.combinationCount=34;
 			// Replaces any earlier pattern rather than appending to it. The first four tickets
 			// cover all nineteen pool fields: nineteen does not split into fives, so cpj appears
 			// in both the first and fourth. Each ticket keeps cpi last. The fields are assumed
@@ -303,7 +303,7 @@ namespace Norvono.Library {
 		void BuildSecondPattern() {
 			// Must stay equal to the number of arrays below (41), for the same reason as the first
 			// pattern's count.
-			this.cph=41;
+			this.combinationCount=41;
 			// Replaces any earlier pattern. Here the first four tickets split the twenty pool
 			// fields exactly, five each with none repeated, because twenty divides evenly by five.
 			// The ticket order differs from the first pattern from the second ticket on, so the

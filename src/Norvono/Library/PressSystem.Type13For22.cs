@@ -5,7 +5,7 @@ namespace Norvono.Library
     internal sealed partial class PressSystem
     {
         /// <summary>
-        /// Fills appliedNum with a fixed pattern of 49 six-entry tickets and sets cph to match. The
+        /// Fills appliedNum with a fixed pattern of 49 six-entry tickets and sets combinationCount to match. The
         /// pattern itself is constant; only the numbers it draws on come from the instance fields.
         /// The method reads those fields and does not write them. It has no loop or branch, so an
         /// empty or zero-valued field is copied into the rows just like any other value.
@@ -16,7 +16,7 @@ namespace Norvono.Library
             // match the number of rows built below. The table holds exactly 49 rows. Adding,
             // removing or merging a row without changing this number leaves the count and the
             // table out of step.
-            this.cph = 49;
+            this.combinationCount = 49;
             // Each call assigns a new collection, so any earlier table is replaced, not added to.
             // Every row is a new int array that takes the current values of the fields when the
             // method runs. Because int is a value type, later changes to cpz, PressCell19 or the

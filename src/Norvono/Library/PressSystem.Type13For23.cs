@@ -11,9 +11,9 @@ namespace Norvono.Library
 		/// </summary>
 		private void BuildPressTable4()
 		{
-			// cph must equal the number of Add calls below, which is 60. Adding or removing a
+			// combinationCount must equal the number of Add calls below, which is 60. Adding or removing a
 			// ticket without changing this value puts the count and the table out of step.
-			this.cph = 60;
+			this.combinationCount = 60;
 			// Each row copies the field values as they stand when this runs, since int is a value
 			// type. Changing any of the fields later leaves this table as it was, so the method
 			// has to run again to pick up new numbers.

@@ -12,7 +12,7 @@ namespace Norvono.Library
 		{
 			// This count must equal the number of rows added below (70). If a row is added or
 			// removed, change this value to match.
-			cph = 70;
+			combinationCount = 70;
 			// A new collection is built on each call, so earlier tickets are replaced rather than
 			// appended to.
 			Collection<int[]> rows = new Collection<int[]>();

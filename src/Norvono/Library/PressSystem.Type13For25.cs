@@ -18,7 +18,7 @@ namespace Norvono.Library
         {
             // 80 matches the number of rows in the table below. Adding or removing a row means
             // changing this value too, or the two fall out of step.
-            this.cph = 80;
+            this.combinationCount = 80;
 
             // A new collection replaces any earlier one on each call. The rows copy the int values
             // the fields hold at the moment of the call, so later changes to those fields do not

@@ -5,16 +5,16 @@ namespace Norvono.Library
     sealed partial class PressSystem
     {
         /// <summary>
-        /// Each builder overwrites both cph and appliedNum, so only the most recent call's pattern
-        /// survives. Across every builder shown, cph equals the number of rows, each row holds six
+        /// Each builder overwrites both combinationCount and appliedNum, so only the most recent call's pattern
+        /// survives. Across every builder shown, combinationCount equals the number of rows, each row holds six
         /// slots, and cpi always sits in the last position. Keep all three rules when adding or
         /// editing a pattern.
         /// </summary>
         private void BuildTier1Set1()
         {
-            // cph is the ticket count for the pattern. It has to match appliedNum.Count, which is
+            // combinationCount is the ticket count for the pattern. It has to match appliedNum.Count, which is
             // one row here.
-            cph = 1;
+            combinationCount = 1;
             // Each row is copied from the slot values as they stand at build time. Because the
             // rows store ints, a slot that changes afterwards does not reach them, so the pattern
             // must be built again.
@@ -26,7 +26,7 @@ namespace Norvono.Library
 
         private void BuildTier1Set2()
         {
-            cph = 1;
+            combinationCount = 1;
             appliedNum = new Collection<int[]>
             {
                 new[] { cpk, cpo, cpm, cpj, cpn, cpi }
@@ -35,7 +35,7 @@ namespace Norvono.Library
 
         private void BuildTier1Set3()
         {
-            cph = 1;
+            combinationCount = 1;
             appliedNum = new Collection<int[]>
             {
                 new[] { cpk, cpo, cpm, cpj, cpp, cpi }
@@ -44,7 +44,7 @@ namespace Norvono.Library
 
         private void BuildTier1Set4()
         {
-            cph = 1;
+            combinationCount = 1;
             appliedNum = new Collection<int[]>
             {
                 new[] { cpk, cpo, cpm, cpj, cpp, cpi }
@@ -57,7 +57,7 @@ namespace Norvono.Library
         /// </summary>
         private void BuildTier2Set1()
         {
-            cph = 2;
+            combinationCount = 2;
             appliedNum = new Collection<int[]>
             {
                 new[] { cpj, cpr, cpn, cpl, cpp, cpi },
@@ -67,7 +67,7 @@ namespace Norvono.Library
 
         private void BuildTier2Set2()
         {
-            cph = 2;
+            combinationCount = 2;
             appliedNum = new Collection<int[]>
             {
                 new[] { cpj, cpr, cpn, cpl, cps, cpi },
@@ -77,7 +77,7 @@ namespace Norvono.Library
 
         private void BuildTier2Set3()
         {
-            cph = 2;
+            combinationCount = 2;
             appliedNum = new Collection<int[]>
             {
                 new[] { cpj, cpr, cpn, cpl, cps, cpi },
@@ -87,7 +87,7 @@ namespace Norvono.Library
 
         private void BuildTier2Set4()
         {
-            cph = 2;
+            combinationCount = 2;
             // Unlike sets 1 to 3 of this tier, the second row leaves out cpj. The two rows
             // therefore share only cpi.
             appliedNum = new Collection<int[]>
@@ -103,7 +103,7 @@ namespace Norvono.Library
         /// </summary>
         private void BuildTier3Set1()
         {
-            cph = 3;
+            combinationCount = 3;
             appliedNum = new Collection<int[]>
             {
                 new[] { cpj, cpr, cpv, cpn, cpl, cpi },
@@ -114,7 +114,7 @@ namespace Norvono.Library
 
         private void BuildTier3Set2()
         {
-            cph = 3;
+            combinationCount = 3;
             appliedNum = new Collection<int[]>
             {
                 new[] { cpj, cpr, cpv, cpn, cpl, cpi },
@@ -125,7 +125,7 @@ namespace Norvono.Library
 
         private void BuildTier3Set3()
         {
-            cph = 3;
+            combinationCount = 3;
             appliedNum = new Collection<int[]>
             {
                 new[] { cpj, cpr, cpv, cpn, cpl, cpi },
@@ -136,7 +136,7 @@ namespace Norvono.Library
 
         private void BuildTier3Set4()
         {
-            cph = 3;
+            combinationCount = 3;
             appliedNum = new Collection<int[]>
             {
                 new[] { cpj, cpt, cpo, cpl, cpv, cpi },
@@ -147,7 +147,7 @@ namespace Norvono.Library
 
         private void BuildTier4Set1()
         {
-            cph = 4;
+            combinationCount = 4;
             appliedNum = new Collection<int[]>
             {
                 new[] { cpj, cpt, cpz, cpo, cpl, cpi },
@@ -159,7 +159,7 @@ namespace Norvono.Library
 
         private void BuildTier4Set2()
         {
-            cph = 4;
+            combinationCount = 4;
             appliedNum = new Collection<int[]>
             {
                 new[] { cpj, cpt, cpz, cpo, cpl, cpi },
@@ -171,7 +171,7 @@ namespace Norvono.Library
 
         private void BuildTier4Set3()
         {
-            cph = 4;
+            combinationCount = 4;
             appliedNum = new Collection<int[]>
             {
                 new[] { cpj, cpt, cpz, cpo, cpl, cpi },
@@ -183,7 +183,7 @@ namespace Norvono.Library
 
         private void BuildTier4Set4()
         {
-            cph = 4;
+            combinationCount = 4;
             appliedNum = new Collection<int[]>
             {
                 new[] { cpj, cpt, cpz, cpo, cpl, cpi },
@@ -195,11 +195,11 @@ namespace Norvono.Library
 
         /// <summary>
         /// The last two rows differ only in the fifth-from-last slot, cpo against cpl. Reordering
-        /// rows changes ticket order but not cph.
+        /// rows changes ticket order but not combinationCount.
         /// </summary>
         private void BuildTier6Set1()
         {
-            cph = 6;
+            combinationCount = 6;
             appliedNum = new Collection<int[]>
             {
                 new[] { cpj, cpt, cpz, cpo, cpl, cpi },
@@ -213,7 +213,7 @@ namespace Norvono.Library
 
         private void BuildTier6Set2()
         {
-            cph = 6;
+            combinationCount = 6;
             appliedNum = new Collection<int[]>
             {
                 new[] { cpj, cpt, cpz, Cell22, cpo, cpi },
@@ -227,7 +227,7 @@ namespace Norvono.Library
 
         private void BuildTier7Set1()
         {
-            cph = 7;
+            combinationCount = 7;
             appliedNum = new Collection<int[]>
             {
                 new[] { cpj, cpt, cpz, Cell22, cpo, cpi },
@@ -242,7 +242,7 @@ namespace Norvono.Library
 
         private void BuildTier8Set1()
         {
-            cph = 8;
+            combinationCount = 8;
             appliedNum = new Collection<int[]>
             {
                 new[] { cpj, cpt, cpz, Cell22, cpo, cpi },
@@ -258,11 +258,11 @@ namespace Norvono.Library
 
         /// <summary>
         /// Thirteen rows of six slots give 78 entries, with cpi taking 13 of them. Any added or
-        /// removed row must move cph by the same amount.
+        /// removed row must move combinationCount by the same amount.
         /// </summary>
         private void BuildTier13Set1()
         {
-            cph = 13;
+            combinationCount = 13;
             appliedNum = new Collection<int[]>
             {
                 new[] { cpj, cpt, cpz, Cell22, Cell25, cpi },
@@ -287,7 +287,7 @@ namespace Norvono.Library
         /// </summary>
         private void BuildTier11Set1()
         {
-            cph = 11;
+            combinationCount = 11;
             appliedNum = new Collection<int[]>
             {
                 new[] { cpj, cpv, PressCell22, cpp, cpl, cpi },

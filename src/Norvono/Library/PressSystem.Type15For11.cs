@@ -17,7 +17,7 @@ namespace Norvono.Library {
 		private void BuildAppliedNumbers10() {
 			// Must match the number of arrays in the collection below, so update it whenever a
 			// ticket is added or removed.
-			this.cph = 53;
+			this.combinationCount = 53;
 			// Replaces any earlier pattern instead of adding to it. cpi is always last in a
 			// ticket, and cpk, when present, is always fifth.
 			this.appliedNum = new Collection<int[]>() {

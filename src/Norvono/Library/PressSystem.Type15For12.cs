@@ -12,7 +12,7 @@ namespace Norvono.Library {
 		void BuildAppliedTable() {
 			// This must equal the number of rows in appliedNum below (86). Keep the two in step
 			// when rows are added or removed.
-			cph = 86;
+			combinationCount = 86;
 			// Each row is five of the eleven fields followed by cpi. Every call replaces the
 			// collection rather than adding to it.
 			appliedNum = new Collection<int[]>{

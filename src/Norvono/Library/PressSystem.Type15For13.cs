@@ -20,7 +20,7 @@ namespace Norvono.Library
 		{
 			// Must equal the number of rows added below, which is 131. Adding or removing a row
 			// without changing this number leaves the two out of step.
-			cph = 131;
+			combinationCount = 131;
 			// A fresh collection is made on every call, so anything still holding an earlier
 			// appliedNum keeps the old rows.
 			Collection<int[]> table = new Collection<int[]>();

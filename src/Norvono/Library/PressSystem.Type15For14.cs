@@ -8,10 +8,10 @@ namespace Norvono.Library {
         private void BuildPatternTable11() {
             // This count is a separate literal, not read from appliedNum.Count, so it must be kept
             // equal to the number of rows in the table below. Adding, removing or merging a row
-            // without changing this value leaves cph and appliedNum disagreeing about the table
+            // without changing this value leaves combinationCount and appliedNum disagreeing about the table
             // size. It is assigned first, but nothing here reads it while the table is being
             // built, so the order of the two assignments does not matter to this method.
-            this.cph = 185;
+            this.combinationCount = 185;
             this.appliedNum = new Collection<int[]>{
                 new int[] { cpr, cpn, cps, cpt, cpp, cpi},
                 new int[] { cpr, cpn, cpl, cpm, cpu, cpi},

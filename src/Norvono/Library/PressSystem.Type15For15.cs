@@ -4,17 +4,17 @@ namespace Norvono.Library
 	{
 		/// <summary>
 		/// Fills appliedNum with a fixed table of six-entry picks drawn from fifteen candidate
-		/// fields and sets cph to the matching row count. The fields are read only at the moment
+		/// fields and sets combinationCount to the matching row count. The fields are read only at the moment
 		/// the collection is built, so they must already hold the player's numbers when this method
 		/// is called. The method takes no input and returns nothing. All of its effect is on
-		/// appliedNum and cph.
+		/// appliedNum and combinationCount.
 		/// </summary>
 		void BuildPatternTable12()
 		{
 			// The table below holds 255 rows, so this literal matches its row count. It is not
-			// derived from appliedNum, so adding or removing a row leaves cph out of step with the
+			// derived from appliedNum, so adding or removing a row leaves combinationCount out of step with the
 			// table unless this value is changed with it.
-			cph = 255;
+			combinationCount = 255;
 			// Each row copies the current int values of the fields, so later changes to cpj
 			// through cpk do not reach rows already built. The method must run again after the
 			// candidates change. Any collection held in appliedNum before this call is replaced,

@@ -11,9 +11,9 @@ namespace Norvono.Library
     /// </summary>
     private void BuildPhaseOne()
     {
-      // cph always matches the number of rows placed in appliedNum, so change both together when
+      // combinationCount always matches the number of rows placed in appliedNum, so change both together when
       // editing a plan.
-      cph = 1;
+      combinationCount = 1;
       // One line: the five picks cpj to cpn, then cpi.
       this.appliedNum = new Collection<int[]>
         {
@@ -23,7 +23,7 @@ namespace Norvono.Library
 
     private void BuildPhaseFive()
     {
-      cph = 5;
+      combinationCount = 5;
       // Uses six picks, cpj to cpo, and each line leaves out exactly one of them. For example, the
       // first line drops cpl and the last drops cpo. No line drops cpk.
       this.appliedNum = new Collection<int[]>
@@ -38,7 +38,7 @@ namespace Norvono.Library
 
     private void BuildPhaseNine()
     {
-      cph = 9;
+      combinationCount = 9;
       // Nine lines drawn from seven picks, cpj to cpp.
       this.appliedNum = new Collection<int[]>
         {
@@ -56,7 +56,7 @@ namespace Norvono.Library
 
     private void BuildPhaseTwentyOne()
     {
-      cph = 21;
+      combinationCount = 21;
       // Twenty-one lines drawn from eight picks, cpj to cpq.
       this.appliedNum = new Collection<int[]>
         {
@@ -86,7 +86,7 @@ namespace Norvono.Library
 
     private void BuildPhaseThirtyOne()
     {
-      cph = 31;
+      combinationCount = 31;
       // Thirty-one lines drawn from nine picks, cpj to cpr. Picks do not stay in fixed columns
       // here.
       this.appliedNum = new Collection<int[]>

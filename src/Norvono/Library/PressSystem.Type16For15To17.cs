@@ -11,7 +11,7 @@ namespace Norvono.Library {
 		/// </summary>
 		private void BuildPatterns232() {
 			// Must equal the row count below, so it is set together with the table.
-			this.cph = 23;
+			this.combinationCount = 23;
 			// This replaces any earlier table instead of adding to it. Field values are read when
 			// this runs, so they must be set beforehand, and later changes to them do not reach
 			// the rows. cpi always fills the last slot of every row.
@@ -47,7 +47,7 @@ namespace Norvono.Library {
 		/// </summary>
 		private void BuildPatterns28() {
 			// Kept equal to the 28 rows built below.
-			this.cph = 28;
+			this.combinationCount = 28;
 			appliedNum = new Collection<int[]>(){
 				// 番号措置の相互性が厄介なところ
 				new int[6]{cpj, cpr, cpv, cpn, cpl, cpi},
@@ -86,7 +86,7 @@ namespace Norvono.Library {
 		/// </summary>
 		private void BuildPatterns36() {
 			// Kept equal to the 36 rows built below.
-			this.cph = 36;
+			this.combinationCount = 36;
 			appliedNum = new Collection<int[]>(){
 				new int[6]{cpj, cpt, cpo, cpl, cpv, cpi}, // 0
 				new int[6]{cpm, cps, cpw, cpp, cpk, cpi}, // 1

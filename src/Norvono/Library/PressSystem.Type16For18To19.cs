@@ -11,11 +11,11 @@ namespace Norvono.Library
 		/// </summary>
 		void BuildFirstPatterns2()
 		{
-			// cph must equal the number of rows below (44), so change it whenever a row is added
+			// combinationCount must equal the number of rows below (44), so change it whenever a row is added
 			// or removed. The fields are copied as int values when the arrays are built, so they
 			// must hold the chosen numbers before this runs. Later changes to them do not reach
 			// appliedNum. cpi is always the sixth entry of every row.
-			cph = 44; appliedNum = new Collection<int[]> {
+			combinationCount = 44; appliedNum = new Collection<int[]> {
 				new [] { cpt, cpn, cpy, cpw, cpk, cpi }, new [] { cpz, cpo, cpq, cpn, cpu, cpi }, new [] { cpt, cpl, cpq, cpr, cpm, cpi }, new [] { cpj, cpq, cpy, cps, cpp, cpi },
 				new [] { cpz, cpx, cpr, cpp, cpk, cpi }, new [] { cpo, cpl, cpv, cpx, cps, cpi }, new [] { cpj, cpv, cpu, cpm, cpw, cpi }, new [] { cpt, cpv, cpu, cpr, cpp, cpi },
 				new [] { cpz, cpo, cpl, cpw, cpp, cpi }, new [] { cpt, cpz, cpx, cpm, cps, cpi }, new [] { cpj, cpl, cpn, cpu, cpk, cpi }, new [] { cpo, cpv, cpy, cpm, cpk, cpi },
@@ -36,9 +36,9 @@ namespace Norvono.Library
 		/// </summary>
 		void BuildSecondPatterns2()
 		{
-			// cph must equal the row count here as well (54). As above, cpi stays at index 5 in
+			// combinationCount must equal the row count here as well (54). As above, cpi stays at index 5 in
 			// every row.
-			cph = 54; appliedNum = new Collection<int[]> {
+			combinationCount = 54; appliedNum = new Collection<int[]> {
 				new [] { cpj, cpt, cpz, cpo, cpl, cpi }, new [] { cpm, cps, cpw, cpp, cpk, cpi }, new [] { cpn, cpu, PressCell19, cpy, cpr, cpi }, new [] { cpl, cpv, cpx, cpq, cpk, cpi },
 				new [] { cpo, cpq, cpr, cpw, cpp, cpi }, new [] { cpz, cpx, cpy, cpm, cps, cpi }, new [] { cpt, cpv, cpu, PressCell19, cpp, cpi }, new [] { cpj, cpq, cpn, PressCell19, cps, cpi },
 				new [] { cpo, cpv, cpn, cpm, cpw, cpi }, new [] { cpj, cpx, cpu, cpr, cpk, cpi }, new [] { cpt, cpl, cpy, cps, cpw, cpi }, new [] { cpz, cpl, cpn, cpu, cpp, cpi },

@@ -13,8 +13,8 @@ namespace Norvono.Library
         private void BuildAppliedNumbers8()
         {
             // The ticket count must match the number of Add calls below. If a ticket is added or
-            // removed, change 66 as well, or cph will disagree with appliedNum.Count.
-            this.cph = 66;
+            // removed, change 66 as well, or combinationCount will disagree with appliedNum.Count.
+            this.combinationCount = 66;
             // Tickets are collected in a fresh collection and published only at the end. Any
             // previous set is dropped, not merged.
             Collection<Int32[]> combinations = new Collection<Int32[]>();

@@ -11,7 +11,7 @@ namespace Norvono.Library
         private void BuildAppliedNumbers9()
         {
             // Equals the number of rows below. Change both together if rows are added or removed.
-            cph = 77;
+            combinationCount = 77;
             // Each row lists five of the twenty cells cpj, cpt, cpz, cpo, cpl, cps, cpw, cpp, cpk,
             // cpu, cpy, cpr, cpm, cpx, cpq, cpn, cpv and PressCell19 to PressCell21, then cpi
             // last. cpi appears in every row, always at index 5, so each row holds six values. A

@@ -10,7 +10,7 @@ namespace Norvono.Library
 		{
 			// Must equal the number of rows added below. Adding or removing a row without changing
 			// this puts the count out of step with appliedNum.
-			cph = 93;
+			combinationCount = 93;
 			// Each row copies the slot values into a new int array when it is built. The slots
 			// must be set before this runs, and later changes to them do not reach the table until
 			// it is rebuilt. Nothing here checks that the slots hold distinct numbers, so two

@@ -14,9 +14,9 @@ namespace Norvono.Library
 		void BuildPatternTable7()
 		{
 			// Row count of the table built below. Each of the 107 Add calls is one row, so adding
-			// or removing a row means changing this number too, or cph and appliedNum will
+			// or removing a row means changing this number too, or combinationCount and appliedNum will
 			// disagree.
-			cph = 107;
+			combinationCount = 107;
 
 			// Rows are collected in a local Collection and handed over only at the end. Code on
 			// the same thread never sees appliedNum half-filled, and the previous table stays in

@@ -13,9 +13,9 @@ namespace Norvono.Library
         /// </summary>
         private void BuildPressTable3()
         {
-            // cph must equal the number of lines in appliedNum, which is exactly 125 rows below.
+            // combinationCount must equal the number of lines in appliedNum, which is exactly 125 rows below.
             // Adding or removing a row without changing this count leaves the two out of step.
-            cph = 125;
+            combinationCount = 125;
             // This assigns a new collection rather than adding to the old one, so lines from any
             // earlier build are dropped. Each row is a fixed pattern of field names, so a line's
             // order of numbers follows the row, not numeric order. The first 21 rows start with

@@ -15,13 +15,13 @@ namespace Norvono.Library
 			BuildPatternTable8()
 		{
 
-			// Rebuilds the whole table on every call. cph is set to the literal 142 before any row
+			// Rebuilds the whole table on every call. combinationCount is set to the literal 142 before any row
 			// is added and is never taken from the collection, so it only stays correct while
 			// exactly 142 Add calls follow. Adding or removing a row means changing this number as
 			// well. With 142 rows, valid row indexes run from 0 to 141.
 			this.
 
-				cph = (142);
+				combinationCount = (142);
 
 			// dpf is the same object as this. It is the receiver of the single store into
 			// appliedNum at the end of the method.

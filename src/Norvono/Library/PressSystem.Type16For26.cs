@@ -13,10 +13,10 @@ namespace Norvono.Library
         private void BuildPatternTable9()
         {
             // Builds the ninth pattern table. Each row is an int[6]: five values taken from 25
-            // number slots, then cpi as the sixth element. cph is set to 163, the same as the
+            // number slots, then cpi as the sixth element. combinationCount is set to 163, the same as the
             // number of Add calls below. Adding or removing a row means changing this figure too,
             // or the two will disagree.
-            cph = 163;
+            combinationCount = 163;
             // A new collection is assigned on every call, so running this again replaces the
             // earlier table instead of adding to it. The values are copied into each array when
             // this runs. Changing a slot later does not update the rows, so this must run after
@@ -199,7 +199,7 @@ namespace Norvono.Library
             appliedNum.Add(new int[] {cpj,cpt,Cell22,cpv,cpq,cpi});
             appliedNum.Add(new int[] {cpz,Cell25,PressCell20,cpx,cpu,cpi});
             appliedNum.Add(new int[] {cpl,Cell23,cpq,cpy,cpr,cpi});
-            // This is the 163rd and last row. Its position matches the value given to cph at the
+            // This is the 163rd and last row. Its position matches the value given to combinationCount at the
             // top of the method.
             appliedNum.Add(new int[] {cpj,cpt,cpn,PressCell19,cpm,cpi});
         }

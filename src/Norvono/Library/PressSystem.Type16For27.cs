@@ -13,9 +13,9 @@ namespace Norvono.Library
         {
             // The ticket count. 0xb7 is 183, one for each row in the list below. If rows are added
             // or removed, this constant must be changed to match. It is set before the list is
-            // built, so if reading any member below throws, cph already says 183 while appliedNum
+            // built, so if reading any member below throws, combinationCount already says 183 while appliedNum
             // still holds the previous table.
-            this.cph = 0xb7;
+            this.combinationCount = 0xb7;
             PressSystem system = this;
             // Each row is one ticket of six values taken from the selection fields. cpi is the
             // last value of every row, so every ticket contains it. The other five places in each

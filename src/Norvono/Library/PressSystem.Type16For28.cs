@@ -17,7 +17,7 @@ namespace Norvono.Library
             // Kept equal to the number of Add calls below: 207 rows, from the first Add to the
             // last. Adding, removing or merging a row means changing this count in the same edit,
             // or the count and the stored table will disagree.
-            cph = 207;
+            combinationCount = 207;
             // A new collection is built on each call and assigned as a whole at the end. Calling
             // this again replaces the previous table rather than appending to it, so rows are
             // never duplicated by repeated calls.

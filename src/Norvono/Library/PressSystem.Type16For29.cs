@@ -6,15 +6,15 @@ namespace Norvono.Library
 	{
 		/// <summary>
 		/// Builds the fixed table of picks from the current number fields and publishes it through
-		/// appliedNum, with cph holding the row count. The row set never varies: each call yields
+		/// appliedNum, with combinationCount holding the row count. The row set never varies: each call yields
 		/// the same 234 rows in the same order, and only the field values they are read from can
 		/// differ between calls.
 		/// </summary>
 		void BuildRowCollection(){
 			// This literal must equal the number of Add calls below, which is 234. It is not
 			// derived from rows.Count, so adding or removing a row without editing this number
-			// leaves cph out of step with appliedNum.
-			cph = 234;
+			// leaves combinationCount out of step with appliedNum.
+			combinationCount = 234;
 			// Collection<T> keeps insertion order, so a row's index is its position among the Add
 			// calls, from 0 for the first to 233 for the last. Reordering the lines changes which
 			// pick sits at which index.
@@ -260,10 +260,10 @@ namespace Norvono.Library
 			rows.Add(new[] { cpv, Cell23, cpt, cpz, cpk, cpi });
 			rows.Add(new[] { PressCell22, cpp, PressCell19, cpn, Cell22, cpi });
 			// This is the last of the 234 rows. Any row added after it also needs the literal
-			// assigned to cph raised to match.
+			// assigned to combinationCount raised to match.
 			rows.Add(new[] { cpj, Cell23, cpt, Cell27, cpm, cpi });
 			// The finished collection is assigned only after every row has been added. Code that
-			// reads appliedNum afterwards therefore sees all 234 rows, with cph already set to
+			// reads appliedNum afterwards therefore sees all 234 rows, with combinationCount already set to
 			// that count.
 			appliedNum = rows;
 		}

@@ -13,10 +13,10 @@ namespace Norvono.Library
         /// </summary>
         void BuildPatterns3()
         {
-            // cph holds the row count as a separate literal. Nothing ties it to the number of
+            // combinationCount holds the row count as a separate literal. Nothing ties it to the number of
             // arrays in the initializer below. Adding or removing a row means updating this number
-            // by hand, or cph and appliedNum.Count will disagree.
-            cph = 262;
+            // by hand, or combinationCount and appliedNum.Count will disagree.
+            combinationCount = 262;
             // The arrays hold copies of the int field values as they are at this call, because int
             // is a value type. Changing any of the cell fields later does not change the stored
             // patterns. This method has to run again after the fields are reassigned, or the table

@@ -11,7 +11,7 @@ namespace Norvono.Library
         {
             // The kind is set before the table so both always describe the same system. Each
             // builder writes its own number here, and the number of tickets it builds matches it.
-            this.cph = 14;
+            this.combinationCount = 14;
             // Each array copies the cell values as they are now, so the cells must be filled
             // before this runs. A later change to a cell does not reach these tickets. A new
             // collection replaces the old one, so anyone holding the previous table still sees the
@@ -41,7 +41,7 @@ namespace Norvono.Library
         void BuildPhase21()
         {
             // Kind 21 produces 21 tickets.
-            this.cph = 21;
+            this.combinationCount = 21;
             // Uses 25 distinct cells, Cell25 on top of the 24 used by kind 14. The sixth entry is
             // cpi on every ticket.
             this.appliedNum = new Collection<int[]>()
@@ -76,7 +76,7 @@ namespace Norvono.Library
         void BuildPhase19()
         {
             // Kind 19 produces 19 tickets, fewer than kind 21, even though it draws on more cells.
-            this.cph = 19;
+            this.combinationCount = 19;
             // Uses 26 distinct cells, adding Cell25 and Cell26 to the kind 14 set. Some tickets
             // share four of their five leading cells, such as the tenth and eleventh.
             this.appliedNum = new Collection<int[]>()
@@ -109,7 +109,7 @@ namespace Norvono.Library
         void BuildPhase22()
         {
             // Kind 22 produces 22 tickets.
-            this.cph = 22;
+            this.combinationCount = 22;
             // Uses 27 distinct cells, up to Cell27. The first and last tickets differ only in
             // their fifth entry, cpl against cpr.
             this.appliedNum = new Collection<int[]>()

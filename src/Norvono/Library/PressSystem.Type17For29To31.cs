@@ -3,12 +3,12 @@ using System.Collections.ObjectModel;
 namespace Norvono.Library {
     internal sealed partial class PressSystem {
         /// <summary>
-        /// Fills appliedNum with the 25-number layout and records its line count in cph.
+        /// Fills appliedNum with the 25-number layout and records its line count in combinationCount.
         /// </summary>
         void BuildFirstTable() {
-            // cph equals the row count below: five blocks of five rows give 25. Keep them in step
+            // combinationCount equals the row count below: five blocks of five rows give 25. Keep them in step
             // if rows are added or removed.
-            this.cph = 25;
+            this.combinationCount = 25;
             // Every row holds six entries, with cpi always last as the entry shared by all lines.
             // The ints are copied from the fields when this runs, so those fields must already
             // hold the picked numbers, and later changes to them do not reach the table. Assigning
@@ -50,7 +50,7 @@ namespace Norvono.Library {
         /// </summary>
         void BuildSecondTable() {
             // 26 rows here: five blocks of five plus one trailing row.
-            this.cph = 26;
+            this.combinationCount = 26;
             // Same six-entry row layout as the first table, with Cell29 also in use.
             this.appliedNum = new Collection<int[]>{
                 new int[]{ cpj, cpv, PressCell22, Cell29, cpp, cpi },
@@ -91,7 +91,7 @@ namespace Norvono.Library {
         /// </summary>
         void BuildThirdTable() {
             // 31 rows here: five blocks of five, then a final block of six.
-            this.cph = 31;
+            this.combinationCount = 31;
             // Same row layout again, with both Cell29 and Cell30 in use.
             this.appliedNum = new Collection<int[]>{
                 new int[]{ cpj, cpv, PressCell22, Cell29, cpp, cpi },

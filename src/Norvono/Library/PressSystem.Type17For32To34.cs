@@ -14,9 +14,9 @@ namespace Norvono.Library
 		/// </summary>
 		private void BuildFirstPatterns()
 		{
-			// cph must equal the number of rows built below. Adding or removing a row without
+			// combinationCount must equal the number of rows built below. Adding or removing a row without
 			// updating it leaves the count wrong.
-			this.cph = 30;
+			this.combinationCount = 30;
 
 			this.appliedNum = new Collection<int[]>{
 				//Honsu-1
@@ -64,7 +64,7 @@ namespace Norvono.Library
 		private void BuildSecondPatterns()
 		{
 			// 32 rows here, unlike 30 in the other tables. Keep this in step with the row list.
-			this.cph = 32;
+			this.combinationCount = 32;
 			this.appliedNum = new Collection<int[]>{
 				new int[] {cpj,cpv,PressCell22,Cell29,cpp,cpi},
 				new int[] {cpl,cpx,Cell23,Cell30,PressCell19,cpi},
@@ -108,7 +108,7 @@ namespace Norvono.Library
 		private void BuildThirdPatterns()
 		{
 			// Same rule as the other tables: this 30 has to match the row count below.
-			this.cph = 30;
+			this.combinationCount = 30;
 			this.appliedNum = new Collection<int[]>{
 
 				//NumbersHonsu-1

@@ -7,56 +7,56 @@ namespace Norvono.Library
 	{
 		/// <summary>
 		/// Every builder replaces appliedNum with a new collection instead of adding to it, so only
-		/// the tickets from the last build remain. cph is always set to the number of tickets
+		/// the tickets from the last build remain. combinationCount is always set to the number of tickets
 		/// built. Keep the two equal whenever a ticket is added or removed.
 		/// </summary>
-		void BuildPhase1Set1() { cph = 1; appliedNum = new Collection<int[]> { new[]
+		void BuildPhase1Set1() { combinationCount = 1; appliedNum = new Collection<int[]> { new[]
 		{ cpj, cpk, cpl, cpm, cpn, cpi } }; }
 		/// <summary>
 		/// Ticket values are copied as ints when the builder runs. Changing a cp field later leaves
 		/// tickets already built untouched, so call the builder again after the chosen numbers
 		/// change.
 		/// </summary>
-		void BuildPhase1Set2() { cph = 1; appliedNum = new Collection<int[]> { new[]
+		void BuildPhase1Set2() { combinationCount = 1; appliedNum = new Collection<int[]> { new[]
 		{ cpk, cpo, cpm, cpj, cpn, cpi } }; }
-		void BuildPhase1Set3() { cph = 1; appliedNum = new Collection<int[]> { new[]
+		void BuildPhase1Set3() { combinationCount = 1; appliedNum = new Collection<int[]> { new[]
 		{ cpk, cpo, cpm, cpj, cpp, cpi } }; }
 		/// <summary>
-		/// cpi is the sixth entry of every ticket in every set, so it appears on all cph tickets.
+		/// cpi is the sixth entry of every ticket in every set, so it appears on all combinationCount tickets.
 		/// Only the first five slots vary.
 		/// </summary>
-		void BuildPhase2Set1() { cph = 2; appliedNum = new Collection<int[]> { new[]
+		void BuildPhase2Set1() { combinationCount = 2; appliedNum = new Collection<int[]> { new[]
 		{ cpk, cpo, cpm, cpj, cpp, cpi }, new[]
 		{ cpk, cpo, cpm, cpq, cpn, cpi } }; }
-		void BuildPhase2Set2() { cph = 2; appliedNum = new Collection<int[]> { new[]
+		void BuildPhase2Set2() { combinationCount = 2; appliedNum = new Collection<int[]> { new[]
 		{ cpj, cpr, cpn, cpl, cpp, cpi }, new[]
 		{ cpj, cpr, cpm, cpq, cpo, cpi } }; }
-		void BuildPhase2Set3() { cph = 2; appliedNum = new Collection<int[]> { new[]
+		void BuildPhase2Set3() { combinationCount = 2; appliedNum = new Collection<int[]> { new[]
 		{ cpj, cpr, cpn, cpl, cps, cpi }, new[]
 		{ cpj, cpp, cpm, cpq, cpo, cpi } }; }
-		void BuildPhase2Set4() { cph = 2; appliedNum = new Collection<int[]> { new[]
+		void BuildPhase2Set4() { combinationCount = 2; appliedNum = new Collection<int[]> { new[]
 		{ cpj, cpr, cpn, cpl, cps, cpi }, new[]
 		{ cpt, cpp, cpm, cpq, cpo, cpi } }; }
-		void BuildPhase3Set1() { cph = 3; appliedNum = new Collection<int[]> { new[]
+		void BuildPhase3Set1() { combinationCount = 3; appliedNum = new Collection<int[]> { new[]
 		{ cpj, cpr, cpn, cpl, cps, cpi }, new[]
 		{ cpt, cpp, cpm, cpq, cpu, cpi }, new[]
 		{ cpj, cpr, cpn, cpo, cpk, cpi } }; }
-		void BuildPhase3Set2() { cph = 3; appliedNum = new Collection<int[]> { new[]
+		void BuildPhase3Set2() { combinationCount = 3; appliedNum = new Collection<int[]> { new[]
 		{ cpj, cpr, cpv, cpn, cpl, cpi }, new[]
 		{ cps, cpt, cpp, cpm, cpq, cpi }, new[]
 		{ cpj, cpr, cpu, cpo, cpk, cpi } }; }
-		void BuildPhase3Set3() { cph = 3; appliedNum = new Collection<int[]> { new[]
+		void BuildPhase3Set3() { combinationCount = 3; appliedNum = new Collection<int[]> { new[]
 		{ cpj, cpr, cpv, cpn, cpl, cpi }, new[]
 		{ cps, cpw, cpt, cpp, cpm, cpi }, new[]
 		{ cpj, cpq, cpu, cpo, cpk, cpi } }; }
-		void BuildPhase3Set4() { cph = 3; appliedNum = new Collection<int[]> { new[]
+		void BuildPhase3Set4() { combinationCount = 3; appliedNum = new Collection<int[]> { new[]
 		{ cpj, cpr, cpv, cpn, cpl, cpi }, new[]
 		{ cps, cpw, cpt, cpp, cpm, cpi }, new[]
 		{ cpq, cpx, cpu, cpo, cpk, cpi } }; }
 		void BuildPhase5Set1()
 		{
 			// Five tickets of six numbers give 30 slots, and cpi fills five of them.
-			cph = 5; appliedNum = new Collection<int[]> {
+			combinationCount = 5; appliedNum = new Collection<int[]> {
 			new[] { cpj, cpt, cpo, cpl, cpv, cpi },
 			new[] { cpx, cpq, cpn, cpu, cpy, cpi },
 			new[] { cpr, cpm, cps, cpw, cpp, cpi },
@@ -65,7 +65,7 @@ namespace Norvono.Library
 		}
 		void BuildPhase5Set2()
 		{
-			cph = 5; appliedNum = new Collection<int[]> {
+			combinationCount = 5; appliedNum = new Collection<int[]> {
 			new[] { cpj, cpt, cpz, cpo, cpl, cpi },
 			new[] { cpv, cpx, cpq, cpn, cpu, cpi },
 			new[] { cpy, cpr, cpm, cps, cpw, cpi },
@@ -74,7 +74,7 @@ namespace Norvono.Library
 		}
 		void BuildPhase6Set1()
 		{
-			cph = 6; appliedNum = new Collection<int[]> {
+			combinationCount = 6; appliedNum = new Collection<int[]> {
 			new[] { cpj, cpt, cpz, cpo, cpl, cpi },
 			new[] { cpv, cpx, cpq, cpn, cpu, cpi },
 			new[] { PressCell19, cpy, cpr, cpm, cps, cpi },
@@ -84,7 +84,7 @@ namespace Norvono.Library
 		}
 		void BuildPhase7Set1()
 		{
-			cph = 7; appliedNum = new Collection<int[]> {
+			combinationCount = 7; appliedNum = new Collection<int[]> {
 			new[] { cpj, cpt, cpz, cpo, cpl, cpi },
 			new[] { cpv, PressCell20, cpx, cpq, cpn, cpi },
 			new[] { cpu, PressCell19, cpy, cpr, cpm, cpi },
@@ -95,7 +95,7 @@ namespace Norvono.Library
 		}
 		void BuildPhase10Set1()
 		{
-			cph = 10; appliedNum = new Collection<int[]> {
+			combinationCount = 10; appliedNum = new Collection<int[]> {
 			new[] { cpj, cpt, cpz, cpo, cpl, cpi },
 			new[] { cpv, PressCell20, cpx, cpq, cpn, cpi },
 			new[] { cpu, PressCell19, cpy, cpr, cpm, cpi },
@@ -109,7 +109,7 @@ namespace Norvono.Library
 		}
 		void BuildPhase10Set2()
 		{
-			cph = 10; appliedNum = new Collection<int[]> {
+			combinationCount = 10; appliedNum = new Collection<int[]> {
 			new[] { cpj, cpt, cpz, cpo, cpl, cpi },
 			new[] { cpv, PressCell20, cpx, cpq, cpn, cpi },
 			new[] { cpu, PressCell19, PressCell22, cpy, cpr, cpi },
@@ -127,7 +127,7 @@ namespace Norvono.Library
 		/// </summary>
 		void BuildPhase12Set1()
 		{
-			cph = 12; appliedNum = new Collection<int[]> {
+			combinationCount = 12; appliedNum = new Collection<int[]> {
 			new[] { cpj, cpt, cpz, Cell22, cpo, cpi },
 			new[] { cpl, cpv, PressCell20, cpx, cpq, cpi },
 			new[] { cpn, cpu, PressCell19, PressCell22, cpy, cpi },
@@ -146,7 +146,7 @@ namespace Norvono.Library
 		{
 			// The trailing comma after the last ticket is allowed by C# collection initializers
 			// and adds no ticket, so the count stays at 13.
-			cph = 13; appliedNum = new Collection<int[]> { new[] {
+			combinationCount = 13; appliedNum = new Collection<int[]> { new[] {
 				cpj, cpt, cpz, Cell22, cpo, cpi }, new[] {
 				cpl, cpv, PressCell20, Cell23, cpx, cpi }, new[] {
 				cpq, cpn, cpu, PressCell19, PressCell22, cpi }, new[] {

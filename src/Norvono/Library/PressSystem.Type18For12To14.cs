@@ -19,7 +19,7 @@ namespace Norvono.Library
         private void BuildStageOne()
         {
             // Must equal the number of rows below (11 lines of two = 22), so change both together.
-            this.cph = 22;
+            this.combinationCount = 22;
             // Assigning a new collection replaces any earlier set rather than adding to it.
             // Nothing here checks that the fields differ, so two fields holding the same number
             // put that number twice on a ticket.
@@ -45,7 +45,7 @@ namespace Norvono.Library
         private void BuildStageTwo()
         {
             // 16 lines of two rows = 32; keep this in step with the table.
-            this.cph = 32;
+            this.combinationCount = 32;
             // Each row is five chosen numbers followed by cpi. Keep cpi in the last position when
             // editing rows, because every ticket ends with the key number.
             this.appliedNum = new Collection<int[]>() {
@@ -75,7 +75,7 @@ namespace Norvono.Library
         private void BuildStageThree()
         {
             // 18 lines of two rows = 36.
-            this.cph = 36;
+            this.combinationCount = 36;
             // Built fresh on each call, so switching patterns leaves no tickets from the previous
             // one.
             this.appliedNum = new Collection<int[]>() {

@@ -7,7 +7,7 @@ namespace Norvono.Library {
 		private void BuildPatternTable3() {
 			// This count has to equal the number of rows added below, 49. Adding or dropping a row
 			// means changing it too.
-			this.cph = 49;
+			this.combinationCount = 49;
 			var self = this;
 			// Each row is one six-number ticket. Int32 is copied by value, so the arrays keep the
 			// field values as they stand now. Every cp field must be set before this runs, and

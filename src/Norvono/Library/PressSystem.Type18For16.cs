@@ -15,7 +15,7 @@ namespace Norvono.Library
 		{
 			// This count must equal the number of rows below (62), so adding or removing a row
 			// means changing it too.
-			cph = 62;
+			combinationCount = 62;
 			// The field values are copied into the arrays when this runs, so the fields must
 			// already hold the chosen numbers. Later changes to them do not reach the table. Keep
 			// cpi as the last entry of every row.

@@ -15,7 +15,7 @@ namespace Norvono.Library {
         /// </summary>
         private void BuildAppliedNumbers6() {
             // Must stay equal to the number of rows below, which is 74.
-            cph = 74;
+            combinationCount = 74;
             // Every row ends with cpi, and its first five slots draw from the other sixteen
             // fields.
             appliedNum = new Collection<int[]> {

@@ -15,7 +15,7 @@ namespace Norvono.Library
         {
             // Must equal the number of Add calls below, so adding or removing a row means updating
             // this count too.
-            cph = 89;
+            combinationCount = 89;
             // A fresh collection replaces any earlier one, so calling this again leaves exactly 89
             // tickets instead of appending to a previous wheel.
             appliedNum = new System.Collections.ObjectModel.Collection<int[]>();

@@ -7,12 +7,12 @@ namespace Norvono.Library
         /// </summary>
         private void BuildTable()
 		{
-            // cph is set to 107, the same as the number of rows added below, so adding or removing
+            // combinationCount is set to 107, the same as the number of rows added below, so adding or removing
             // a row means changing this number too. Every row is read from the fields at the
             // moment this runs. Nothing here checks the values: fields that were never assigned
             // give 0, and if two fields hold the same number, any row naming both will hold that
             // number twice.
-            this.cph = 107;
+            this.combinationCount = 107;
             // owner is only another name for this; it is used once, at the end, to publish the
             // finished table.
             PressSystem owner = this;

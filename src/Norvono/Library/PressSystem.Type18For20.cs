@@ -19,7 +19,7 @@ namespace Norvono
 				// The stored count is kept separately from the collection, so it must equal the
 				// number of rows below. Adding or removing a row without updating it leaves the
 				// two out of step.
-				cph=127;
+				combinationCount=127;
 				// Assigning a new collection replaces any earlier table rather than adding to it,
 				// so running this again resets appliedNum instead of doubling it. Every row ends
 				// with cpi and takes its other five slots from nineteen further position fields.

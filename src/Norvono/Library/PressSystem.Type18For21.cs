@@ -15,7 +15,7 @@ namespace Norvono.Library
 			// This count must equal the number of c.Add calls below, which is 151, one for each
 			// row from the first Add through the last. If you add or remove a row, change this
 			// number as well, or the count and the table will disagree.
-			cph = 151;
+			combinationCount = 151;
 			var a = this;
 			// A new collection is made on every call, so a second call replaces the earlier rows
 			// instead of adding to them.

@@ -19,7 +19,7 @@ namespace Norvono.Library
             // removed from the list below, this number has to change with it, or the two will
             // disagree. The list is currently 17 lines of ten tickets plus one line of three,
             // which gives 173.
-            this.cph = 173;
+            this.combinationCount = 173;
             // The ints are copied into each array when this line runs. Changing a field afterwards
             // leaves the table as it was, so this method has to run after every field it reads has
             // been set, and again after any of them changes. A field that was never assigned shows

@@ -12,10 +12,10 @@ namespace Norvono.Library
         private void BuildSequenceTable()
         {
             // The count is set by hand and must equal the number of Add calls below. If a row is
-            // added or removed, change this number as well, or cph and appliedNum.Count will
-            // disagree. It is set before the table exists, so until the last line cph already says
+            // added or removed, change this number as well, or combinationCount and appliedNum.Count will
+            // disagree. It is set before the table exists, so until the last line combinationCount already says
             // 201 while appliedNum still points at the previous table.
-            cph = 201;
+            combinationCount = 201;
 
             // A new local collection is built on every call, so rows never pile up across calls.
             // The previous table is only replaced at the end, once all 201 rows are in place.

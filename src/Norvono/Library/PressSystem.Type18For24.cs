@@ -12,10 +12,10 @@ namespace Norvono.Library
         /// </summary>
         private void BuildCombinations()
         {
-            // cph is set to the number of rows added below: 227, one per Add call on lines 15 to
+            // combinationCount is set to the number of rows added below: 227, one per Add call on lines 15 to
             // 241. Adding or removing a row without changing this value leaves the two out of
             // step.
-            cph = 227;
+            combinationCount = 227;
             // A new collection is built on every call, so a second call replaces the previous
             // tickets rather than adding to them.
             Collection<int[]> combinations = new Collection<int[]>();
@@ -251,7 +251,7 @@ namespace Norvono.Library
             combinations.Add(new int[] { cpo, cpl, Cell23, cpr, cpp, cpi });
             combinations.Add(new int[] { PressCell22, cpr, cpm, cps, cpp, cpi });
             // The last run. Row 227 is the final Add call below, and that count must match the
-            // value given to cph above.
+            // value given to combinationCount above.
             combinations.Add(new int[] { cpj, cpt, cpu, cpw, cpk, cpi });
             combinations.Add(new int[] { cpj, cpz, Cell22, cpl, cpy, cpi });
             combinations.Add(new int[] { cpj, cpo, Cell23, cpy, cpw, cpi });

@@ -12,9 +12,9 @@ namespace Norvono.Library
         /// </summary>
         private void BuildPatterns()
         {
-            // cph is set to the number of rows added below. Adding or removing a row without
+            // combinationCount is set to the number of rows added below. Adding or removing a row without
             // changing this value leaves the two out of step.
-            cph = 253;
+            combinationCount = 253;
             // A new collection is built on every call, so a second call replaces the previous
             // tickets rather than adding to them.
             Collection<int[]> combinations = new Collection<int[]>();

@@ -11,7 +11,7 @@ namespace Norvono.Library {
 		void BuildFirstPatternSet2() {
 			// 41 equals the number of rows below. Keep the two in step when adding or removing a
 			// ticket.
-			cph = 41;
+			combinationCount = 41;
 			// This replaces any earlier collection rather than appending to it. Every row puts
 			// four spread values first and cpi, cpj in the last two slots, so those two appear in
 			// all 41 tickets.
@@ -70,7 +70,7 @@ namespace Norvono.Library {
 		/// </summary>
 		void BuildSecondPatternSet2() {
 			// 50 equals the number of rows below. Keep the two in step when editing the table.
-			cph = 50;
+			combinationCount = 50;
 			// This replaces appliedNum outright. Each row again holds four spread values followed
 			// by cpi and cpj in fixed positions.
 			appliedNum = new Collection<int[]> {

@@ -9,7 +9,7 @@ namespace Norvono.Library {
         void BuildAppliedNumbers25() {
             // 65 equals the number of rows listed below, so change both together when a ticket is
             // added or removed.
-            cph = 65;
+            combinationCount = 65;
             // The int fields are copied into each array as it is built, so changing cpi, cpj or
             // cpk to cpy later does not update these tickets. Set those fields before calling this
             // method.

@@ -19,7 +19,7 @@ namespace Norvono.Library
         {
             // This must stay equal to the number of rows in the list below, which is 78. Adding or
             // removing a row needs this count changed with it.
-            this.cph = 78;
+            this.combinationCount = 78;
             // Each call builds a new collection, replacing any earlier plan rather than adding to
             // it.
             this.appliedNum = new Collection<int[]> {

@@ -11,10 +11,10 @@ namespace Norvono.Library {
     /// table until this method runs again.
     /// </summary>
     void BuildAppliedNumbers27() {
-      // cph records the table size and must equal the number of Add calls below. Adding or
+      // combinationCount records the table size and must equal the number of Add calls below. Adding or
       // removing a ticket without updating it leaves the two out of step. With 97 tickets the
       // table holds 97 × 6 = 582 values, 388 of them from the pattern slots.
-      cph = 97;
+      combinationCount = 97;
       // Every rowsNN variable below is an alias of this one collection, so all the Add calls
       // append to the same list. Add order is ticket order: the first Add is ticket 0 and the last
       // is ticket 96.
@@ -118,11 +118,11 @@ namespace Norvono.Library {
       Collection<Int32[]> rows94 = rows; rows94.Add(new Int32[] { cpk, cpr, cps, cpn, cpi, cpj });
       Collection<Int32[]> rows95 = rows; rows95.Add(new Int32[] { cpy, cpt, cpx, cpq, cpi, cpj });
       Collection<Int32[]> rows96 = rows; rows96.Add(new Int32[] { PressCell19, cpr, cpz, cpl, cpi, cpj });
-      // This is the 97th Add, matching cph. The method always produces exactly this count,
+      // This is the 97th Add, matching combinationCount. The method always produces exactly this count,
       // whatever values the fields hold.
       Collection<Int32[]> rows97 = rows; rows97.Add(new Int32[] { cpu, cpy, cpn, cpq, cpi, cpj });
       // The field is replaced by the freshly built collection rather than appended to, so a second
-      // call discards the previous table instead of doubling it. cph was set first, so by this
+      // call discards the previous table instead of doubling it. combinationCount was set first, so by this
       // point both fields describe the same 97-row table.
       target.appliedNum = rows;
     }

@@ -14,7 +14,7 @@ namespace Norvono.Library
         {
             // This count must equal the number of rows added below, 120 Add calls. If rows are
             // added or removed, this value has to change with them or the two will disagree.
-            cph = 120;
+            combinationCount = 120;
             PressSystem self = this;
             // Rows are kept in insertion order, so a row's index is fixed by its position in the
             // list below. Reordering the Add calls changes which combination each index refers to.

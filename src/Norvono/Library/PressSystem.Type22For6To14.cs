@@ -5,14 +5,14 @@ namespace Norvono.Library
 	sealed partial class PressSystem
 	{
 		/// <summary>
-		/// Each builder replaces appliedNum with a new collection and sets cph to its row count.
-		/// cph must stay equal to appliedNum.Count, so adding or removing a row means updating cph
+		/// Each builder replaces appliedNum with a new collection and sets combinationCount to its row count.
+		/// combinationCount must stay equal to appliedNum.Count, so adding or removing a row means updating combinationCount
 		/// too. Every row ends with cpi, cpj: those two numbers are fixed, and only the first four
 		/// positions vary.
 		/// </summary>
 		void BuildStage1()
 		{
-			cph = 1;
+			combinationCount = 1;
 			this.appliedNum = new Collection<int[]>{
 				new int[]{cpl,cpn,cpk,cpm,cpi,cpj}
 			};
@@ -22,7 +22,7 @@ namespace Norvono.Library
 		/// </summary>
 		void BuildStage1Variant()
 		{
-			cph = 1;
+			combinationCount = 1;
 			this.appliedNum = new Collection<int[]>{
 				new int[]{cpl,cpn,cpo,cpm,cpi,cpj}
 			};
@@ -32,7 +32,7 @@ namespace Norvono.Library
 		/// </summary>
 		void BuildStage3()
 		{
-			cph = 3;
+			combinationCount = 3;
 			this.appliedNum = new Collection<int[]>{
 				new int[]{cpl,cpn,cpk,cpm,cpi,cpj}
 				,new int[]{cpl,cpp,cpo,cpm,cpi,cpj}
@@ -44,7 +44,7 @@ namespace Norvono.Library
 		/// </summary>
 		void BuildStage4()
 		{
-			cph = 4;
+			combinationCount = 4;
 			this.appliedNum = new Collection<int[]>{
 				new int[]{cpl,cpk,cpq,cpm,cpi,cpj}
 				,new int[]{cpp,cpn,cpk,cpo,cpi,cpj}
@@ -57,7 +57,7 @@ namespace Norvono.Library
 		/// </summary>
 		void BuildStage8()
 		{
-			cph = 8;
+			combinationCount = 8;
 			this.appliedNum = new Collection<int[]>{
 				new int[]{cpl,cpr,cpo,cpm,cpi,cpj}
 				,new int[]{cpp,cpn,cpq,cpr,cpi,cpj}
@@ -74,7 +74,7 @@ namespace Norvono.Library
 		/// </summary>
 		void BuildStage10()
 		{
-			cph = 10;
+			combinationCount = 10;
 			this.appliedNum = new Collection<int[]>{
 				new int[]{cps,cpo,cpq,cpr,cpi,cpj}
 				,new int[]{cpk,cpq,cpn,cpl,cpi,cpj}
@@ -93,7 +93,7 @@ namespace Norvono.Library
 		/// </summary>
 		void BuildStage15()
 		{
-			cph = 15;
+			combinationCount = 15;
 			this.appliedNum = new Collection<int[]>{
 				new int[]{cps,cpo,cpp,cpl,cpi,cpj}
 				,new int[]{cpk,cpq,cpr,cpl,cpi,cpj}
@@ -117,7 +117,7 @@ namespace Norvono.Library
 		/// </summary>
 		void BuildStage21()
 		{
-			cph = 21;
+			combinationCount = 21;
 			this.appliedNum = new Collection<int[]>{
 				new int[]{cps,cpm,cpn,cpp,cpi,cpj}
 				,new int[]{cps,cpo,cpq,cpr,cpi,cpj}
@@ -147,7 +147,7 @@ namespace Norvono.Library
 		/// </summary>
 		void BuildStage30()
 		{
-			cph = 30;
+			combinationCount = 30;
 			this.appliedNum = new Collection<int[]>{
 				new int[]{cpk,cps,cpo,cpm,cpi,cpj}
 				,new int[]{cpr,cpv,cpp,cpl,cpi,cpj}

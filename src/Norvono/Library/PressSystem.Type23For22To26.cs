@@ -4,9 +4,9 @@ namespace Norvono.Library
   {
     private void InitPressTable18()
     {
-      // cph equals the number of rows added below, 18 here. Adding or removing a row means
+      // combinationCount equals the number of rows added below, 18 here. Adding or removing a row means
       // changing it too.
-      cph=18;
+      combinationCount=18;
       var table=new System.Collections.ObjectModel.Collection<int[]>();
       // Each array copies the int values of the fields at call time. A later change to cpz, cpi or
       // the others does not reach the table until this method runs again.
@@ -35,7 +35,7 @@ namespace Norvono.Library
     
     private void InitPressTable17()
     {
-      cph=17;
+      combinationCount=17;
       var table=new System.Collections.ObjectModel.Collection<int[]>();
       table.Add(new[] { cpp, cpm, cpv, cpz, cpi, cpj });
       // Cell22 and PressCell22 are separate members, and both appear in this table.
@@ -60,7 +60,7 @@ namespace Norvono.Library
     
     private void InitPressTable20()
     {
-      cph=20;
+      combinationCount=20;
       var table=new System.Collections.ObjectModel.Collection<int[]>();
       // Cell23 is used here but not in the 17- and 18-row tables.
       table.Add(new[] { Cell23, cpm, PressCell20, cpq, cpi, cpj });
@@ -88,7 +88,7 @@ namespace Norvono.Library
     
     private void InitPressTableA22()
     {
-      cph=22;
+      combinationCount=22;
       var table=new System.Collections.ObjectModel.Collection<int[]>();
       table.Add(new[] { Cell23, PressCell21, Cell24, cpn, cpi, cpj });
       table.Add(new[] { PressCell19, cpv, PressCell20, cpz, cpi, cpj });
@@ -117,8 +117,8 @@ namespace Norvono.Library
     
     private void InitPressTableB22()
     {
-      // Both 22-row tables set the same cph, so cph alone cannot tell which one is loaded.
-      cph=22;
+      // Both 22-row tables set the same combinationCount, so combinationCount alone cannot tell which one is loaded.
+      combinationCount=22;
       var table=new System.Collections.ObjectModel.Collection<int[]>();
       // The same pattern holds for the pairs (cpk, cpu), (PressCell19, Cell23), (cpp, cpm) and
       // (cpw, PressCell21), on this line and 119, 132, 133, 136 and 137.

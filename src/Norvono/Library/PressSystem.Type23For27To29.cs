@@ -9,9 +9,9 @@ namespace Norvono.Library
         /// </summary>
         private void FillStage27()
         {
-            // cph must match the row count below (27), so adding or removing a ticket means
+            // combinationCount must match the row count below (27), so adding or removing a ticket means
             // updating this value too.
-            cph = 27;
+            combinationCount = 27;
             // Assigning a new collection replaces any earlier table instead of appending to it.
             // Values are read from the fields now, so later field changes do not reach these rows.
             // Each row puts four picked numbers at indexes 0 to 3 and the shared pair cpi, cpj at
@@ -54,7 +54,7 @@ namespace Norvono.Library
         private void FillStage30()
         {
             // Must equal the 30 rows below.
-            cph = 30;
+            combinationCount = 30;
             // The row layout is the same as in FillStage27, and this table also reads Cell27.
             appliedNum = new Collection<int[]>
             {
@@ -97,7 +97,7 @@ namespace Norvono.Library
         private void FillStage31()
         {
             // Must equal the 31 rows below.
-            cph = 31;
+            combinationCount = 31;
             // Same layout as the other tables, with cpi and cpj in the last two places of every
             // ticket.
             appliedNum = new Collection<int[]>

@@ -8,9 +8,9 @@ namespace Norvono.Library {
         /// Cell30 is never read here.
         /// </summary>
         private void BuildPrimaryTable() {
-            // cph has to match the number of rows below. If a row is added or removed, change this
+            // combinationCount has to match the number of rows below. If a row is added or removed, change this
             // count too.
-            cph = 33;
+            combinationCount = 33;
             // This replaces any earlier table outright. Each ticket has four varying slots and
             // then cpi and cpj at the end. The first seven rows use each of the 28 varying numbers
             // exactly once. In total, 33 × 4 = 132 slots are shared among the 28 numbers.
@@ -57,8 +57,8 @@ namespace Norvono.Library {
         /// Cell30, along with cpi and cpj.
         /// </summary>
         private void BuildAlternateTable() {
-            // cph has to match the 36 rows below.
-            cph = 36;
+            // combinationCount has to match the 36 rows below.
+            combinationCount = 36;
             // This replaces any earlier table outright, and cpi and cpj again take the last two
             // slots of every ticket. The first seven rows cover 28 of the numbers, and cpl first
             // appears in row eight. In total, 36 × 4 = 144 slots are shared among the 29 numbers.

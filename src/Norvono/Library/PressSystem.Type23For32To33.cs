@@ -14,7 +14,7 @@ namespace Norvono.Library
 		{
 			// Kept equal to the number of rows added below (39). Adding or removing a row without
 			// changing this leaves the count and the collection out of step.
-			this.cph = 39;
+			this.combinationCount = 39;
 			Collection<int[]> collection = new Collection<int[]>();
 			// The four changing places in this layout draw on 30 fields: cpk to cpz, Cell22 to
 			// Cell30, PressValue30 and PressCell19 to PressCell22. PressValue31 is never used
@@ -59,7 +59,7 @@ namespace Norvono.Library
 			collection.Add(new int[] { this.cpo, this.cpz, this.cpu, this.cpp, this.cpi, this.cpj });
 			collection.Add(new int[] { this.cpk, this.Cell24, this.Cell25, this.Cell26, this.cpi, this.cpj });
 			// Replaces any layout set before. Whichever builder ran last decides both appliedNum
-			// and cph.
+			// and combinationCount.
 			this.appliedNum = collection;
 		}
 
@@ -70,7 +70,7 @@ namespace Norvono.Library
 		private void BuildSecondaryPatterns3()
 		{
 			// Matches the 40 rows added below, so change the two together.
-			this.cph = 40;
+			this.combinationCount = 40;
 			Collection<int[]> collection = new Collection<int[]>();
 			// Unlike the 39-row layout, this one also uses PressValue31, so that field must be set
 			// before the call along with the others.

@@ -11,7 +11,7 @@ namespace Norvono.Library {
         private void BuildFirstPattern2() {
             // Must equal the number of rows built below (38). Change it together with any row
             // added or removed.
-            cph = 38;
+            combinationCount = 38;
             // Replaces any earlier pattern outright rather than appending to it. Each row copies
             // the current int values of the fields, so later changes to those fields do not reach
             // tickets already built. The last two slots always hold cpi and cpj, the numbers
@@ -66,7 +66,7 @@ namespace Norvono.Library {
         /// </summary>
         private void BuildSecondPattern2() {
             // Must equal the number of rows built below (46).
-            cph = 46;
+            combinationCount = 46;
             // As in the first pattern, the list is rebuilt from scratch, and positions four and
             // five stay fixed at cpi and cpj.
             this.appliedNum = new Collection<int[]> {

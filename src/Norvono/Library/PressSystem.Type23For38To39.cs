@@ -12,9 +12,9 @@ namespace Norvono.Library
         /// </summary>
         void BuildFirstPatterns4()
         {
-            // cph is set by hand to match the rows below, 51 here. Adding or removing a row means
+            // combinationCount is set by hand to match the rows below, 51 here. Adding or removing a row means
             // changing this number too, or the count no longer matches appliedNum.
-            cph = 51;
+            combinationCount = 51;
             // Each call assigns a new collection and drops whatever appliedNum held before. If
             // this runs after BuildSecondPatterns4, only these 51 rows remain. The arrays store
             // the field values as they are during this call, so later changes to those fields do
@@ -83,7 +83,7 @@ namespace Norvono.Library
         {
             // This must stay equal to the row count below, 50 here. The two tables differ in size,
             // so a count copied from the other method would be off by one.
-            cph = 50;
+            combinationCount = 50;
             // This replaces any earlier rows, so calling this after BuildFirstPatterns4 leaves
             // only these 50. Unlike the first table, this pool includes PressPointThirtyNine.
             appliedNum = new Collection<int[]>

@@ -3,12 +3,12 @@ namespace Norvono.Library {
 
 	sealed partial class PressSystem {
 		/// <summary>
-		/// cph = 1
+		/// combinationCount = 1
 		/// </summary>
 		void BuildStage1Primary() {
-			// cph is kept equal to the number of tickets built below, so adding or removing a
+			// combinationCount is kept equal to the number of tickets built below, so adding or removing a
 			// ticket means changing it as well.
-			this.cph = 1;
+			this.combinationCount = 1;
 			// Each ticket is cpi and cpj plus four spread values, and it is a valid ticket only if
 			// all six fields hold different numbers. These methods take the field values as they
 			// are.
@@ -19,10 +19,10 @@ namespace Norvono.Library {
 			};
 		}
 		/// <summary>
-		/// cph = 1
+		/// combinationCount = 1
 		/// </summary>
 		void BuildStage1Secondary() {
-			this.cph = 1;
+			this.combinationCount = 1;
 			// This differs from BuildStage1Primary only in using cpo in place of cpk.
 			this.appliedNum = new Collection<int[]> {
 				new int[6] {
@@ -31,10 +31,10 @@ namespace Norvono.Library {
 			};
 		}
 		/// <summary>
-		/// cph = 1
+		/// combinationCount = 1
 		/// </summary>
 		void BuildStage1Tertiary() {
-			this.cph = 1;
+			this.combinationCount = 1;
 			// This uses the same four values as BuildStage1Primary in another order, so it covers
 			// the same six numbers.
 			this.appliedNum = new Collection<int[]> {
@@ -44,10 +44,10 @@ namespace Norvono.Library {
 			};
 		}
 		/// <summary>
-		/// cph = 2
+		/// combinationCount = 2
 		/// </summary>
 		void BuildStage2Primary() {
-			this.cph = 2;
+			this.combinationCount = 2;
 			// Six spread values over two tickets, plus cpi and cpj, give eight numbers in all.
 			this.appliedNum = new Collection<int[]> {
 				new int[6] {
@@ -59,10 +59,10 @@ namespace Norvono.Library {
 			};
 		}
 		/// <summary>
-		/// cph = 2
+		/// combinationCount = 2
 		/// </summary>
 		void BuildStage2Secondary() {
-			this.cph = 2;
+			this.combinationCount = 2;
 			// Seven spread values, and cpm appears only in the first ticket.
 			this.appliedNum = new Collection<int[]> {
 				new int[6] {
@@ -74,10 +74,10 @@ namespace Norvono.Library {
 			};
 		}
 		/// <summary>
-		/// cph = 2
+		/// combinationCount = 2
 		/// </summary>
 		void BuildStage2Tertiary() {
-			this.cph = 2;
+			this.combinationCount = 2;
 			// Two tickets share no spread value here, so eight values plus the pair give ten
 			// numbers.
 			this.appliedNum = new Collection<int[]> {
@@ -90,10 +90,10 @@ namespace Norvono.Library {
 			};
 		}
 		/// <summary>
-		/// cph = 3
+		/// combinationCount = 3
 		/// </summary>
 		void BuildStage3Primary() {
-			this.cph = 3;
+			this.combinationCount = 3;
 			// Ten spread values, and cpo is used twice.
 			this.appliedNum = new Collection<int[]> {
 				new int[6] {
@@ -108,10 +108,10 @@ namespace Norvono.Library {
 			};
 		}
 		/// <summary>
-		/// cph = 3
+		/// combinationCount = 3
 		/// </summary>
 		void BuildStage3Secondary() {
-			this.cph = 3;
+			this.combinationCount = 3;
 			// Eleven spread values, and cpu appears in both the second and third tickets.
 			this.appliedNum = new Collection<int[]> {
 				new int[6] {
@@ -126,10 +126,10 @@ namespace Norvono.Library {
 			};
 		}
 		/// <summary>
-		/// cph = 3
+		/// combinationCount = 3
 		/// </summary>
 		void BuildStage3Tertiary() {
-			this.cph = 3;
+			this.combinationCount = 3;
 			// Twelve spread values, each used exactly once, so fourteen numbers in total.
 			this.appliedNum = new Collection<int[]> {
 				new int[6] {
@@ -144,10 +144,10 @@ namespace Norvono.Library {
 			};
 		}
 		/// <summary>
-		/// cph = 5
+		/// combinationCount = 5
 		/// </summary>
 		void BuildStage5Primary() {
-			this.cph = 5;
+			this.combinationCount = 5;
 			// Thirteen spread values. The first and fourth tickets differ only in cpu against cpq.
 			this.appliedNum = new Collection<int[]> {
 				new int[6] {
@@ -168,10 +168,10 @@ namespace Norvono.Library {
 			};
 		}
 		/// <summary>
-		/// cph = 5
+		/// combinationCount = 5
 		/// </summary>
 		void BuildStage5Secondary() {
-			this.cph = 5;
+			this.combinationCount = 5;
 			// Fourteen spread values, and the second and fourth tickets both carry cpw and cpp.
 			this.appliedNum = new Collection<int[]> {
 				new int[6] {
@@ -192,10 +192,10 @@ namespace Norvono.Library {
 			};
 		}
 		/// <summary>
-		/// cph = 7
+		/// combinationCount = 7
 		/// </summary>
 		void BuildStage7() {
-			this.cph = 7;
+			this.combinationCount = 7;
 			// Fifteen spread values. The first and sixth tickets differ only in cpu against cpx.
 			this.appliedNum = new Collection<int[]> {
 				new int[6] {
@@ -222,10 +222,10 @@ namespace Norvono.Library {
 			};
 		}
 		/// <summary>
-		/// cph = 10
+		/// combinationCount = 10
 		/// </summary>
 		void BuildStage10Primary() {
-			this.cph = 10;
+			this.combinationCount = 10;
 			// Sixteen spread values, so eighteen numbers in total.
 			this.appliedNum = new Collection<int[]> {
 				new int[6] {
@@ -261,10 +261,10 @@ namespace Norvono.Library {
 			};
 		}
 		/// <summary>
-		/// cph = 12
+		/// combinationCount = 12
 		/// </summary>
 		void BuildStage12() {
-			this.cph = 12;
+			this.combinationCount = 12;
 			// Seventeen spread values. The fourth and last tickets differ only in cpy against cpz.
 			this.appliedNum = new Collection<int[]> {
 				new int[6] {
@@ -306,10 +306,10 @@ namespace Norvono.Library {
 			};
 		}
 		/// <summary>
-		/// cph = 10
+		/// combinationCount = 10
 		/// </summary>
 		void BuildStage10Secondary() {
-			this.cph = 10;
+			this.combinationCount = 10;
 			// Eighteen spread values. Unlike BuildStage10Primary, this one draws on PressCell19
 			// and PressCell20.
 			this.appliedNum = new Collection<int[]> {
@@ -346,12 +346,12 @@ namespace Norvono.Library {
 			};
 		}
 		/// <summary>
-		/// cph = 13
+		/// combinationCount = 13
 		/// </summary>
 		void BuildStage13() {
 			// Thirteen tickets spread nineteen values, PressCell19 to PressCell21 included, so
 			// with cpi and cpj the pattern covers 21 numbers.
-			this.cph = 13;
+			this.combinationCount = 13;
 			this.appliedNum = new Collection<int[]> {
 				new int[6] {
 					this.cpk, this.cpu, this.PressCell19, this.cpp, this.cpi, this.cpj

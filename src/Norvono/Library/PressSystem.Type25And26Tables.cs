@@ -12,9 +12,9 @@ namespace Norvono.Library
     /// </summary>
     private void BuildFullTable()
     {
-      // cph must equal the number of arrays added below, here 58. It is set before the list is
+      // combinationCount must equal the number of arrays added below, here 58. It is set before the list is
       // built, so changing the ticket count means changing this value in the same edit.
-      this.cph = 58;
+      this.combinationCount = 58;
       // pressSystem is this same instance; the final assignment through it sets this object's
       // appliedNum.
       PressSystem pressSystem = this;
@@ -562,8 +562,8 @@ namespace Norvono.Library
     /// </summary>
     private void BuildMinimalTable()
     {
-      // One ticket, so cph is 1. Keep it in step with the single Add below.
-      this.cph = 1;
+      // One ticket, so combinationCount is 1. Keep it in step with the single Add below.
+      this.combinationCount = 1;
       PressSystem pressSystem = this;
       Collection<int[]> collection1 = new Collection<int[]>();
       Collection<int[]> collection2 = collection1;
@@ -590,7 +590,7 @@ namespace Norvono.Library
     {
       // Any three of the five picks still share a ticket. A triple leaves out two picks, at least
       // one of those is not cpl, and the ticket that omits that pick contains the whole triple.
-      this.cph = 4;
+      this.combinationCount = 4;
       PressSystem pressSystem = this;
       // All collectionN locals alias this one list, as in the other builders.
       Collection<int[]> collection1 = new Collection<int[]>();
@@ -630,7 +630,7 @@ namespace Norvono.Library
       numArray4[4] = this.cpi;
       numArray4[5] = this.cpj;
       collection5.Add(numArray4);
-      // Replaces any earlier table with these four tickets. cph was already set to 4 above.
+      // Replaces any earlier table with these four tickets. combinationCount was already set to 4 above.
       pressSystem.appliedNum = collection1;
     }
 
@@ -642,7 +642,7 @@ namespace Norvono.Library
     {
       // cpk and cpn are on six tickets each and the other four picks on four each (2 × 6 + 4 × 4 =
       // 28 slots).
-      this.cph = 7;
+      this.combinationCount = 7;
       PressSystem pressSystem = this;
       // All collectionN locals alias this one list, so the seven Add calls fill it in order.
       Collection<int[]> collection1 = new Collection<int[]>();
@@ -709,7 +709,7 @@ namespace Norvono.Library
       numArray7[4] = this.cpi;
       numArray7[5] = this.cpj;
       collection8.Add(numArray7);
-      // Replaces any earlier table. The seven tickets added match the cph value of 7 set above.
+      // Replaces any earlier table. The seven tickets added match the combinationCount value of 7 set above.
       pressSystem.appliedNum = collection1;
     }
 
@@ -722,7 +722,7 @@ namespace Norvono.Library
     {
       // The picks are not spread evenly over the 48 pick slots. cpp is on eight tickets, cpk and
       // cpl on six each, and the rest on seven each (8 + 6 + 6 + 4 × 7 = 48).
-      this.cph = 12;
+      this.combinationCount = 12;
       PressSystem pressSystem = this;
       // All collectionN locals alias this one list. Each pair of the seven picks shares at least
       // one ticket, because every triple does.
@@ -835,7 +835,7 @@ namespace Norvono.Library
       numArray12[4] = this.cpi;
       numArray12[5] = this.cpj;
       collection13.Add(numArray12);
-      // Replaces any earlier table with these twelve tickets. cph was already set to 12 to match.
+      // Replaces any earlier table with these twelve tickets. combinationCount was already set to 12 to match.
       pressSystem.appliedNum = collection1;
     }
 
@@ -850,7 +850,7 @@ namespace Norvono.Library
       // follows that every pair of picks shares exactly three tickets and every pick appears on
       // seven (56 slots / 8 picks). Changing one pick in one ticket breaks these counts for
       // several other triples at once, so edit the table as a whole.
-      this.cph = 14;
+      this.combinationCount = 14;
       PressSystem pressSystem = this;
       // All collectionN locals alias this one list. Ticket order here groups the seven tickets
       // holding cpl first, then those with cpp but not cpl, and so on.
@@ -981,7 +981,7 @@ namespace Norvono.Library
       numArray14[4] = this.cpi;
       numArray14[5] = this.cpj;
       collection15.Add(numArray14);
-      // Replaces any earlier table with these fourteen tickets, which matches the cph value of 14
+      // Replaces any earlier table with these fourteen tickets, which matches the combinationCount value of 14
       // set above.
       pressSystem.appliedNum = collection1;
     }

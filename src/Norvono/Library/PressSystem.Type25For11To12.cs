@@ -10,9 +10,9 @@ namespace Norvono.Library
         /// </summary>
         void BuildPatternSetA()
         {
-            // cph equals the number of rows listed below, so a row added or removed needs this
+            // combinationCount equals the number of rows listed below, so a row added or removed needs this
             // value changed too.
-            cph = 25;
+            combinationCount = 25;
             // The field values are copied into each row now, so changing a field later leaves
             // these tickets unchanged. Assigning a new collection replaces any earlier tickets.
             appliedNum = new Collection<int[]>()
@@ -51,7 +51,7 @@ namespace Norvono.Library
         void BuildPatternSetB()
         {
             // Must stay equal to the 36 rows listed below.
-            cph = 36;
+            combinationCount = 36;
             // A call replaces whatever BuildPatternSetA stored.
             appliedNum = new Collection<int[]>()
             {

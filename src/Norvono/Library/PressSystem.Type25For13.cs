@@ -9,7 +9,7 @@ namespace Norvono.Library {
 		/// </summary>
 		void BuildAppliedNumbers20() {
 			// Matches the fifty rows built below.
-			cph = 50;
+			combinationCount = 50;
 			// Values are copied into the arrays, so changing a field later does not alter the
 			// built tickets. Holders of the old collection keep it.
 			appliedNum = new Collection<Int32[]> {

@@ -14,9 +14,9 @@ namespace Norvono.Library
 		/// gives tickets that hold the same number twice.
 		/// </summary>
 		void BuildAppliedNum2() {
-			// cph is set to 66, which is the number of rows in the list below. Adding or removing
+			// combinationCount is set to 66, which is the number of rows in the list below. Adding or removing
 			// a ticket means changing both together.
-			this.cph = 66;
+			this.combinationCount = 66;
 			// Each call replaces appliedNum with a new collection rather than adding to the old
 			// one. Numbers within a row keep the written order and are not sorted here. The two
 			// key numbers always sit at indexes 4 and 5.

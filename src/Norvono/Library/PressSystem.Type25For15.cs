@@ -15,7 +15,7 @@ namespace Norvono.Library
         {
             // Must equal the number of rows listed below, 87. Change it whenever a row is added or
             // removed, or anything that relies on this count will disagree with the table.
-            cph = 87;
+            combinationCount = 87;
             // Each array copies the Int32 values the fields hold at this moment, so changing a
             // field later does not change the table; call this again to rebuild it. A new
             // collection replaces any earlier table rather than adding to it. The row order and

@@ -14,7 +14,7 @@ namespace Norvono.Library
         {
             // This count must match the Add calls below: 77 rows in the first block plus 28 in the
             // second gives 105. Adding or removing a row means updating this value too.
-            cph = 105;
+            combinationCount = 105;
             // A fresh collection is built on every call, so a rebuild replaces the earlier rows
             // rather than adding to them. Anything still holding the old collection keeps the old
             // rows.

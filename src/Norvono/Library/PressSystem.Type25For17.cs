@@ -17,8 +17,8 @@ namespace Norvono.Library
         {
             // The line count is set apart from the table, so it must match the number of Add calls
             // below, which is 133. Adding, removing or merging a row without changing this value
-            // puts cph and appliedNum.Count out of step.
-            this.cph = 133;
+            // puts combinationCount and appliedNum.Count out of step.
+            this.combinationCount = 133;
             // The alias is used only for the final assignment. Every other read goes through this
             // directly.
             PressSystem pressSystem = this;
@@ -170,7 +170,7 @@ namespace Norvono.Library
             collection.Add(new int[6] { this.cpk, this.cpo, this.cpp, this.cpl, this.cpi, this.cpj });
             collection.Add(new int[6] { this.cpk, this.cps, this.cpx, this.cpv, this.cpi, this.cpj });
             // Assigned only after all 133 rows exist, so appliedNum never points at a table that
-            // is still being filled. cph was set before the build and already holds the final
+            // is still being filled. combinationCount was set before the build and already holds the final
             // count.
             pressSystem.appliedNum = collection;
         }

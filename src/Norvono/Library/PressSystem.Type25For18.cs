@@ -14,7 +14,7 @@ namespace Norvono.Library
 		{
 			// Must match the number of rows in appliedNum below, 140. Adding or removing a row
 			// means updating this count too.
-			cph = 140;
+			combinationCount = 140;
 			// Each row takes four of the sixteen chosen numbers and always puts cpi and cpj in the
 			// last two slots. The sixteen form eight pairs in this layout: cpk/cpu, cpp/cpm,
 			// cpw/cpy, cpr/cpo, cpv/cpz, cps/cpn, cpt/cpx and cpq/cpl. There are 28 rows that join

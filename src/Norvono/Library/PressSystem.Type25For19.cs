@@ -18,7 +18,7 @@ namespace Norvono.Library
 		{
 			// 0xb7 is 183, the exact number of Add calls below. If a row is added or removed, this
 			// count must change with it. It is set before the table is built and assigned.
-			this.cph = 0xb7;
+			this.combinationCount = 0xb7;
 			PressSystem publish = this;
 			// The rows go into a new local collection and are assigned only at the end. Until then
 			// appliedNum still holds the previous table, and the previous collection itself is

@@ -23,7 +23,7 @@ namespace Norvono.Library
 			// It must equal the number of arrays in the initializer, which is 23 groups of ten
 			// plus a final two, giving 232. Adding, removing or merging a row means changing this
 			// number too, or the stored size and the real table will disagree.
-			cph = 232;
+			combinationCount = 232;
 			
 			// This assigns a new collection, replacing the previous one rather than adding to it.
 			// Each array copies the int values the fields hold at this moment, so later changes to

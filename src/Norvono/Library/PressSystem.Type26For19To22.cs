@@ -5,7 +5,7 @@ namespace Norvono.Library {
 		private void BuildRoundOne() {
 			// Holds the number of rows built below: 17 here. Adding or removing a row means
 			// updating this count to match.
-			this.cph = 17;
+			this.combinationCount = 17;
 			// Every row ends with cpi and cpj, the two numbers shared by all tickets. Only the
 			// first four slots vary, and each build replaces appliedNum outright rather than
 			// appending.
@@ -34,7 +34,7 @@ namespace Norvono.Library {
 		/// </summary>
 		private void BuildRoundTwo() {
 			// 20 rows follow.
-			this.cph = 20;
+			this.combinationCount = 20;
 			this.appliedNum = new Collection<int[]>() {
 				new int[] { PressCell19, cpy, cpq, cpl, cpi, cpj },
 				new int[] { cpu, cpz, cpn, cpx, cpi, cpj },
@@ -63,7 +63,7 @@ namespace Norvono.Library {
 		/// </summary>
 		private void BuildRoundThree() {
 			// 23 rows follow.
-			this.cph = 23;
+			this.combinationCount = 23;
 			this.appliedNum = new Collection<int[]>() {
 				new int[] { PressCell19, cpo, cpv, cpz, cpi, cpj },
 				new int[] { cpp, cpm, cpr, cpq, cpi, cpj },
@@ -96,7 +96,7 @@ namespace Norvono.Library {
 		/// </summary>
 		private void BuildRoundFour() {
 			// 23 rows follow.
-			this.cph = 23;
+			this.combinationCount = 23;
 			// Unlike the earlier rounds, some rows here hold two PressCell fields at once, and one
 			// holds none.
 			this.appliedNum = new Collection<int[]>() {

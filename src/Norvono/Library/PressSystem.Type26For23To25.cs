@@ -10,9 +10,9 @@ namespace Norvono.Library
             /// </summary>
             private void BuildFirstTable2()
             {
-                // cph must match the row count below (27). Update both together when adding or
+                // combinationCount must match the row count below (27). Update both together when adding or
                 // removing a row.
-                cph = 27;
+                combinationCount = 27;
                 // Replaces the whole list, so switching tables never mixes tickets. The arrays
                 // copy the cell values at build time, so the pool must be filled before this runs;
                 // later changes to the cells are not seen.
@@ -55,7 +55,7 @@ namespace Norvono.Library
             private void BuildSecondTable2()
             {
                 // Must equal the 27 rows below.
-                cph = 27;
+                combinationCount = 27;
                 appliedNum = new Collection<int[]>
                 {
                     new[] {Cell23, cpm, PressCell20, cpq, cpi, cpj},
@@ -96,7 +96,7 @@ namespace Norvono.Library
             {
                 // Three more rows than the other tables. Keep this at 30 while the list has 30
                 // rows.
-                cph = 30;
+                combinationCount = 30;
                 // Each row is four pool cells followed by cpi and cpj, which sit in every ticket.
                 // Keep those two last and keep the four pool cells in a row distinct.
                 appliedNum = new Collection<int[]>

@@ -4,12 +4,12 @@ namespace Norvono.Library {
 	/// </summary>
 	sealed partial class PressSystem {
 		/// <summary>
-		/// Fills appliedNum with the fixed 33-row set and records its size in cph.
+		/// Fills appliedNum with the fixed 33-row set and records its size in combinationCount.
 		/// </summary>
 		void BuildPrimarySet() {
-			// cph must equal the number of rows assigned below (33 here), so adding or removing a
+			// combinationCount must equal the number of rows assigned below (33 here), so adding or removing a
 			// row means changing this value too.
-			cph = 33;
+			combinationCount = 33;
 			// Every row ends with cpi and cpj, so only the first four slots differ between rows.
 			// Assigning a new collection replaces whatever appliedNum held, rather than appending
 			// to it.
@@ -50,11 +50,11 @@ namespace Norvono.Library {
 			};
 		}
 		/// <summary>
-		/// Fills appliedNum with the fixed 37-row set and records its size in cph.
+		/// Fills appliedNum with the fixed 37-row set and records its size in combinationCount.
 		/// </summary>
 		void BuildSecondarySet() {
 			// As in the primary set, this count (37) must match the rows listed below.
-			cph = 37;
+			combinationCount = 37;
 			// Rows keep the same cpi, cpj tail. Unlike the primary set, the first four slots here
 			// also draw on Cell26.
 			this.appliedNum = new System.Collections.ObjectModel.Collection<int[]>() {

@@ -21,7 +21,7 @@ namespace Norvono.Library
         private void BuildPressTable36()
         {
             // Must equal the 36 rows written below, so update both together.
-            this.cph = 36;
+            this.combinationCount = 36;
             this.appliedNum = new Collection<int[]>
             {
                 new int[] { this.cpq, this.cpp, this.cpx,
@@ -106,7 +106,7 @@ namespace Norvono.Library
         private void BuildPressTable38()
         {
             // Must equal the 38 rows written below, so update both together.
-            this.cph = 38;
+            this.combinationCount = 38;
             this.appliedNum = new Collection<int[]>
             {
                 new int[] { this.cpk, this.cpw, this.Cell22,

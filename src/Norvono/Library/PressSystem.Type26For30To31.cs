@@ -9,8 +9,8 @@ namespace Norvono.Library
 		/// </summary>
 		private void BuildPatternsFor37()
 		{
-			// Set before the list is rebuilt, so cph and appliedNum describe the same pool size.
-			cph = 37;
+			// Set before the list is rebuilt, so combinationCount and appliedNum describe the same pool size.
+			combinationCount = 37;
 
 			// Replaces any earlier list rather than appending to it. Cell values are copied into
 			// the int arrays now, so cells changed later do not reach these tickets. Nothing
@@ -65,7 +65,7 @@ namespace Norvono.Library
 		private void BuildPatternsFor41()
 		{
 			// Kept in step with the list built below, as in the 37 layout.
-			cph = 41;
+			combinationCount = 41;
 
 			// Also replaces the whole list and copies current cell values. cpi and cpj stay in the
 			// last two slots of every ticket.

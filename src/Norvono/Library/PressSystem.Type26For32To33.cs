@@ -16,7 +16,7 @@ namespace Norvono.Library
         {
             // This count must equal the number of rows built below (45). Adding or removing a
             // ticket without updating it leaves the count and the collection out of step.
-            this.cph = 45;
+            this.combinationCount = 45;
             // A new collection is built rather than the old one being cleared, so the call that
             // ran last decides the layout. The first seven rows split 28 varying cells into groups
             // of four with none repeated, so each of those cells appears at least once before the
@@ -80,7 +80,7 @@ namespace Norvono.Library
         private void BuildSecondaryPatterns()
         {
             // This must stay equal to the row count below (45), just as in the primary layout.
-            this.cph = 45;
+            this.combinationCount = 45;
             // The first six rows match the primary layout. In row seven, PressValue31 takes the
             // place of PressCell19, which moves to row eight beside cpr and cpl. The first seven
             // rows still split 28 distinct cells into groups of four. Building a new collection

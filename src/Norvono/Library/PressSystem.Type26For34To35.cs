@@ -10,7 +10,7 @@ namespace Norvono.Library {
         private void BuildPrimaryPatterns2() {
             // This must equal the number of rows added below (40). Adding or removing a row
             // without changing this leaves the count and the set out of step.
-            cph = 40;
+            combinationCount = 40;
             // A new collection is built on each call and assigned whole at the end, so rows are
             // never appended to an earlier set.
             Collection<int[]> patterns = new Collection<int[]>();
@@ -110,7 +110,7 @@ namespace Norvono.Library {
         /// </summary>
         private void BuildSecondaryPatterns2() {
             // This must equal the number of rows added below (51), and must change with them.
-            cph = 51;
+            combinationCount = 51;
             Collection<int[]> patterns = new Collection<int[]>();
             // This set draws on 33 varying values, adding PressValue33 to the 32 used above. Rows
             // 1-8 cover every varying value except cpl, which first appears in row 9, so the split

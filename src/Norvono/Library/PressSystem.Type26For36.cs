@@ -13,7 +13,7 @@ namespace Norvono.Library {
 		void InitializeAppliedNumbers2() {
 			// 51 is the number of rows added below. If a row is added or removed, this count goes
 			// out of step with appliedNum.
-			this.cph = 51;
+			this.combinationCount = 51;
 			Norvono.Library.PressSystem target = this;
 			// The table is built in a local and assigned only once, at the end, so appliedNum
 			// never holds a partly filled list from this method.

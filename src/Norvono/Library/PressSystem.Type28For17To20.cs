@@ -11,9 +11,9 @@ namespace Norvono.Library
         /// </summary>
         private void BuildStage21Patterns()
         {
-            // cph must equal the number of rows added below. Adding or removing a row without
+            // combinationCount must equal the number of rows added below. Adding or removing a row without
             // changing it puts the recorded count and the table out of step.
-            cph = 21;
+            combinationCount = 21;
            PressSystem target= this;
             // 21 rows with four candidate slots each give 84 slots over fifteen candidates, about
             // 5.6 uses per candidate.
@@ -52,7 +52,7 @@ namespace Norvono.Library
         private void BuildStage24Patterns()
         {
             // Must match the 24 rows added below.
-            cph = 24;
+            combinationCount = 24;
             PressSystem target= this;
             // 24 rows times 4 slots give 96 slots over sixteen candidates, an average of six each.
             Collection<int[]> with2 = new Collection<int[]>() { };
@@ -89,7 +89,7 @@ namespace Norvono.Library
         private void BuildStage27Patterns()
         {
             // Must match the 27 rows added below.
-            cph = 27;
+            combinationCount = 27;
             PressSystem target= this;
             // 27 times 4 gives 108 slots over seventeen candidates, about 6.4 each.
             Collection<int[]> with3 = new Collection<int[]>() { };
@@ -130,7 +130,7 @@ namespace Norvono.Library
         private void BuildStage29Patterns()
         {
             // Must match the 29 rows added below.
-            cph = 29;
+            combinationCount = 29;
             PressSystem target= this;
             // 29 times 4 gives 116 slots over eighteen candidates, about 6.4 each.
             Collection<int[]> with4 = new Collection<int[]>() { };

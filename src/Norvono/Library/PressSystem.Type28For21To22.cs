@@ -17,7 +17,7 @@ namespace Norvono.Library
         /// </summary>
         private void BuildLayout33()
         {
-            this.cph = 33;
+            this.combinationCount = 33;
             // Assigns a new collection, so any earlier layout is replaced rather than added to.
             this.appliedNum = new Collection<int[]> { 
                 new[]{ this.cpk, this.cpu, this.PressCell19, this.cpp, this.cpi, this.cpj },    // 1個目の塊
@@ -63,7 +63,7 @@ namespace Norvono.Library
         private void BuildLayout36()
         {
             // Keep this equal to the number of rows below, because nothing here counts them.
-            this.cph = 36;
+            this.combinationCount = 36;
             this.appliedNum = new Collection<int[]> { 
                 new[]{ this.cpk, this.cpu, this.PressCell19, this.cpp, this.cpi, this.cpj },    // 1個目の塊
                 new[]{ this.cpk, this.cpm, this.cpw, this.PressCell21, this.cpi, this.cpj },    // 2個目の塊

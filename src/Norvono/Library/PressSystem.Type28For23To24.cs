@@ -5,15 +5,15 @@ namespace Norvono.Library
 	internal sealed partial class PressSystem
 	{
 		/// <summary>
-		/// Loads the 41-row layout into appliedNum and sets cph to its row count. Each row copies
+		/// Loads the 41-row layout into appliedNum and sets combinationCount to its row count. Each row copies
 		/// the current int values of the slot fields, so later changes to those fields do not reach
 		/// the rows until this method runs again.
 		/// </summary>
 		private void InitializeAppliedNumbers()
 		{
-			// cph must equal the number of rows added below (41). Adding or removing a row means
+			// combinationCount must equal the number of rows added below (41). Adding or removing a row means
 			// changing this value too.
-			this.cph = 41;
+			this.combinationCount = 41;
 			PressSystem target = this;
 			// A new Collection replaces appliedNum, so rows from an earlier load are dropped
 			// rather than appended to. Code still holding the old collection keeps seeing the old
@@ -70,9 +70,9 @@ namespace Norvono.Library
 		/// </summary>
 		private void InitializeAlternateAppliedNumbers()
 		{
-			// cph must equal the number of rows added below (45), just as it does for the 41-row
+			// combinationCount must equal the number of rows added below (45), just as it does for the 41-row
 			// layout.
-			this.cph = 45;
+			this.combinationCount = 45;
 			PressSystem target = this;
 			// The fresh collection keeps the two layouts from mixing. Loading this after the other
 			// layout leaves only these 45 rows.

@@ -13,7 +13,7 @@ namespace Norvono.Library {
 		{
 			// This must equal the number of arrays listed below, which is 48. If a set is added or
 			// removed, change this count with it.
-			this.cph = 48;
+			this.combinationCount = 48;
 			// Each Int32 is copied into its array when the table is built. If a field changes
 			// afterwards, the table keeps the old value until this method runs again. A new
 			// collection replaces the previous one rather than being merged into it. Nothing here
@@ -419,7 +419,7 @@ namespace Norvono.Library {
 		{
 			// This must equal the number of arrays listed below, which is 53. Keep it in step with
 			// any change to the rows.
-			cph = 53;
+			combinationCount = 53;
 			// The values are copied in when this runs, and the previous collection is replaced.
 			// Every set keeps cpi and cpj in its last two slots.
 			appliedNum = new Collection<Int32[]>() {

@@ -1,9 +1,9 @@
 using System.Collections.ObjectModel;
 namespace Norvono.Library{internal sealed partial class PressSystem{
 private void BuildCombinations2(){
-// cph must equal the number of tickets added below, 57. Adding or removing a row without changing
+// combinationCount must equal the number of tickets added below, 57. Adding or removing a row without changing
 // it breaks that match.
-cph=57;
+combinationCount=57;
 // The tickets are collected in a local list and handed to appliedNum only at the end, so
 // appliedNum never holds a half-built set.
 Collection<int[]>combinations=new Collection<int[]>();

@@ -11,7 +11,7 @@ namespace Norvono.Library {
             // Must match the number of rows in the initializer below, which are tagged 1 to 61.
             // Adding or removing a row without changing this leaves the count and the table out of
             // step.
-            cph = 61;
+            combinationCount = 61;
             // Replaces any earlier table rather than adding to it. Every row is four varying
             // fields followed by cpi and cpj, which are always the last two. The first four slots
             // draw on 26 distinct fields, giving 61 × 4 = 244 slots in all.

@@ -13,7 +13,7 @@ namespace Norvono.Library
             // row means changing it too. Nothing here derives it from appliedNum.Count, so the two
             // can drift apart silently. The count is set before the table is replaced, so for a
             // moment it can describe a table that has not been built yet.
-            this.cph = 66;
+            this.combinationCount = 66;
             // Each row holds exactly six ints. The first four come from a pool of 27 stored pick
             // values, and every row closes with cpi then cpj. Because int is a value type, each
             // array keeps copies of the field values as they stand when this method runs. Changing

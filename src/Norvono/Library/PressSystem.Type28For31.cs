@@ -1,5 +1,5 @@
 using System.Collections.ObjectModel;
-namespace Norvono.Library { internal sealed partial class PressSystem { private void BuildAppliedNumbers16() { cph = 076; Collection<int[]> rows = new Collection<int[]>();
+namespace Norvono.Library { internal sealed partial class PressSystem { private void BuildAppliedNumbers16() { combinationCount = 076; Collection<int[]> rows = new Collection<int[]>();
 // Every row keeps the same shape: four pool values in slots 0 to 3, then cpi and cpj in slots 4
 // and 5. The pool holds 29 fields, so 76 rows fill 304 pool slots. Any row added or changed here
 // must keep cpi and cpj last, because they are the two numbers common to every ticket.
@@ -82,7 +82,7 @@ rows.Add(new int[6] { cpq, Cell25, Cell26, Cell27, cpi, cpj, });
 rows.Add(new int[6] { cpy, cpo, PressCell22, cpt, cpi, cpj, });
 rows.Add(new int[6] { PressCell20, cpo, PressCell21, cpn, cpi, cpj, });
 rows.Add(new int[6] { Cell26, cpp, PressCell21, cpv, cpi, cpj, });
-// This is row 76. The number of rows added must stay equal to the value given to cph at the start
+// This is row 76. The number of rows added must stay equal to the value given to combinationCount at the start
 // of the method.
 rows.Add(new int[6] { cpk, Cell23, PressCell19, cpl, cpi, cpj, });
 // The table is replaced as a whole. The values are ints copied into the arrays when the method

@@ -17,9 +17,9 @@ namespace Norvono.Library
 		/// </summary>
 		private void BuildNumberTable2()
 		{
-			// cph must stay equal to the number of rows below, which is 82. If a row is added or
+			// combinationCount must stay equal to the number of rows below, which is 82. If a row is added or
 			// removed, this count has to change with it.
-			cph = 82;
+			combinationCount = 82;
             // This replaces any earlier table rather than adding to it. Every row has six entries
             // with cpi and cpj last.
             this.appliedNum = new Collection<Int32[]>

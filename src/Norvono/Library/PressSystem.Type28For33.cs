@@ -13,7 +13,7 @@ namespace Norvono.Library
         private void BuildAppliedNumbers17() {
             // This count is set by hand and is not taken from appliedNum.Count. Adding or removing
             // a row below means changing 87 to match.
-            cph = 87;
+            combinationCount = 87;
             // A new collection replaces the old one on each call, so anything still holding the
             // previous collection keeps the old rows. A row holds six different numbers only if no
             // other field in it equals cpi or cpj and its four leading fields differ from each

@@ -19,7 +19,7 @@ namespace Norvono.Library
 			// 93 is the number of rows built in the next statement. It is written as a literal
 			// rather than taken from appliedNum.Count, so adding or removing a row leaves the two
 			// out of step unless this number is changed too.
-			cph = 93;
+			combinationCount = 93;
 			// A new Collection replaces whatever appliedNum held before, so calling this twice
 			// still leaves 93 rows, not 186. Rows keep the order written here. Pool members are
 			// reused across rows; for example, cpk leads the first ten rows and appears again in

@@ -15,7 +15,7 @@ namespace Norvono.Library
 			// Ticket count for this pattern; it must equal the number of rows below, 98 rows of 6
 			// giving 588 entries in all. Adding or removing a row without changing this value
 			// leaves the count and the table out of step.
-			this.cph = 98;
+			this.combinationCount = 98;
 			// Each row is one six-number ticket. The last two slots always hold cpi and cpj, so
 			// those two numbers appear in all 98 tickets. The first four slots draw from 33 other
 			// fields in a fixed arrangement. Rows are not sorted, and neither are the numbers

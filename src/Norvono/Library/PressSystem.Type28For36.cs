@@ -12,8 +12,8 @@ namespace Norvono.Library
     void BuildPressTable6()
     {
       // This count must match the number of Add calls below, which is 100. Adding or removing a
-      // ticket without changing it leaves cph out of step with appliedNum.
-      cph = 100;
+      // ticket without changing it leaves combinationCount out of step with appliedNum.
+      combinationCount = 100;
       // Each array stores the int values the fields hold at this moment. Changing a field after
       // this method runs does not alter tickets already built; calling the method again does.
       Collection<int[]> combinations = new Collection<int[]>();

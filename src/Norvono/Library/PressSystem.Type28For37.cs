@@ -12,8 +12,8 @@ namespace Norvono.Library
     void BuildCombinations3()
     {
       // This count must match the number of Add calls below, which is 104. Adding or removing a
-      // ticket without changing it leaves cph out of step with appliedNum.
-      cph = 104;
+      // ticket without changing it leaves combinationCount out of step with appliedNum.
+      combinationCount = 104;
       // Each array stores the int values the fields hold at this moment. Changing a field after
       // this method runs does not alter tickets already built; calling the method again does.
       Collection<int[]> combinations = new Collection<int[]>();

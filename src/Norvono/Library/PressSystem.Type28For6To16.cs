@@ -4,11 +4,11 @@ namespace Norvono.Library
 	sealed partial class PressSystem
 	{
 		/// <summary>
-		/// Each builder replaces appliedNum outright and sets cph to its row count, so keep the two
+		/// Each builder replaces appliedNum outright and sets combinationCount to its row count, so keep the two
 		/// equal when editing a list. Four candidates, cpk to cpn, give one ticket.
 		/// </summary>
 		void BuildStage1Patterns() { 
-			cph=1;
+			combinationCount=1;
 			appliedNum=new System.Collections.ObjectModel.Collection<Int32[]>{
 				new[]{cpk,cpl,cpm,cpn,cpi,cpj}
 			};
@@ -18,7 +18,7 @@ namespace Norvono.Library
 		/// the last two slots.
 		/// </summary>
 		void BuildStage3PatternsA() { 
-			cph=3;
+			combinationCount=3;
 			appliedNum=new System.Collections.ObjectModel.Collection<Int32[]>{
 				new[]{cpl,cpn,cpo,cpm,cpi,cpj},
 				new[]{cpl,cpn,cpk,cpm,cpi,cpj},
@@ -30,7 +30,7 @@ namespace Norvono.Library
 		/// must be filled before this call.
 		/// </summary>
 		void BuildStage3PatternsB() { 
-			cph=3; 
+			combinationCount=3; 
 			appliedNum=new System.Collections.ObjectModel.Collection<Int32[]>{
 				new[]{cpl,cpn,cpk,cpm,cpi,cpj},
 				new[]{cpl,cpp,cpo,cpm,cpi,cpj},
@@ -41,7 +41,7 @@ namespace Norvono.Library
 		/// Seven candidates, cpk to cpq, over five tickets.
 		/// </summary>
 		void BuildStage5Patterns() { 
-			cph=5;
+			combinationCount=5;
 			appliedNum=new System.Collections.ObjectModel.Collection<Int32[]>{
 				new[]{cpl,cpk,cpq,cpm,cpi,cpj},
 				new[]{cpp,cpn,cpk,cpo,cpi,cpj},
@@ -51,7 +51,7 @@ namespace Norvono.Library
 			};
 		}
 		void BuildStage6Patterns() { 
-			cph=6;
+			combinationCount=6;
 			appliedNum=new System.Collections.ObjectModel.Collection<Int32[]>{
 				new[]{cpl,cpr,cpo,cpm,cpi,cpj},
 				new[]{cpp,cpn,cpq,cpr,cpi,cpj},
@@ -65,7 +65,7 @@ namespace Norvono.Library
 		/// Nine candidates, cpk to cps, over eight tickets.
 		/// </summary>
 		void BuildStage8Patterns() { 
-			cph=8;
+			combinationCount=8;
 			appliedNum=new System.Collections.ObjectModel.Collection<Int32[]>{
 				new[]{cps,cpo,cpq,cpr,cpi,cpj},
 				new[]{cpk,cpq,cpn,cpl,cpi,cpj},
@@ -78,7 +78,7 @@ namespace Norvono.Library
 			};
 		}
 		void BuildStage9Patterns() { 
-			cph=9;
+			combinationCount=9;
 			appliedNum=new System.Collections.ObjectModel.Collection<Int32[]>{
 				new[]{cpk,cps,cpo,cpm,cpi,cpj},
 				new[]{cpk,cpt,cpq,cpn,cpi,cpj},
@@ -95,7 +95,7 @@ namespace Norvono.Library
 		/// Eleven candidates, cpk to cpu, over twelve tickets.
 		/// </summary>
 		void BuildStage12Patterns() { 
-			cph=12;
+			combinationCount=12;
 			appliedNum=new System.Collections.ObjectModel.Collection<Int32[]>{
 				new[]{cpk,cps,cpo,cpm,cpi,cpj},
 				new[]{cpk,cpt,cpu,cpq,cpi,cpj},
@@ -116,7 +116,7 @@ namespace Norvono.Library
 		/// thirteen tickets.
 		/// </summary>
 		void BuildStage13PatternsA() { 
-			cph=13;
+			combinationCount=13;
 			appliedNum=new System.Collections.ObjectModel.Collection<Int32[]>{
 				new[]{cps,cpt,cpv,cpp,cpi,cpj},
 				new[]{cps,cpu,cpq,cpl,cpi,cpj},
@@ -134,7 +134,7 @@ namespace Norvono.Library
 			};
 		}
 		void BuildStage13PatternsB() { 
-			cph=13;
+			combinationCount=13;
 			appliedNum=new System.Collections.ObjectModel.Collection<Int32[]>{
 				new[]{cpk,cps,cpw,cpo,cpi,cpj},
 				new[]{cpk,cpm,cpt,cpu,cpi,cpj},
@@ -156,7 +156,7 @@ namespace Norvono.Library
 		/// must hold values first.
 		/// </summary>
 		void BuildStage18Patterns() { 
-			cph=18;
+			combinationCount=18;
 			appliedNum=new System.Collections.ObjectModel.Collection<Int32[]>{
 				new[]{cpk,cps,cpw,cpo,cpi,cpj},
 				new[]{cpk,cpm,cpt,cpx,cpi,cpj},

@@ -10,9 +10,9 @@ namespace Norvono.Library
 		/// </summary>
 		private void BuildLargeSet()
 		{
-			// cph has to match the number of Add calls below. Adding or removing a ticket means
+			// combinationCount has to match the number of Add calls below. Adding or removing a ticket means
 			// changing this count too.
-			cph = 90;
+			combinationCount = 90;
 			Collection<int[]> combinations = new Collection<int[]>();
 			// The int values are copied into the arrays here, so a later change to any pool value
 			// leaves the table stale until it is built again.
@@ -119,7 +119,7 @@ namespace Norvono.Library
 		{
 			// Every builder sets this count first and then the matching table, so the two always
 			// describe the same set.
-			cph = 1;
+			combinationCount = 1;
 			Collection<int[]> combinations = new Collection<int[]>();
 			combinations.Add(new int[] { cpi, cpj, cpk, cpl, cpm, cpn });
 			appliedNum = combinations;
@@ -130,7 +130,7 @@ namespace Norvono.Library
 		/// </summary>
 		private void BuildSmallSet()
 		{
-			cph = 4;
+			combinationCount = 4;
 			Collection<int[]> combinations = new Collection<int[]>();
 			combinations.Add(new int[] { cpi, cpj, cpk, cpl, cpm, cpn });
 			combinations.Add(new int[] { cpi, cpj, cpk, cpl, cpo, cpp });
@@ -146,7 +146,7 @@ namespace Norvono.Library
 		{
 			// As with the other builders, this count must equal the number of tickets added below,
 			// seven here.
-			cph = 7;
+			combinationCount = 7;
 			Collection<int[]> combinations = new Collection<int[]>();
 			combinations.Add(new int[] { cpi, cpj, cpk, cpl, cpm, cpn });
 			combinations.Add(new int[] { cpi, cpj, cpk, cpl, cpm, cpo });

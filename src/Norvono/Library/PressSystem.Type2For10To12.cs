@@ -11,7 +11,7 @@ namespace Norvono.Library {
         /// </summary>
         private void BuildStage15Patterns() {
             // 使用するボタン数を代入
-            this.cph = 15;
+            this.combinationCount = 15;
 
             // 数字候補一覧を作成
             this.appliedNum = new Collection<int[]> {
@@ -37,7 +37,7 @@ namespace Norvono.Library {
         /// </summary>
         private void BuildStage22Patterns() {
             // 使用するボタン数を代入
-            this.cph = 22;
+            this.combinationCount = 22;
 
             // 数字候補一覧を作成
             this.appliedNum = new Collection<int[]> {
@@ -70,7 +70,7 @@ namespace Norvono.Library {
         /// </summary>
         private void BuildStage46Patterns() {
             // 使用するボタン数を代入
-            this.cph = 46;
+            this.combinationCount = 46;
 
             // 数字候補一覧を作成
             this.appliedNum = new Collection<int[]> {

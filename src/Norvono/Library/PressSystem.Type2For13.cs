@@ -14,7 +14,7 @@ namespace Norvono.Library {
             // This count is typed by hand and is not derived from the list below. It must stay
             // equal to the number of rows in the initializer (78), so adding or removing a ticket
             // means changing this value too.
-            this.cph = 78;
+            this.combinationCount = 78;
             // Each call replaces the whole collection rather than appending to it, so calling
             // twice still gives 78 tickets. The int values are copied into the arrays when they
             // are created, so a later change to a field does not update tickets already built.

@@ -17,7 +17,7 @@ namespace Norvono.Library
             // changing this value too. The table uses 125 of the C(14,6) = 3003 possible
             // six-number sets from fourteen numbers, which is 125 × 6 = 750 slots, about 53.6 per
             // number on average.
-            cph = 125;
+            combinationCount = 125;
             // Refers to this same instance. The table is stored through it at the end of the
             // method.
             PressSystem pressSystem = this;
@@ -153,7 +153,7 @@ namespace Norvono.Library
             (collection).Add(new int[] { cpi, cpl, cpr, cpo, cpt, cpn });
             // Replaces the stored reference with a new collection, and nothing before this line
             // touches the old one. Any code still holding the previous table keeps the old rows.
-            // cph is already 125 by this point, so the two agree only after this assignment.
+            // combinationCount is already 125 by this point, so the two agree only after this assignment.
             pressSystem.appliedNum = collection;
 
         }

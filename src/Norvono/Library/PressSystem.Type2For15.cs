@@ -24,9 +24,9 @@ namespace Norvono.Library
 		private void BuildCombinationTable2()
 		{
 			// This count must match the number of rows added below, which is exactly 190. Adding
-			// or removing a row without changing this value leaves cph and appliedNum.Count out of
+			// or removing a row without changing this value leaves combinationCount and appliedNum.Count out of
 			// step.
-			this.cph = 190;
+			this.combinationCount = 190;
 			// target is this same instance, so the assignment at the end replaces this object's
 			// own appliedNum.
 			PressSystem target = this;
@@ -1759,7 +1759,7 @@ namespace Norvono.Library
 			row[4] = this.cpu;
 			row[5] = this.cpj;
 			list189.Add(row);
-			// Row 190 is the last one, matching the count set in cph at the top.
+			// Row 190 is the last one, matching the count set in combinationCount at the top.
 			Collection<int[]> list190 = combinations;
 			row = new int[6];
 			row[0] = this.cpi;

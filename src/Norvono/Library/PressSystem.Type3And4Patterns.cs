@@ -10,9 +10,9 @@ namespace Norvono.Library
 		/// </summary>
 		private void InitializePatterns34()
 		{
-			// 0x22 is 34. cph must always match the number of rows added below, so adding or
+			// 0x22 is 34. combinationCount must always match the number of rows added below, so adding or
 			// removing a row means changing this value too.
-			this.cph = 0x22;
+			this.combinationCount = 0x22;
 			// A new collection is built on each call and only assigned at the end, so appliedNum
 			// is replaced as a whole and never holds a half-filled table.
 			Collection<int[]> all = new Collection<int[]>();
@@ -121,7 +121,7 @@ namespace Norvono.Library
 			int[] numArray25 = new int[] { this.PressCell22, this.Cell24, this.cpn, this.cpt, this.cpx, this.Cell23 };
 			all34.Add(numArray25);
 			// Replaces any table set by an earlier call to another InitializePatterns method. Only
-			// the last one called is kept, together with its cph.
+			// the last one called is kept, together with its combinationCount.
 			this.appliedNum = all;
 		}
 		/// <summary>
@@ -131,7 +131,7 @@ namespace Norvono.Library
 		private void InitializePatterns3A()
 		{
 			// Must equal the three rows below.
-			this.cph = 3;
+			this.combinationCount = 3;
 			Collection<int[]> all = new Collection<int[]>();
 			Collection<int[]> all1 = all;
 			int[] num = new int[] { this.cpi, this.cpj, this.cpk, this.cpl, this.cpm, this.cpn };
@@ -146,12 +146,12 @@ namespace Norvono.Library
 		}
 		/// <summary>
 		/// Three tickets drawn from ten fields, cpi to cpr. It differs from 3A in using cpr and in
-		/// a third ticket that leaves out cpi and cpj. The 3A and 3B variants both set cph to 3, so
-		/// cph alone does not tell them apart.
+		/// a third ticket that leaves out cpi and cpj. The 3A and 3B variants both set combinationCount to 3, so
+		/// combinationCount alone does not tell them apart.
 		/// </summary>
 		private void InitializePatterns3B()
 		{
-			this.cph = 3;
+			this.combinationCount = 3;
 			Collection<int[]> all = new Collection<int[]>();
 			Collection<int[]> all1 = all;
 			int[] num = new int[] { this.cpi, this.cpj, this.cpk, this.cpl, this.cpm, this.cpn };
@@ -170,7 +170,7 @@ namespace Norvono.Library
 		/// </summary>
 		private void InitializePatterns5()
 		{
-			this.cph = 5;
+			this.combinationCount = 5;
 			Collection<int[]> all = new Collection<int[]>();
 			Collection<int[]> all1 = all;
 			int[] num = new int[] { this.cpi, this.cpj, this.cpk, this.cpl, this.cpm, this.cpn };
@@ -195,7 +195,7 @@ namespace Norvono.Library
 		/// </summary>
 		private void InitializePatterns6()
 		{
-			this.cph = 6;
+			this.combinationCount = 6;
 			Collection<int[]> all = new Collection<int[]>();
 			Collection<int[]> all1 = all;
 			int[] num = new int[] { this.cpi, this.cpj, this.cpk, this.cpl, this.cpm, this.cpn };
@@ -223,7 +223,7 @@ namespace Norvono.Library
 		/// </summary>
 		private void InitializePatterns12()
 		{
-			this.cph = 12;
+			this.combinationCount = 12;
 			Collection<int[]> all = new Collection<int[]>();
 			Collection<int[]> all1 = all;
 			int[] num = new int[] { this.cpj, this.cpk, this.cpl, this.cpp, this.cpq, this.cps };
@@ -269,7 +269,7 @@ namespace Norvono.Library
 		/// </summary>
 		private void InitializePatterns18()
 		{
-			this.cph = 18;
+			this.combinationCount = 18;
 			Collection<int[]> all = new Collection<int[]>();
 			Collection<int[]> all1 = all;
 			int[] num = new int[] { this.cpi, this.cpj, this.cpk, this.cpl, this.cpm, this.cpn };

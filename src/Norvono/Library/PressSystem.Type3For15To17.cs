@@ -12,7 +12,7 @@ namespace Norvono.Library
         {
             // Keep this equal to the number of rows below; each of the three builders sets it to
             // its own row count.
-            cph = 23;
+            combinationCount = 23;
             // The int values are copied into the rows when this runs, so the cp fields must
             // already hold the chosen numbers. Changing them afterwards does not change these
             // tickets. Any earlier pattern is replaced, not added to.
@@ -48,7 +48,7 @@ namespace Norvono.Library
         void BuildSeed31Patterns()
         {
             // Must match the 31 rows below.
-            cph = 31;
+            combinationCount = 31;
             // The rows are built from the field values at this moment and replace any earlier
             // pattern.
             appliedNum = new Collection<int[]>() {
@@ -91,7 +91,7 @@ namespace Norvono.Library
         void BuildSeed43Patterns()
         {
             // Must match the 43 rows below.
-            cph = 43;
+            combinationCount = 43;
             // As with the smaller patterns, the fields are read once here, and the new collection
             // replaces the previous one.
             appliedNum = new Collection<int[]>() {

@@ -6,7 +6,7 @@ namespace Norvono.Library
 		private void BuildAppliedNumbers35()
 		{
 			// Must equal the number of rows built below, currently 56; change both together.
-			cph = 56;
+			combinationCount = 56;
 			// Each row is one six-number ticket drawn from the eighteen fields cpi to cpz, read
 			// when this runs, so those fields must be set first. Changing a field later does not
 			// alter tickets already built. Nothing here checks that the eighteen values differ, so

@@ -13,7 +13,7 @@ namespace Norvono.Library {
         private void BuildAppliedNumbers36() {
             // Must equal the number of rows below, 71. If a row is added or removed, this count
             // has to change with it.
-            this.cph = 71;
+            this.combinationCount = 71;
             // Every row names six different fields, listed in the fixed order cpi through cpz and
             // then PressCell19. That order makes a repeated or missing field easy to spot when
             // editing a row. The rows are positions in the wheel, not sorted numbers: a ticket's

@@ -2,7 +2,7 @@ using System;
 namespace Norvono.Library
 {
     /// <summary>
-    /// Only appliedNum survives serialization; every cell and cph is NonSerialized, so after
+    /// Only appliedNum survives serialization; every cell and combinationCount is NonSerialized, so after
     /// deserialization they read 0 while the stored tickets keep the numbers they were built from.
     /// </summary>
     sealed partial class PressSystem
@@ -14,7 +14,7 @@ namespace Norvono.Library
         /// </summary>
         void BuildPatterns22()
         {
-            this.cph = 22;
+            this.combinationCount = 22;
             // Built in a local list and assigned to appliedNum only at the end, so the previous
             // pattern stays intact until the whole new one exists.
             var e = new System.Collections.ObjectModel.Collection<Int32[]>();
@@ -54,7 +54,7 @@ namespace Norvono.Library
         /// </summary>
         void BuildPatterns26()
         {
-            this.cph = 26;
+            this.combinationCount = 26;
             var e = new System.Collections.ObjectModel.Collection<Int32[]>();
             e.Add(new Int32[6] { this.cpi, this.cpj, this.cpk, this.cpl, this.cpm, this.cpn });
             e.Add(new Int32[6] { this.cpo, this.cpp, this.cpq, this.cpr, this.cps, this.cpt });
@@ -93,7 +93,7 @@ namespace Norvono.Library
         /// </summary>
         void BuildPatterns283()
         {
-            this.cph = 28;
+            this.combinationCount = 28;
             var e = new System.Collections.ObjectModel.Collection<Int32[]>();
             e.Add(new Int32[6] { this.cpi, this.cpj, this.cpk, this.cpl, this.cpm, this.cpn });
             e.Add(new Int32[6] { this.cpo, this.cpp, this.cpq, this.cpr, this.cps, this.cpt });

@@ -3,9 +3,9 @@ using System.Collections.ObjectModel;
 namespace Norvono.Library {
     sealed partial class PressSystem {
         void BuildFirstPattern3() {
-            // cph must always equal the number of tickets added below; change both together. Every
+            // combinationCount must always equal the number of tickets added below; change both together. Every
             // pattern keeps this, from 1 here to 18 in the thirteenth.
-            cph = 1;
+            combinationCount = 1;
             // Assigning a new collection replaces the previous list instead of appending, so
             // calling a second builder discards the first builder's tickets. Every pattern starts
             // with this same ticket, cpi to cpn.
@@ -19,7 +19,7 @@ namespace Norvono.Library {
         /// distinct numbers.
         /// </summary>
         void BuildSecondPattern3() {
-            cph = 2;
+            combinationCount = 2;
             appliedNum = new Collection<int[]> {
                 { new[] { cpi, cpj, cpk, cpl, cpm, cpn } },
                 { new[] { cpm, cpn, cpo, cpp, cpq, cpr } }
@@ -30,7 +30,7 @@ namespace Norvono.Library {
         /// Uses eleven picks, cpi to cps. The tickets share only cpn: 6 + 6 - 1 = 11.
         /// </summary>
         void BuildThirdPattern() {
-            cph = 2;
+            combinationCount = 2;
             appliedNum = new Collection<int[]> {
                 { new[] { cpi, cpj, cpk, cpl, cpm, cpn } },
                 { new[] { cpn, cpo, cpp, cpq, cpr, cps } }
@@ -41,7 +41,7 @@ namespace Norvono.Library {
         /// Uses twelve picks, cpi to cpt, split into two tickets with no shared number.
         /// </summary>
         void BuildFourthPattern() {
-            cph = 2;
+            combinationCount = 2;
             appliedNum = new Collection<int[]> {
                 { new[] { cpi, cpj, cpk, cpl, cpm, cpn } },
                 { new[] { cpo, cpp, cpq, cpr, cps, cpt } }
@@ -49,7 +49,7 @@ namespace Norvono.Library {
         }
 
         void BuildFifthPattern() {
-            cph = 2;
+            combinationCount = 2;
             appliedNum = new Collection<int[]> {
                 { new[] { cpi, cpj, cpk, cpl, cpm, cpn } },
                 { new[] { cpp, cpq, cpr, cps, cpt, cpu } }
@@ -61,7 +61,7 @@ namespace Norvono.Library {
         /// numbers so that cpo and cpp also get covered.
         /// </summary>
         void BuildSixthPattern() {
-            cph = 4;
+            combinationCount = 4;
             appliedNum = new Collection<int[]> {
                 { new[] { cpi, cpj, cpk, cpl, cpm, cpn } },
                 { new[] { cpq, cpr, cps, cpt, cpu, cpv } },
@@ -74,7 +74,7 @@ namespace Norvono.Library {
         /// Uses picks cpi to cpw, with the same layout as the sixth pattern shifted by one pick.
         /// </summary>
         void BuildSeventhPattern() {
-            cph = 4;
+            combinationCount = 4;
             appliedNum = new Collection<int[]> {
                 { new[] { cpi, cpj, cpk, cpl, cpm, cpn } },
                 { new[] { cpr, cps, cpt, cpu, cpv, cpw } },
@@ -84,7 +84,7 @@ namespace Norvono.Library {
         }
 
         void BuildEighthPattern() {
-            cph = 5;
+            combinationCount = 5;
             appliedNum = new Collection<int[]> {
                 { new[] { cpi, cpj, cpk, cpl, cpm, cpn } },
                 { new[] { cps, cpt, cpu, cpv, cpw, cpx } },
@@ -95,7 +95,7 @@ namespace Norvono.Library {
         }
 
         void BuildNinthPattern() {
-            cph = 6;
+            combinationCount = 6;
             appliedNum = new Collection<int[]> {
                 { new[] { cpi, cpj, cpk, cpl, cpm, cpn } },
                 { new[] { cpt, cpu, cpv, cpw, cpx, cpy } },
@@ -111,7 +111,7 @@ namespace Norvono.Library {
         /// of six.
         /// </summary>
         void BuildTenthPattern() {
-            cph = 10;
+            combinationCount = 10;
             appliedNum = new Collection<int[]> {
                 { new[] { cpi, cpj, cpk, cpl, cpm, cpn } },
                 { new[] { cpu, cpv, cpw, cpx, cpy, cpz } },
@@ -131,7 +131,7 @@ namespace Norvono.Library {
         /// covers nineteen picks.
         /// </summary>
         void BuildEleventhPattern() {
-            cph = 12;
+            combinationCount = 12;
             appliedNum = new Collection<int[]> {
                 { new[] { cpi, cpj, cpk, cpl, cpm, cpn } },
                 { new[] { cpv, cpw, cpx, cpy, cpz, PressCell19 } },
@@ -149,7 +149,7 @@ namespace Norvono.Library {
         }
 
         void BuildTwelfthPattern() {
-            cph = 13;
+            combinationCount = 13;
             appliedNum = new Collection<int[]> {
                 { new[] { cpi, cpj, cpk, cpl, cpm, cpn } },
                 { new[] { cpw, cpx, cpy, cpz, PressCell19, PressCell20 } },
@@ -171,7 +171,7 @@ namespace Norvono.Library {
         /// This is the largest pattern: 21 picks, up to PressCell21, giving 18 tickets.
         /// </summary>
         void BuildThirteenthPattern() {
-            cph = 18;
+            combinationCount = 18;
             appliedNum = new Collection<int[]> {
                 { new[] { cpi, cpj, cpk, cpl, cpm, cpn } },
                 { new[] { cpo, cpp, cpq, cpr, cps, cpt } },

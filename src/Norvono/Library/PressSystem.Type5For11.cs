@@ -15,12 +15,12 @@ namespace Norvono.Library
 		private void BuildCombinations5()
 		{
 			// 組み合わせの数を 110 に設定する。
-			cph = 110;
+			combinationCount = 110;
 
 			// リストの格納に使用するコレクションを作成する。
 			PressSystem pressSystem = this;
-			// The number of Add calls below must stay equal to cph (110). Adding or removing a
-			// ticket without changing cph leaves the recorded count and the list out of step.
+			// The number of Add calls below must stay equal to combinationCount (110). Adding or removing a
+			// ticket without changing combinationCount leaves the recorded count and the list out of step.
 			Collection<int[]> collection = new Collection<int[]>();
 
 			// 以下、各組み合わせの数字列をコレクションに追加する。
@@ -144,7 +144,7 @@ namespace Norvono.Library
 			collection.Add(new int[] { cpi, cpk, cpn, cpp, cpr, cps });
 			collection.Add(new int[] { cpi, cpl, cpm, cpp, cpr, cps });
 			// This is the 110th ticket. Counting the first Add above, that is 1 + 109 rows, which
-			// matches cph.
+			// matches combinationCount.
 			collection.Add(new int[] { cpi, cpl, cpn, cpp, cpq, cps });
 
 			// 選択した数字からなる組み合わせのリストを設定する。

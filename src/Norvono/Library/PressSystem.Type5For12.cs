@@ -14,7 +14,7 @@ namespace Norvono.Library
 			// This count must match the number of rows in the literal below (168 lines, one array
 			// each). Adding or removing a row without changing this value puts the two out of step
 			// for any code that reads both.
-			this.cph = 168;
+			this.combinationCount = 168;
 			// This alias refers to the same object as this, so the assignment at the end stores
 			// the table on this instance.
 			PressSystem pressSystem = this;

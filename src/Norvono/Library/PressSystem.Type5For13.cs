@@ -3,15 +3,15 @@ using System.Collections.ObjectModel;
 namespace Norvono.Library{
 	internal sealed partial class PressSystem{
 		/// <summary>
-		/// Fills appliedNum with 295 fixed six-value patterns and sets cph to that count. Every
+		/// Fills appliedNum with 295 fixed six-value patterns and sets combinationCount to that count. Every
 		/// entry is built from the thirteen fields cpi, cpj, cpk, cpl, cpm, cpn, cpo, cpp, cpq,
 		/// cpr, cps, cpt and cpu. Those fields must already hold their final numbers before this
 		/// runs. The arrays store int values, not references to the fields, so changing a field
-		/// afterwards leaves the table as it was. cph is set by hand and is not computed from the
-		/// list. Adding or removing a row without updating cph leaves the two out of step for any
-		/// code that relies on cph as the table size.
+		/// afterwards leaves the table as it was. combinationCount is set by hand and is not computed from the
+		/// list. Adding or removing a row without updating combinationCount leaves the two out of step for any
+		/// code that relies on combinationCount as the table size.
 		/// </summary>
-		private  void BuildPatterns5()					{cph=295;
+		private  void BuildPatterns5()					{combinationCount=295;
 		// A new collection replaces the whole table on each call, so earlier patterns are
 		// discarded rather than merged. Each row names six different fields, chosen from C(13,6) =
 		// 1716 possible field sets, of which this table uses 295. Within a row the fields follow

@@ -12,10 +12,10 @@ namespace Norvono.Library
 	/// </summary>
 	private void BuildSixPatterns()
 	{
-	// cph must equal the number of arrays in the collection below; keep the two in step when
+	// combinationCount must equal the number of arrays in the collection below; keep the two in step when
 	// editing either. This set uses seven values, cpi to cpo, and every combination contains cpi.
 	// Each one leaves out exactly one of cpj to cpo, so 6 of the C(7,6) = 7 possible sets appear.
-	cph = 6;
+	combinationCount = 6;
 
 	// The int values of the fields are copied into the arrays at call time, so the cp fields must
 	// be set before this runs. Later changes to those fields do not reach an existing collection.
@@ -56,7 +56,7 @@ namespace Norvono.Library
 	{
 	// Eight values, cpi to cpp, are used here, giving 12 of the C(8,6) = 28 possible six-number
 	// sets.
-	cph = 12;
+	combinationCount = 12;
 
 	this.appliedNum = new Collection<int[]>
 	{
@@ -117,8 +117,8 @@ namespace Norvono.Library
 	private void BuildThirtyTwoPatterns()
 	{
 	// Nine values, cpi to cpq, are used here. 32 of the C(9,6) = 84 possible sets are listed, so
-	// cph must stay 32 to match the array count.
-	cph = 32;
+	// combinationCount must stay 32 to match the array count.
+	combinationCount = 32;
 
 	this.appliedNum = new Collection<int[]>
 	{
@@ -259,7 +259,7 @@ namespace Norvono.Library
 	private void BuildFiftyPatterns()
 	{
 	// All ten values, cpi to cpr, are used here, giving 50 of the C(10,6) = 210 possible sets.
-	cph = 50;
+	combinationCount = 50;
 
 	this.appliedNum = new Collection<int[]>
 	{

@@ -8,12 +8,12 @@ namespace Norvono.Library
 
         /// <summary>
         /// Replaces appliedNum with a new collection rather than adding to it, so the Build routine
-        /// that ran last decides both the rows and cph.
+        /// that ran last decides both the rows and combinationCount.
         /// </summary>
         private void BuildFullPatternSet()
         {
             // Set to 55, the number of rows in appliedNum below.
-            cph = 55;
+            combinationCount = 55;
 
             // 55 rows of six drawn from 26 values: cpi to cpz, Cell22 to Cell25, and PressCell19
             // to PressCell22. Each int[] copies the values as they are at this moment. The fields
@@ -86,7 +86,7 @@ namespace Norvono.Library
         private void BuildShortPatternSetA()
         {
             // The 3 counts rows; the rows themselves draw on eight values.
-            cph = 3;
+            combinationCount = 3;
 
             // cpi and cpj sit in every row. The pairs {cpk,cpl}, {cpm,cpn} and {cpo,cpp} each
             // appear in two rows, so each row is cpi, cpj and two of the three pairs.
@@ -105,7 +105,7 @@ namespace Norvono.Library
         private void BuildShortPatternSetB()
         {
             // The 3 counts rows; the rows themselves draw on nine values.
-            cph = 3;
+            combinationCount = 3;
 
             // Three groups of three, {cpi,cpj,cpk}, {cpl,cpm,cpn} and {cpo,cpp,cpq}. Each row
             // joins two groups, so each of the nine values lands in exactly two of the three rows.
@@ -123,9 +123,9 @@ namespace Norvono.Library
 
         private void BuildPatternSetSeven()
         {
-            // Set to 7, the number of rows built below. Every routine here keeps cph equal to its
+            // Set to 7, the number of rows built below. Every routine here keeps combinationCount equal to its
             // row count, so change both together.
-            cph = 7;
+            combinationCount = 7;
 
             // Ten values over seven rows. cpi and cpl always appear together, in five rows, and
             // every other value in four: 5 + 5 + 8 × 4 = 42 = 7 × 6. This first row is also the
@@ -149,7 +149,7 @@ namespace Norvono.Library
         private void BuildPatternSetTwelve()
         {
             // Set to 12, matching the twelve rows below.
-            cph = 12;
+            combinationCount = 12;
 
             // Coverage over the 11 values is uneven. cpq and cpk share all nine of their rows, cpi
             // and cpl each appear in seven, cpj in four, and the other six in six each: 9 + 9 + 7
@@ -178,7 +178,7 @@ namespace Norvono.Library
         private void BuildPatternSetFifteen()
         {
             // Set to 15, matching the fifteen rows below.
-            cph = 15;
+            combinationCount = 15;
 
             // Twelve values over fifteen rows. cpq and cpm appear in nine rows, cpi and cpl in
             // eight, and the other eight values in seven: 9 + 9 + 8 + 8 + 56 = 90 = 15 × 6. The

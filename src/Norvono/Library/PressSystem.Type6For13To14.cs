@@ -10,9 +10,9 @@ namespace Norvono.Library
         /// </summary>
         private void BuildFirstPatternTable()
         {
-            // cph must match the number of rows added below. Adding or removing a ticket means
+            // combinationCount must match the number of rows added below. Adding or removing a ticket means
             // changing this count too.
-            this.cph = 26;
+            this.combinationCount = 26;
             // The arrays hold copies of the candidate values taken at this point. The candidates
             // must be set before this runs, and later changes to them do not reach these tickets.
             this.appliedNum = new Collection<int[]> {
@@ -51,7 +51,7 @@ namespace Norvono.Library
         private void BuildSecondPatternTable()
         {
             // Kept equal to the 36 rows below, as in the 26-ticket table.
-            this.cph = 36;
+            this.combinationCount = 36;
             // Each row names six different candidates, so a ticket never repeats a number as long
             // as the candidates themselves differ.
             this.appliedNum = new Collection<int[]> {

@@ -15,7 +15,7 @@ namespace Norvono.Library {
         private void BuildAppliedNum4() {
             // The ticket count must match the number of Add calls below, which is exactly fifty.
             // If a ticket is added or removed, update this value too.
-            this.cph = 50;
+            this.combinationCount = 50;
             // A new collection is created on each call, so calling this again replaces any earlier
             // wheel instead of appending fifty more tickets.
             this.appliedNum = new Collection<int[]>();

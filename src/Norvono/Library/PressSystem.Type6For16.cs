@@ -16,7 +16,7 @@ namespace Norvono.Library
         {
             // (int)'A' is 65, the same as the number of tickets listed below. If a row is added or
             // removed, this count must be changed to match.
-            cph = (int)'A';
+            combinationCount = (int)'A';
 
             // Each inner array is one six-number ticket. Collection keeps insertion order, so an
             // index into appliedNum points to the ticket at that position in this list.

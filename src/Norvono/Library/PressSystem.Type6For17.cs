@@ -21,7 +21,7 @@ namespace Norvono.Library
         {
             // Must equal the number of rows added below, which is 88. Adding or removing a ticket
             // means changing this count as well.
-            cph = 88;
+            combinationCount = 88;
 
             #region パターン登録
 

@@ -4,14 +4,14 @@ namespace Norvono.Library
     {
         /// <summary>
         /// Builds a fixed set of 113 six-number tickets from the 18 slot values and stores it in
-        /// appliedNum, with the count in cph. Every slot appears in at least one ticket. The rows
+        /// appliedNum, with the count in combinationCount. Every slot appears in at least one ticket. The rows
         /// are fixed slot patterns, so the tickets differ only by the numbers placed in the slots.
         /// </summary>
         void BuildCodeTable2()
         {
             // 0x71 is 113, the number of tickets added below. Adding or removing a row means
             // changing this count, or the stored count and the table no longer agree.
-            cph = 0x71;
+            combinationCount = 0x71;
             PressSystem something = this;
             // A new collection is made on every call, so tickets from an earlier build are never
             // shared with this one.

@@ -15,11 +15,11 @@ namespace Norvono.Library {
         /// method is called again.
         /// </summary>
         private void BuildPatternTable20()  {
-            // cph must match the number of slouch.Add calls below. Counting from the first ticket
+            // combinationCount must match the number of slouch.Add calls below. Counting from the first ticket
             // to the last gives 142. Nothing in this method checks that the two agree, so adding
             // or removing a ticket means updating this count by hand. 142 tickets of 6 slots make
             // 852 entries in all, about 44.8 per field on average across the 19 fields.
-            cph = 142;
+            combinationCount = 142;
             // capable refers to this same instance, so the final store through it sets this
             // object's own appliedNum.
             PressSystem capable = this;

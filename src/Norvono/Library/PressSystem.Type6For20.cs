@@ -4,19 +4,19 @@ namespace Norvono.Library
 	{
 		/// <summary>
 		/// Fills this instance's ticket table with a fixed set of six-member rows and records the
-		/// row count in cph. Each call builds a fresh collection, so the arrays rows are
+		/// row count in combinationCount. Each call builds a fresh collection, so the arrays rows are
 		/// regenerated rather than reused. The int values of the PressSystem members are copied
 		/// into the arrays when this runs. A later change to any of those members shows up in
 		/// appliedNum only after this method is called again.
 		/// </summary>
 		private void BuildLookupTable2()
 		{
-			// cph is a hand-written literal and is not taken from appliedNum.Count. Adding,
-			// removing or duplicating a row below leaves cph at 182 unless it is edited too. The
-			// two then disagree silently, with no check in this method. cph is also assigned
-			// before the collection is built, so if building it throws, cph already holds 182
+			// combinationCount is a hand-written literal and is not taken from appliedNum.Count. Adding,
+			// removing or duplicating a row below leaves combinationCount at 182 unless it is edited too. The
+			// two then disagree silently, with no check in this method. combinationCount is also assigned
+			// before the collection is built, so if building it throws, combinationCount already holds 182
 			// while appliedNum keeps whatever it held before.
-			cph = 182;
+			combinationCount = 182;
 			// Each row is an int[] of exactly six entries, drawn from twenty PressSystem members:
 			// cpi through cpz plus PressCell19 and PressCell20. The collection initializer adds
 			// the rows in the order written, so a caller indexing appliedNum sees the rows in this

@@ -10,10 +10,10 @@ namespace Norvono.Library
         /// </summary>
         private void BuildPatternTable21()
         {
-            // cph records the line count and must stay equal to the number of lines.Add calls
+            // combinationCount records the line count and must stay equal to the number of lines.Add calls
             // below, which add 227 lines. If a line is added or removed without updating this
             // value, the recorded count no longer matches the table stored in appliedNum.
-            cph = 227; //ライン数
+            combinationCount = 227; //ライン数
 
             // filter refers to this same instance, not a separate object. The assignment at the
             // end therefore sets this object's own appliedNum.
@@ -262,7 +262,7 @@ namespace Norvono.Library
             // This is the last of the 227 lines. The table uses 227 of the C(21,6) = 54,264
             // possible six-number sets drawn from the 21 fields, about 0.42 percent of them. It
             // holds 227 × 6 = 1,362 entries, so each field appears about 64.9 times on average.
-            // Any line added or removed here also needs cph changed at the top.
+            // Any line added or removed here also needs combinationCount changed at the top.
             lines.Add(new int[] { cpy, PressCell19, cpp, cpm, cpz, cpl });
 
             // The finished collection is assigned in a single step, after all 227 lines are in

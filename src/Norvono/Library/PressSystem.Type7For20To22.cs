@@ -16,7 +16,7 @@ namespace Norvono.Library
         {
             // Must equal the number of rows added below. If a row is added or removed, change this
             // count to match.
-            cph = 24;
+            combinationCount = 24;
             // The cell values are copied into the arrays when this runs, so the cells must be
             // filled first. Later changes to a cell do not reach these tickets. Each call replaces
             // the collection; code holding the old reference keeps the previous layout.
@@ -56,7 +56,7 @@ namespace Norvono.Library
         private void BuildPatterns282()
         {
             // Kept equal to the row count below, which is 28.
-            cph = 28;
+            combinationCount = 28;
             this.appliedNum = new Collection<int[]>
               {
                 new [] { cpi, cpk, cpo, cpu, PressCell21, cpl },
@@ -97,7 +97,7 @@ namespace Norvono.Library
         private void BuildPatterns33()
         {
             // Kept equal to the row count below, which is 33.
-            cph = 33;
+            combinationCount = 33;
             this.appliedNum = new Collection<int[]>
               {
                 new [] { cpi, cpk, cpo, cpu, PressCell21, cpl},

@@ -13,7 +13,7 @@ namespace Norvono.Library
         {
             // Must equal the row count of appliedNum below (39). Change both together when a
             // ticket is added or removed.
-            cph = 39;
+            combinationCount = 39;
             // Each row copies the cell values current at this call, so later changes to the cells
             // reach the tickets only after this runs again. A fresh collection replaces the old
             // one, so repeated calls never accumulate tickets. Every row must keep exactly six
@@ -70,7 +70,7 @@ namespace Norvono.Library
         private void BuildPatternsVariantB()
         {
             // Must equal the row count of appliedNum below (44).
-            cph = 44;
+            combinationCount = 44;
             // Rebuilt from the current cell values on every call, replacing any earlier layout.
             // Each row stays six entries long.
             appliedNum = new Collection<int[]>()

@@ -7,7 +7,7 @@ namespace Norvono.Library
     sealed partial class PressSystem
     {
         /// <summary>
-        /// Replaces the stored pattern list with 49 fixed six-slot rows and sets cph alongside it.
+        /// Replaces the stored pattern list with 49 fixed six-slot rows and sets combinationCount alongside it.
         /// The rows hold copies of the slot values as they are at the moment of the call, because
         /// Int32 is a value type. Run this only after every slot named below has its final value.
         /// If a slot changes later, the stored rows keep the old number until this method runs
@@ -16,8 +16,8 @@ namespace Norvono.Library
         void BuildPressPatterns2()
         {
             // 49 equals the number of rows built below. If a row is added or removed, check
-            // whatever reads cph, because the two will no longer agree.
-            cph = 49;
+            // whatever reads combinationCount, because the two will no longer agree.
+            combinationCount = 49;
             appliedNum = new Collection<Int32[]>
             {
                 new Int32[]

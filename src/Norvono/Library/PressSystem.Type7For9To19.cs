@@ -9,9 +9,9 @@ namespace Norvono.Library
         /// </summary>
         private void BuildPhase2Primary()
         {
-            // cph is the ticket count and must equal the number of rows put into appliedNum. Every
+            // combinationCount is the ticket count and must equal the number of rows put into appliedNum. Every
             // builder here keeps the two in step, so change both together.
-            cph = 2;
+            combinationCount = 2;
 
             // A new collection replaces the previous pattern rather than adding to it.
             appliedNum = new Collection<int[]>()
@@ -26,7 +26,7 @@ namespace Norvono.Library
         /// </summary>
         private void BuildPhase2Secondary()
         {
-            cph = 2;
+            combinationCount = 2;
 
             appliedNum = new Collection<int[]>()
             {
@@ -40,7 +40,7 @@ namespace Norvono.Library
         /// </summary>
         private void BuildPhase2Tertiary()
         {
-            cph = 2;
+            combinationCount = 2;
 
             appliedNum = new Collection<int[]>()
             {
@@ -54,7 +54,7 @@ namespace Norvono.Library
         /// </summary>
         private void BuildPhase2Quaternary()
         {
-            cph = 2;
+            combinationCount = 2;
 
             appliedNum = new Collection<int[]>()
             {
@@ -68,7 +68,7 @@ namespace Norvono.Library
         /// </summary>
         private void BuildPhase5Primary()
         {
-            cph = 5;
+            combinationCount = 5;
 
             appliedNum = new Collection<int[]>()
             {
@@ -87,7 +87,7 @@ namespace Norvono.Library
         /// </summary>
         private void BuildPhase5Secondary()
         {
-            cph = 5;
+            combinationCount = 5;
 
             appliedNum = new Collection<int[]>()
             {
@@ -105,7 +105,7 @@ namespace Norvono.Library
         /// </summary>
         private void BuildPhase8()
         {
-            cph = 8;
+            combinationCount = 8;
 
             appliedNum = new Collection<int[]>()
             {
@@ -126,7 +126,7 @@ namespace Norvono.Library
         /// </summary>
         private void BuildPhase10()
         {
-            cph = 10;
+            combinationCount = 10;
 
             appliedNum = new Collection<int[]>()
             {
@@ -149,7 +149,7 @@ namespace Norvono.Library
         /// </summary>
         private void BuildPhase15()
         {
-            cph = 15;
+            combinationCount = 15;
 
             appliedNum = new Collection<int[]>()
             {
@@ -182,7 +182,7 @@ namespace Norvono.Library
         /// </summary>
         private void BuildPhase12()
         {
-            cph = 12;
+            combinationCount = 12;
 
             // The first three tickets split the 18 numbers into disjoint sixes. Every later ticket
             // joins three of the fixed pairs cpi-cpk, cpo-cpu, cpl-cpp, cpv-cpq, cpw-cpt, cpx-cpz,
@@ -209,7 +209,7 @@ namespace Norvono.Library
         private void BuildPhase212()
         {
             // The count is 21, matching the 21 rows below.
-            cph = 21;
+            combinationCount = 21;
 
             // As in BuildPhase12, the first three tickets cover the 18 cp numbers once each.
             // PressCell19 is the nineteenth number and sits in six of the 21 tickets.

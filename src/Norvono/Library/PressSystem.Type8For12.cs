@@ -15,7 +15,7 @@ namespace Norvono.Library
             // The ticket count is set to 48 by hand and has to match the number of Add calls
             // below. Adding or removing a ticket without changing this value leaves the recorded
             // count and the list out of step.
-            this.cph = 48;
+            this.combinationCount = 48;
             PressSystem target = this;
             // Nothing here compares the twelve fields with one another. If two of them hold the
             // same number, every ticket that contains both fields will show that number twice.

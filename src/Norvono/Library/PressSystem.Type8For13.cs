@@ -15,7 +15,7 @@ namespace Norvono.Library
         {
             // Must equal the number of rows below; change both together. 78 tickets of six numbers
             // make 468 slots, an average of 36 per chosen number.
-            cph = 78;
+            combinationCount = 78;
             // A new collection replaces the old one on every call rather than adding to it. Within
             // each row the fields keep one fixed order, so a ticket comes out sorted only if the
             // fields are in ascending order.

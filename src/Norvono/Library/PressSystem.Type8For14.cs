@@ -14,7 +14,7 @@ namespace Norvono.Library
 		{
 			// This must stay equal to the number of rows built below, which is 102. If a row is
 			// added or removed, change this count as well.
-			this.cph = 102;
+			this.combinationCount = 102;
 			// A new collection replaces the old one on each call, so tickets from an earlier build
 			// are never kept. The order of rows, and of fields within a row, is fixed by the
 			// pattern, not by the pick values, so tickets are not sorted. In the first seven rows

@@ -16,7 +16,7 @@ namespace Norvono.Library {
             // This count must match the rows added below, 143 from line 17 to line 159. Adding or
             // removing a row without changing this value leaves the count out of step with the
             // table.
-            cph = 143;
+            combinationCount = 143;
             PressSystem pressSystem = this;
             // A new collection is built and only assigned at the end. Until that assignment the
             // old ticket list stays in place, so nothing sees a half-built table.

@@ -6,11 +6,11 @@ namespace Norvono.Library
     {
         /// <summary>
         /// Five lines over the seven numbers cpi to cpo. Each line leaves out one of cpk to cpo, so
-        /// cpi and cpj appear in all five. cph is kept equal to the number of lines built.
+        /// cpi and cpj appear in all five. combinationCount is kept equal to the number of lines built.
         /// </summary>
         private void BuildFivePatterns()
         {
-            this.cph = 5;
+            this.combinationCount = 5;
             // This replaces any earlier list instead of adding to it. The field values are copied
             // into the arrays when this runs, so the cp fields must already hold the chosen
             // numbers, and changing them later does not alter these lines.
@@ -29,7 +29,7 @@ namespace Norvono.Library
         /// </summary>
         private void BuildSevenPatterns()
         {
-            this.cph = 7;
+            this.combinationCount = 7;
             this.appliedNum = new Collection<int[]>
             {
                 new[] {cpi, cpj, cpk, cpl, cpm, cpn},
@@ -42,11 +42,11 @@ namespace Norvono.Library
             };
         }
         /// <summary>
-        /// Twelve lines over the nine numbers cpi to cpq. cph again matches the line count.
+        /// Twelve lines over the nine numbers cpi to cpq. combinationCount again matches the line count.
         /// </summary>
         private void BuildTwelvePatterns()
         {
-            this.cph = 12;
+            this.combinationCount = 12;
             this.appliedNum = new Collection<int[]>
             {
                 new[] {cpi, cpm, cpk, cpl, cpp, cpn},
@@ -68,7 +68,7 @@ namespace Norvono.Library
         /// </summary>
         private void BuildTwentyOnePatterns()
         {
-            this.cph = 21;
+            this.combinationCount = 21;
             this.appliedNum = new Collection<int[]>
             {
                 new[] {cpi, cpq, cpm, cpk, cpr, cpo},
@@ -100,7 +100,7 @@ namespace Norvono.Library
         /// </summary>
         private void BuildThirtySixPatterns()
         {
-            this.cph = 36;
+            this.combinationCount = 36;
             this.appliedNum = new Collection<int[]>
             {
                 new[] {cpi, cpj, cpk, cpl, cpm, cpn},

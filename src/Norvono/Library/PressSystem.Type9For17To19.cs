@@ -10,9 +10,9 @@ namespace Norvono.Library
         /// </summary>
         private void BuildFirstTable3()
         {
-            // cph must equal the number of rows below. Adding or removing a ticket means changing
+            // combinationCount must equal the number of rows below. Adding or removing a ticket means changing
             // this count too: 24 rows of six give 144 slots.
-            this.cph = 24;
+            this.combinationCount = 24;
             // The field values are copied into new arrays when this runs, so later changes to the
             // fields need another call. The previous table is replaced, not appended to. Each row
             // names six different fields, so its numbers are distinct only if those fields hold
@@ -53,7 +53,7 @@ namespace Norvono.Library
         private void BuildSecondTable3()
         {
             // Must stay equal to the 29 rows below.
-            this.cph = 29;
+            this.combinationCount = 29;
             // Replaces any earlier table. Values are copied from the fields at this moment.
             this.appliedNum = new Collection<int[]>
             {
@@ -96,7 +96,7 @@ namespace Norvono.Library
         private void BuildThirdTable3()
         {
             // Must stay equal to the 34 rows below.
-            cph = 34;
+            combinationCount = 34;
             // Replaces any earlier table. Values are copied from the fields at this moment.
             appliedNum = new Collection<int[]>
             {

@@ -15,7 +15,7 @@ namespace Norvono.Library
             // This count is set by hand, not read from appliedNum.Count, so it must change
             // whenever a row is added or removed. The table below has exactly 43 rows: 43 × 6 =
             // 258 entries, about 12.9 per pool number.
-            this.cph = 43;
+            this.combinationCount = 43;
 
             // Each call makes a new collection, so anything still holding the previous one keeps
             // the previous rows. Every row names six different fields, in the order cpi to cpz,
@@ -78,7 +78,7 @@ namespace Norvono.Library
         {
             // This must match the 49 rows below: 49 × 6 = 294 entries over 21 numbers, exactly 14
             // per number on average.
-            this.cph = 49;
+            this.combinationCount = 49;
 
             // This replaces whatever table and count were built before, so the layout built last
             // is the one in use. The first four rows all start with cpi, and between them they

@@ -9,7 +9,7 @@ namespace Norvono.Library {
         private void BuildAppliedNumbers28() {
             // This must equal the number of rows added below, which is 58. Adding or removing a
             // ticket without updating it leaves the count and the plan out of step.
-            cph = 58;
+            combinationCount = 58;
             // Collection keeps insertion order, so later code sees the tickets in the order they
             // are added here.
             System.Collections.ObjectModel.Collection<int[]> numbers = new System.Collections.ObjectModel.Collection<int[]>();

@@ -16,7 +16,7 @@ namespace Norvono.Library
         {
             // This must equal the number of Add calls below, which is 67. Adding, removing or
             // merging a ticket means updating this count as well.
-            this.cph = 67;
+            this.combinationCount = 67;
             PressSystem system = this;
             // A new collection is built on every call, so the list already stored in appliedNum is
             // never changed in place. Code still holding the old reference keeps seeing the old

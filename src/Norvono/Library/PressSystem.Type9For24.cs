@@ -15,7 +15,7 @@ namespace Norvono.Library
             // 0x4e is 78, which is exactly the number of rows added below. If a row is added or
             // removed, this count must be changed to match, or it will disagree with
             // appliedNum.Count.
-            this.cph = 0x4e;
+            this.combinationCount = 0x4e;
             // The table is built in a local collection and only assigned to appliedNum at the end.
             // Any earlier table is replaced, never added to.
             Collection<int[]> patterns = new Collection<int[]>();

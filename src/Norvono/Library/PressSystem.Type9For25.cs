@@ -12,9 +12,9 @@ namespace Norvono.Library
 		/// </summary>
 		private void BuildAppliedNumbers30()
 		{
-			// cph is set to 89 before any row is added. This runs on every call, whatever the
+			// combinationCount is set to 89 before any row is added. This runs on every call, whatever the
 			// fields hold.
-			this.cph = 89;
+			this.combinationCount = 89;
 			// The table is built in a local collection. appliedNum still points to the previous
 			// table until the final assignment.
 			Collection<int[]>	numbers	= new Collection<int[]>();

@@ -15,7 +15,7 @@ namespace Norvono.Library
 
     private void BuildAppliedNumbers31()
     {
-      cph = 102;
+      combinationCount = 102;
       var dpf = this;
       var e = new Collection<int[]>();
       e.Add(new[] { cpi, cpu, PressCell21, cpo, cpk, cpw, });

@@ -15,7 +15,7 @@ namespace Norvono.Library
             // The count is set by hand rather than taken from collection.Count. It must match the
             // number of Add calls below, which is 116. Adding or removing a row without changing
             // this value leaves the count and the table out of step.
-            cph = 116;
+            combinationCount = 116;
             PressSystem ps = this;
 
             // Collection<int[]> keeps insertion order, so a pick's index is its position in this

@@ -9,9 +9,9 @@ namespace Norvono.Library {
 		/// Otherwise their default values end up in the tickets.
 		/// </summary>
 		void BuildPhaseThreeFirst () {
-			// cph must always equal the number of rows added below, because it records the ticket
+			// combinationCount must always equal the number of rows added below, because it records the ticket
 			// count. Adding or removing a row without changing it puts the two out of step.
-			cph = 3; appliedNum = new Collection<int[]> () {
+			combinationCount = 3; appliedNum = new Collection<int[]> () {
 				new[] { cpj, cpn, cpl, cpi, cpo, cpp },
 				new[] { cpj, cpn, cpl, cpi, cpm, cpk },
 				new[] { cpj, cpn, cpl, cpo, cpp, cpm }
@@ -23,7 +23,7 @@ namespace Norvono.Library {
 		/// </summary>
 		void BuildPhaseThreeSecond () {
 			// Assigns a new collection, so any table built earlier is replaced, not added to.
-			cph = 3; appliedNum = new Collection<int[]> () {
+			combinationCount = 3; appliedNum = new Collection<int[]> () {
 				new[] { cpi, cpq, cpm, cpk, cpo, cpl },
 				new[] { cpi, cpq, cpm, cpp, cpn, cpj },
 				new[] { cpi, cpk, cpo, cpl, cpp, cpn }
@@ -33,7 +33,7 @@ namespace Norvono.Library {
 		/// Reads the ten fields cpi through cpr.
 		/// </summary>
 		void BuildPhaseFourTable () {
-			cph = 4; appliedNum = new Collection<int[]> () {
+			combinationCount = 4; appliedNum = new Collection<int[]> () {
 				new[] { cpi, cpq, cpm, cpk, cpr, cpo },
 				new[] { cpi, cpq, cpl, cpp, cpn, cpj },
 				new[] { cpm, cpk, cpr, cpo, cpl, cpp },
@@ -44,7 +44,7 @@ namespace Norvono.Library {
 		/// Reads the eleven fields cpi through cps.
 		/// </summary>
 		void BuildPhaseFiveTable () {
-			cph = 5; appliedNum = new Collection<int[]> () {
+			combinationCount = 5; appliedNum = new Collection<int[]> () {
 				new[] { cpi, cpq, cpm, cpk, cpr, cps },
 				new[] { cpi, cpo, cpl, cpp, cpn, cpj },
 				new[] { cpq, cpm, cpk, cpr, cpo, cpl },
@@ -56,7 +56,7 @@ namespace Norvono.Library {
 		/// Reads the twelve fields cpi through cpt.
 		/// </summary>
 		void BuildPhaseEightTable () {
-			cph = 8; appliedNum = new Collection<int[]> () {
+			combinationCount = 8; appliedNum = new Collection<int[]> () {
 				new[] { cpi, cpl, cpp, cpt, cpn, cpj },
 				new[] { cpq, cpm, cpk, cps, cpo, cpp },
 				new[] { cpi, cpr, cps, cpo, cpn, cpj },
@@ -71,7 +71,7 @@ namespace Norvono.Library {
 		/// Reads the thirteen fields cpi through cpu.
 		/// </summary>
 		void BuildPhaseTenTable () {
-			cph = 10; appliedNum = new Collection<int[]> () {
+			combinationCount = 10; appliedNum = new Collection<int[]> () {
 				new[] { cpi, cpq, cpu, cpm, cpk, cpr },
 				new[] { cpi, cps, cpo, cpl, cpp, cpt },
 				new[] { cpq, cpu, cps, cpo, cpn, cpj },
@@ -88,7 +88,7 @@ namespace Norvono.Library {
 		/// Reads the fourteen fields cpi through cpv.
 		/// </summary>
 		void BuildPhaseFourteenTable () {
-			cph = 14; appliedNum = new Collection<int[]> () {
+			combinationCount = 14; appliedNum = new Collection<int[]> () {
 				new[] { cpi, cpq, cpu, cpm, cpk, cpr },
 				new[] { cpi, cpv, cps, cpo, cpl, cpp },
 				new[] { cpq, cpu, cpv, cpt, cpn, cpj },
@@ -109,7 +109,7 @@ namespace Norvono.Library {
 		/// Reads the fifteen fields cpi through cpw.
 		/// </summary>
 		void BuildPhaseSeventeenTable () {
-			cph = 17; appliedNum = new Collection<int[]> () {
+			combinationCount = 17; appliedNum = new Collection<int[]> () {
 				new[] { cpq, cpm, cpk, cpr, cpv, cpt },
 				new[] { cpi, cpv, cpp, cpw, cpn, cpj },
 				new[] { cpu, cpm, cps, cpo, cpl, cpj },
@@ -133,7 +133,7 @@ namespace Norvono.Library {
 		/// Reads the sixteen fields cpi through cpx. Each row must keep exactly six entries.
 		/// </summary>
 		void BuildPhaseTwentyOneTable () {
-			cph = 21; appliedNum = new Collection<int[]> () {
+			combinationCount = 21; appliedNum = new Collection<int[]> () {
 				new[] { cps, cpk, cpp, cpm, cpt, cpx },
 				new[] { cpi, cpt, cpr, cpv, cpo, cpj },
 				new[] { cpn, cpu, cpw, cpp, cpq, cpo },

@@ -47,7 +47,7 @@ namespace Norvono.Library
 			yield break;
 		}
 		/// <summary>
-		/// Returns the live collection, not a copy. Rows added through it bypass the cph reset that
+		/// Returns the live collection, not a copy. Rows added through it bypass the combinationCount reset that
 		/// AddAppliedNumbers performs.
 		/// </summary>
 		internal Collection<int[]> GetAppliedNumbers()
@@ -55,18 +55,18 @@ namespace Norvono.Library
 			return this.appliedNum;
 		}
 		/// <summary>
-		/// The count is cached in cph and recomputed from appliedNum only while cph is 0. Paths
-		/// that replace or extend appliedNum must either reset cph to 0, as SetPressWithGenerator
+		/// The count is cached in combinationCount and recomputed from appliedNum only while combinationCount is 0. Paths
+		/// that replace or extend appliedNum must either reset combinationCount to 0, as SetPressWithGenerator
 		/// and AddAppliedNumbers do, or store the exact count, as ApplyPressType1 and
 		/// CreateBaseEntry do.
 		/// </summary>
 		internal int GetCombinationCount()
 		{
-			if (this.cph == 0)
+			if (this.combinationCount == 0)
 			{
-				this.cph = this.appliedNum.Count;
+				this.combinationCount = this.appliedNum.Count;
 			}
-			return this.cph;
+			return this.combinationCount;
 		}
 		/// <summary>
 		/// The total of selected and axis numbers. Every ApplyPressTypeN picks its table from this
@@ -111,13 +111,13 @@ namespace Norvono.Library
 			this.DispatchPressType(type);
 		}
 		/// <summary>
-		/// Generated types take the numbers straight from selected and keep no axis. cph is reset
+		/// Generated types take the numbers straight from selected and keep no axis. combinationCount is reset
 		/// so the next GetCombinationCount counts the new set. When maker is null, appliedNum keeps
 		/// its previous contents.
 		/// </summary>
 		internal void SetPressWithGenerator(int type, int[] selected, PatternBook maker, BackgroundWorker worker)
 		{
-			this.cph = 0;
+			this.combinationCount = 0;
 			this.selectNumbers = selected;
 			this.SetPressType(type);
 			this.axisNumber = new int[0];
@@ -131,7 +131,7 @@ namespace Norvono.Library
 		/// </summary>
 		internal void SetAppliedNumbers(Collection<int[]> collection)
 		{
-			this.cph = 0;
+			this.combinationCount = 0;
 			this.pressType = 0;
 			this.selectNumbers = new int[0];
 			this.axisNumber = new int[0];
@@ -143,7 +143,7 @@ namespace Norvono.Library
 		/// </summary>
 		internal void AddAppliedNumbers(Collection<int[]> other)
 		{
-			this.cph = 0;
+			this.combinationCount = 0;
 			foreach (int[] array in other)
 			{
 				this.appliedNum.Add(array);
@@ -359,7 +359,7 @@ namespace Norvono.Library
 		/// </summary>
 		private void CreateBaseEntry()
 		{
-			this.cph = 1;
+			this.combinationCount = 1;
 			this.appliedNum = new Collection<int[]>
 			{
 				new int[]
@@ -374,7 +374,7 @@ namespace Norvono.Library
 			};
 		}
 		/// <summary>
-		/// A full system: every 6-number combination of the first n slots, for n from 6 to 15. cph
+		/// A full system: every 6-number combination of the first n slots, for n from 6 to 15. combinationCount
 		/// is preset to C(n, 6). For example, 10 slots give 10!/(6!·4!) = 210, and 15 slots give
 		/// 5005.
 		/// </summary>
@@ -384,7 +384,7 @@ namespace Norvono.Library
 			if (num == 6)
 			{
 				// C(6, 6) = 1: the six numbers form exactly one ticket.
-				this.cph = 1;
+				this.combinationCount = 1;
 				this.appliedNum = new Collection<int[]>(new CombinationGenerator(new int[]
 				{
 					this.cpi,
@@ -398,7 +398,7 @@ namespace Norvono.Library
 			}
 			if (num == 7)
 			{
-				this.cph = 7;
+				this.combinationCount = 7;
 				this.appliedNum = new Collection<int[]>(new CombinationGenerator(new int[]
 				{
 					this.cpi,
@@ -413,7 +413,7 @@ namespace Norvono.Library
 			}
 			if (num == 8)
 			{
-				this.cph = 28;
+				this.combinationCount = 28;
 				this.appliedNum = new Collection<int[]>(new CombinationGenerator(new int[]
 				{
 					this.cpi,
@@ -429,7 +429,7 @@ namespace Norvono.Library
 			}
 			if (num == 9)
 			{
-				this.cph = 84;
+				this.combinationCount = 84;
 				this.appliedNum = new Collection<int[]>(new CombinationGenerator(new int[]
 				{
 					this.cpi,
@@ -446,7 +446,7 @@ namespace Norvono.Library
 			}
 			if (num == 10)
 			{
-				this.cph = 210;
+				this.combinationCount = 210;
 				this.appliedNum = new Collection<int[]>(new CombinationGenerator(new int[]
 				{
 					this.cpi,
@@ -464,7 +464,7 @@ namespace Norvono.Library
 			}
 			if (num == 11)
 			{
-				this.cph = 462;
+				this.combinationCount = 462;
 				this.appliedNum = new Collection<int[]>(new CombinationGenerator(new int[]
 				{
 					this.cpi,
@@ -483,7 +483,7 @@ namespace Norvono.Library
 			}
 			if (num == 12)
 			{
-				this.cph = 924;
+				this.combinationCount = 924;
 				this.appliedNum = new Collection<int[]>(new CombinationGenerator(new int[]
 				{
 					this.cpi,
@@ -503,7 +503,7 @@ namespace Norvono.Library
 			}
 			if (num == 13)
 			{
-				this.cph = 1716;
+				this.combinationCount = 1716;
 				this.appliedNum = new Collection<int[]>(new CombinationGenerator(new int[]
 				{
 					this.cpi,
@@ -524,7 +524,7 @@ namespace Norvono.Library
 			}
 			if (num == 14)
 			{
-				this.cph = 3003;
+				this.combinationCount = 3003;
 				this.appliedNum = new Collection<int[]>(new CombinationGenerator(new int[]
 				{
 					this.cpi,
@@ -546,7 +546,7 @@ namespace Norvono.Library
 			}
 			if (num == 15)
 			{
-				this.cph = 5005;
+				this.combinationCount = 5005;
 				this.appliedNum = new Collection<int[]>(new CombinationGenerator(new int[]
 				{
 					this.cpi,
@@ -567,7 +567,7 @@ namespace Norvono.Library
 				}, 6).Enumerate().ToList<int[]>());
 				return;
 			}
-			// Reached for fewer than 6 or more than 15 slots. Because cph is not set here, the
+			// Reached for fewer than 6 or more than 15 slots. Because combinationCount is not set here, the
 			// count is taken from the empty set when it is 0.
 			this.appliedNum = new Collection<int[]>();
 		}
