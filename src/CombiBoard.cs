@@ -12,13 +12,13 @@ public sealed class CombiBoard : UserControl
 {
     private PhaseHost HighlightedDraw;
     /// <summary>
-    /// Total number of recorded draws. SetCurrentIndex rejects any draw number above it.
+    /// Total number of recorded draws. SetCurrentDrawNumber rejects any draw number above it.
     /// </summary>
-    private int CurrentSlideNumber;
+    private int RecordCount;
     /// <summary>
     /// Draw number currently shown, not a list position.
     /// </summary>
-    private int DrawCountSequence;
+    private int CurrentDrawNumber;
     private List<TextBox> NavigationControlBoxes;
     private SelectionModes.EditMode NavigationState;
 
@@ -66,27 +66,27 @@ public sealed class CombiBoard : UserControl
 
     internal int GetRecordCount()
     {
-        return CurrentSlideNumber;
+        return RecordCount;
     }
 
     internal void SetRecordCount(int value)
     {
-        CurrentSlideNumber = value; 
+        RecordCount = value; 
     }
 
-    internal int GetCurrentIndex()
+    internal int GetCurrentDrawNumber()
     {
-        return DrawCountSequence;
+        return CurrentDrawNumber;
     }
 
     /// <summary>
     /// Values outside 1 to the record count are ignored, so the record count must be set before a
     /// draw is shown.
     /// </summary>
-    internal void SetCurrentIndex(int value)
+    internal void SetCurrentDrawNumber(int value)
     {
-        if (value > 0 && value <= CurrentSlideNumber)
-            DrawCountSequence = value;
+        if (value > 0 && value <= RecordCount)
+            CurrentDrawNumber = value;
     }
 
     /// <summary>
@@ -94,7 +94,7 @@ public sealed class CombiBoard : UserControl
     /// </summary>
     internal PhaseHost FindCurrentEntry()
     {
-        int currentDraw = DrawCountSequence;
+        int currentDraw = CurrentDrawNumber;
         int rowIndex = Program.GetMainForm().GetLotoDatabase().IndexOf(currentDraw);
         if (rowIndex > -1)
         {
@@ -120,7 +120,7 @@ public sealed class CombiBoard : UserControl
     /// </summary>
     private void OnSlideChangeNext(Object sender, EventArgs e)
     {
-        int nextDraw = DrawCountSequence - 1;
+        int nextDraw = CurrentDrawNumber - 1;
         if (Program.GetMainForm().GetLotoDatabase().IndexOf(nextDraw) > -1)
         {
             ShowEntryAt(nextDraw);
@@ -136,7 +136,7 @@ public sealed class CombiBoard : UserControl
     /// </summary>
     private void OnSlideChangePrevious(Object sender, EventArgs e)
     {
-        int nextDraw = DrawCountSequence + 1;
+        int nextDraw = CurrentDrawNumber + 1;
         if (Program.GetMainForm().GetLotoDatabase().IndexOf(nextDraw) > -1)
         {
             ShowEntryAt(nextDraw);
@@ -241,10 +241,10 @@ public sealed class CombiBoard : UserControl
     {
         DisableForEditActively();
         NavigationState = SelectionModes.EditMode.Browse;
-        // The record count is set before ShowLastEntry so that SetCurrentIndex accepts the last
+        // The record count is set before ShowLastEntry so that SetCurrentDrawNumber accepts the last
         // draw number.
-        CurrentSlideNumber = Program.GetMainForm().GetLotoDatabase().GetDrawCount();
-        DrawCountSequence = Program.GetMainForm().GetLotoDatabase().GetDrawCount();
+        RecordCount = Program.GetMainForm().GetLotoDatabase().GetDrawCount();
+        CurrentDrawNumber = Program.GetMainForm().GetLotoDatabase().GetDrawCount();
         
         ShowLastEntry();
     }
@@ -256,7 +256,7 @@ public sealed class CombiBoard : UserControl
         ClearFields();
         DisableForEditActively();
         NavigationState = SelectionModes.EditMode.Edit;
-        CurrentSlideNumber = Program.GetMainForm().GetLotoDatabase().GetDrawCount();
+        RecordCount = Program.GetMainForm().GetLotoDatabase().GetDrawCount();
         ShowLastEntry();
         foreach (TextBox item in NavigationControlBoxes)
         {
@@ -281,8 +281,8 @@ public sealed class CombiBoard : UserControl
         // The new draw gets the next number: with 120 draws stored it is 121.
         int newIndex = Program.GetMainForm().GetLotoDatabase().GetDrawCount()+1;
         MainBox.Text = newIndex.ToString(System.Globalization.CultureInfo.CurrentCulture);
-        // Set directly because SetCurrentIndex would reject a number above the record count.
-        DrawCountSequence = newIndex;
+        // Set directly because SetCurrentDrawNumber would reject a number above the record count.
+        CurrentDrawNumber = newIndex;
         MainBox.ReadOnly = true;
         MainBox.TabStop = false;
 
@@ -304,7 +304,7 @@ public sealed class CombiBoard : UserControl
         NavigationState = SelectionModes.EditMode.Update;
         ClearFields();
         DisableForEditActively();
-        CurrentSlideNumber = Program.GetMainForm().GetLotoDatabase().GetDrawCount();
+        RecordCount = Program.GetMainForm().GetLotoDatabase().GetDrawCount();
         ShowLastEntry();
         foreach (TextBox item in NavigationControlBoxes)
         {
@@ -339,7 +339,7 @@ public sealed class CombiBoard : UserControl
         ClearFields();
         DisableForEditActively();
         NavigationState = SelectionModes.EditMode.Delete;
-        CurrentSlideNumber = Program.GetMainForm().GetLotoDatabase().GetDrawCount();
+        RecordCount = Program.GetMainForm().GetLotoDatabase().GetDrawCount();
         ShowLastEntry();
         foreach (TextBox item in NavigationControlBoxes)
         {
@@ -490,7 +490,7 @@ public sealed class CombiBoard : UserControl
         int foundIndex = Program.GetMainForm().GetLotoDatabase().IndexOf(drawNumber);
         if (foundIndex > -1)
         {
-            SetCurrentIndex(drawNumber);
+            SetCurrentDrawNumber(drawNumber);
             HighlightedDraw = Program.GetMainForm().GetLotoDatabase().GetResultAt(foundIndex);
             DisplayEntry(HighlightedDraw);
         }

@@ -155,10 +155,10 @@ internal sealed partial class EntryListForm : Form
                         break;
                     case DialogResult.Yes:
                         Program.GetMainForm().GetLotoDatabase().AppendLoto(history);
-                        // After an append, the editor's current index and record count both move
+                        // After an append, the editor's current draw number and record count both move
                         // to the new last round.
                         hisPanel.SetRecordCount(Program.GetMainForm().GetLotoDatabase().GetLastRound());
-                        hisPanel.SetCurrentIndex(Program.GetMainForm().GetLotoDatabase().GetLastRound());
+                        hisPanel.SetCurrentDrawNumber(Program.GetMainForm().GetLotoDatabase().GetLastRound());
 
                         // The grid is refilled from memory before SaveHistory writes the file
                         // and settings, so the grid shows the append even if Update() returns
@@ -188,7 +188,7 @@ internal sealed partial class EntryListForm : Form
     }
 
     /// <summary>
-    /// Replaces the draw at the editor's current index. Only ApplicationException is caught; other
+    /// Replaces the draw at the editor's current draw number. Only ApplicationException is caught; other
     /// exceptions reach the caller.
     /// </summary>
     private void UpdateHistoryRow(object sender, EventArgs e)
@@ -209,8 +209,8 @@ internal sealed partial class EntryListForm : Form
                     case DialogResult.Yes:
                         if (history != null)
                         {
-                            int LotoNo = hisPanel.GetCurrentIndex();
-                            // GetCurrentIndex is one-based while UpdateLoto takes a position, e.g.
+                            int LotoNo = hisPanel.GetCurrentDrawNumber();
+                            // The draw number is one-based while UpdateLoto takes a position, e.g.
                             // draw 5 goes to position 4.
                             Program.GetMainForm().GetLotoDatabase().UpdateLoto((LotoNo - 1), history);
 
@@ -234,7 +234,7 @@ internal sealed partial class EntryListForm : Form
     }
 
     /// <summary>
-    /// Deletes the draw at the editor's current index after a confirmation. A DeleteLoto result
+    /// Deletes the draw at the editor's current draw number after a confirmation. A DeleteLoto result
     /// below zero leaves the grid, file and settings untouched.
     /// </summary>
     private void DeleteHistoryRow(object sender, EventArgs e)
@@ -253,7 +253,7 @@ internal sealed partial class EntryListForm : Form
                 Close();
                 break;
             case DialogResult.Yes:
-                int LotoNo = hisPanel.GetCurrentIndex();
+                int LotoNo = hisPanel.GetCurrentDrawNumber();
                 if (Program.GetMainForm().GetLotoDatabase().DeleteLoto(LotoNo) > -1)
                 {
                     // DeleteLoto gets LotoNo itself, while SetLotsResultBetLot gets LotoNo - 1,

@@ -878,7 +878,7 @@ internal sealed partial class MainForm : Form
             // or an exception is caught.
             summaryLabel.Text = StringTable.bwm(686541053);
             // A current index of 0 on combiBoard gives no score.
-            if (this.rangeList.Any() && this.combiBoard.GetCurrentIndex() != 0)
+            if (this.rangeList.Any() && this.combiBoard.GetCurrentDrawNumber() != 0)
             {
                 entry = this.combiBoard.FindCurrentEntry();
                 if (entry != null)

@@ -58,7 +58,7 @@ public class MainFormJobsATests
             Assert.Equal(120, form.GetLotoDatabase().GetDrawCount());
             Assert.Equal(120, Field<DataGridView>(form, "grid12").RowCount);
             Assert.Equal(100, Field<DataGridView>(form, "grid10").RowCount);
-            Assert.Equal(120, Field<CombiBoard>(form, "combiBoard").GetCurrentIndex());
+            Assert.Equal(120, Field<CombiBoard>(form, "combiBoard").GetCurrentDrawNumber());
             Assert.Equal(1, Types(form).GetMode());
         }
     }
@@ -199,7 +199,7 @@ public class MainFormJobsATests
             // One line of six, six of five and the bonus, six of five without it.
             Assert.Equal((last.FirstPrize + 6 * last.SecondPrize + 6 * last.ThirdPrize).ToString(format, CultureInfo.CurrentCulture), Field<Label>(form, "summaryLabel").Text);
             Dialogs.CloseAll(() => typeof(CombiBoard).GetMethod("OnSlideChangeNext", Private).Invoke(board, new object[] { null, EventArgs.Empty }));
-            Assert.Equal(119, board.GetCurrentIndex());
+            Assert.Equal(119, board.GetCurrentDrawNumber());
             // Draw 119 shares no number with these lines.
             Assert.Equal(0.ToString(format, CultureInfo.CurrentCulture), Field<Label>(form, "summaryLabel").Text);
         }
