@@ -25,9 +25,9 @@ internal sealed partial class MainForm : System.Windows.Forms.Form
 		System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
 		modeSwitcher = new DataModel();
 		combiBoard = new CombiBoard();
-		exporter = new ButtonGroupPanel();
-		pearCounts = new ItemListControl();
-		availableNumbers = new ItemListControl();
+		groupPanel = new ButtonGroupPanel();
+		chosenNumbers = new ItemListControl();
+		heldNumbers = new ItemListControl();
 		panelHost = new ModeSelectorControl();
 		firstRowButton = new ColorLegendPanel();
 		secondRowButton = new ColorLegendPanel();
@@ -452,33 +452,33 @@ internal sealed partial class MainForm : System.Windows.Forms.Form
 		combiBoard.Size = new System.Drawing.Size(260, 290);
 		combiBoard.TabIndex = 12;
 		//
-		//exporter
+		//groupPanel
 		//
-		exporter.BackColor = System.Drawing.SystemColors.Control;
-		exporter.Location = new System.Drawing.Point(0, 7);
-		exporter.Name = StringTable.bwm(686543148);
-		exporter.Size = new System.Drawing.Size(658, 476);
-		exporter.TabIndex = 4;
-		toolTip.SetToolTip(exporter, StringTable.bwm(686543152));
+		groupPanel.BackColor = System.Drawing.SystemColors.Control;
+		groupPanel.Location = new System.Drawing.Point(0, 7);
+		groupPanel.Name = StringTable.bwm(686543148);
+		groupPanel.Size = new System.Drawing.Size(658, 476);
+		groupPanel.TabIndex = 4;
+		toolTip.SetToolTip(groupPanel, StringTable.bwm(686543152));
 		//
-		//pearCounts
+		//chosenNumbers
 		//
-		pearCounts.BackColor = System.Drawing.SystemColors.Window;
-		pearCounts.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-		pearCounts.Location = new System.Drawing.Point(249, 54);
-		pearCounts.Name = StringTable.bwm(686543075);
-		pearCounts.Size = new System.Drawing.Size(210, 358);
-		pearCounts.TabIndex = 1;
+		chosenNumbers.BackColor = System.Drawing.SystemColors.Window;
+		chosenNumbers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+		chosenNumbers.Location = new System.Drawing.Point(249, 54);
+		chosenNumbers.Name = StringTable.bwm(686543075);
+		chosenNumbers.Size = new System.Drawing.Size(210, 358);
+		chosenNumbers.TabIndex = 1;
 		//
-		//availableNumbers
+		//heldNumbers
 		//
-		availableNumbers.BackColor = System.Drawing.SystemColors.Window;
-		availableNumbers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-		availableNumbers.Location = new System.Drawing.Point(478, 54);
-		availableNumbers.Name = StringTable.bwm(686543095);
-		availableNumbers.Size = new System.Drawing.Size(210, 358);
-		availableNumbers.TabIndex = 3;
-		availableNumbers.Visible = false;
+		heldNumbers.BackColor = System.Drawing.SystemColors.Window;
+		heldNumbers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+		heldNumbers.Location = new System.Drawing.Point(478, 54);
+		heldNumbers.Name = StringTable.bwm(686543095);
+		heldNumbers.Size = new System.Drawing.Size(210, 358);
+		heldNumbers.TabIndex = 3;
+		heldNumbers.Visible = false;
 		//
 		//panelHost
 		//
@@ -1219,7 +1219,7 @@ internal sealed partial class MainForm : System.Windows.Forms.Form
 		tabPage11.Controls.Add(label89);
 		tabPage11.Controls.Add(label90);
 		tabPage11.Controls.Add(actionButton16);
-		tabPage11.Controls.Add(exporter);
+		tabPage11.Controls.Add(groupPanel);
 		tabPage11.Location = new System.Drawing.Point(4, 22);
 		tabPage11.Name = StringTable.bwm(686546129);
 		tabPage11.Size = new System.Drawing.Size(813, 493);
@@ -1492,8 +1492,8 @@ internal sealed partial class MainForm : System.Windows.Forms.Form
 		panelTab.Controls.Add(actionButton14);
 		panelTab.Controls.Add(actionButton13);
 		panelTab.Controls.Add(actionButton12);
-		panelTab.Controls.Add(availableNumbers);
-		panelTab.Controls.Add(pearCounts);
+		panelTab.Controls.Add(heldNumbers);
+		panelTab.Controls.Add(chosenNumbers);
 		panelTab.Controls.Add(panelHost);
 		panelTab.Location = new System.Drawing.Point(4, 22);
 		panelTab.Name = StringTable.bwm(686547367);

@@ -54,7 +54,7 @@ internal sealed partial class MainForm : Form
             {
                 string temp1 = "#LOTS#";
                 line = line.Substring(temp1.Length);
-                pressState = EncryptedStorage.DeserializeAndDecrypt<PressSystem>(keyBytes, saltBytes, line);
+                pressState = EncryptedStorage.DeserializeAndDecrypt<PressSystem>(keyBytes, ivBytes, line);
                 return true;
             }
             else if (line.StartsWith("#LOTO#", StringComparison.Ordinal))
@@ -87,10 +87,10 @@ internal sealed partial class MainForm : Form
         {
             return;
         }
-        pickCount = pressCount;
+        pressType = pressCount;
         panelHost.SetMode(pressCount);
-        pearCounts.DeselectAll();
-        availableNumbers.DeselectAll();
+        chosenNumbers.DeselectAll();
+        heldNumbers.DeselectAll();
 
         // Layout bands are as follows. Up to 10 picks use mode 0, 11 to 20 use mode 1, 21 to 39
         // use mode 2, and 40 and above use mode 3. Only the two middle bands show the axis list,
@@ -100,39 +100,39 @@ internal sealed partial class MainForm : Form
             panelHost.SelectTab(0);
             label72.Visible = false;
             actionButton13.Visible = false;
-            availableNumbers.Visible = false;
-            pearCounts.SelectValues(pressState.EnumerateSequence());
+            heldNumbers.Visible = false;
+            chosenNumbers.SelectValues(pressState.EnumerateSequence());
         }
         else if (10 < pressCount && pressCount < 21)
         {
             panelHost.SelectTab(1);
             label72.Visible = true;
             actionButton13.Visible = true;
-            availableNumbers.Visible = true;
-            pearCounts.SelectValues(pressState.EnumerateSequence());
-            availableNumbers.SelectValues(pressState.EnumerateAxis());
+            heldNumbers.Visible = true;
+            chosenNumbers.SelectValues(pressState.EnumerateSequence());
+            heldNumbers.SelectValues(pressState.EnumerateAxis());
         }
         else if (21 <= pressCount && pressCount < 40)
         {
             panelHost.SelectTab(2);
             label72.Visible = true;
             actionButton13.Visible = true;
-            availableNumbers.Visible = true;
-            pearCounts.SelectValues(pressState.EnumerateSequence());
-            availableNumbers.SelectValues(pressState.EnumerateAxis());
+            heldNumbers.Visible = true;
+            chosenNumbers.SelectValues(pressState.EnumerateSequence());
+            heldNumbers.SelectValues(pressState.EnumerateAxis());
         }
         else if (40 <= pressCount)
         {
             panelHost.SelectTab(3);
             label72.Visible = false;
             actionButton13.Visible = false;
-            availableNumbers.Visible = false;
-            pearCounts.SelectValues(pressState.EnumerateSequence());
+            heldNumbers.Visible = false;
+            chosenNumbers.SelectValues(pressState.EnumerateSequence());
         }
 
         // Both slices are captured whether or not the axis list is visible.
-        pearSlices = pressState.EnumerateSequence().ToArray();
-        entrustSlices = pressState.EnumerateAxis().ToArray();
+        chosenValues = pressState.EnumerateSequence().ToArray();
+        heldValues = pressState.EnumerateAxis().ToArray();
         UpdateCountLabel();
         panelHost.SelectRadioForMode(pressCount);
         rangeList = pressState.GetAppliedNumbers();
@@ -228,9 +228,9 @@ internal sealed partial class MainForm : Form
         // A file with no non-empty rows arrives here with an empty collection and clears the
         // current set.
         rangeList = numbersCollection;
-        pearCounts.DeselectAll();
-        pearSlices = new int[0];
-        availableNumbers.DeselectAll();
+        chosenNumbers.DeselectAll();
+        chosenValues = new int[0];
+        heldNumbers.DeselectAll();
         UpdateCountLabel();
         panelHost.SetMode(0);
         pressState.SetAppliedNumbers(rangeList);
@@ -256,7 +256,7 @@ internal sealed partial class MainForm : Form
             filePath = this.PromptSavePath(extension);
             if (!String.IsNullOrEmpty(filePath))
             {
-                string lotsTxtString = "#LOTS#" + EncryptedStorage.SerializeAndEncrypt<PressSystem>(keyBytes, saltBytes, pressState);
+                string lotsTxtString = "#LOTS#" + EncryptedStorage.SerializeAndEncrypt<PressSystem>(keyBytes, ivBytes, pressState);
                 // FileMode.Create overwrites an existing file. Encoding.Default writes the text in
                 // the system ANSI code page.
                 using (FileStream fs = new FileStream(filePath, FileMode.Create))
@@ -383,19 +383,19 @@ internal sealed partial class MainForm : Form
     {
         ResultsForm anotherForm = new ResultsForm(dataRecord);
         anotherForm.Show();
-        flag01 = true;
+        resultsFormOpen = true;
         menuItem11.Enabled = false;
         menuItem11.ForeColor = SystemColors.GrayText;
         UpdateMenuState();
     }
 
     /// <summary>
-    /// This must run when the results window closes. Otherwise flag01 stays set and the controls
+    /// This must run when the results window closes. Otherwise resultsFormOpen stays set and the controls
     /// governed by UpdateMenuState stay disabled.
     /// </summary>
     internal void OnResultsFormClosed()
     {
-        flag01 = false;
+        resultsFormOpen = false;
         menuItem11.Enabled = true;
         menuItem11.ForeColor = SystemColors.ControlText;
         UpdateMenuState();
@@ -405,19 +405,19 @@ internal sealed partial class MainForm : Form
     {
         printOptions = new PrintOptions();
         printOptions.Show();
-        flag02 = true;
+        drawListOpen = true;
         menuItem22.Enabled = false;
         menuItem22.ForeColor = SystemColors.GrayText;
         UpdateMenuState();
     }
 
     /// <summary>
-    /// This must run when the draw list window closes. Otherwise flag02 stays set and the
+    /// This must run when the draw list window closes. Otherwise drawListOpen stays set and the
     /// controls governed by UpdateMenuState stay disabled.
     /// </summary>
     internal void OnDrawListClosed()
     {
-        flag02 = false;
+        drawListOpen = false;
         menuItem22.Enabled = true;
         menuItem22.ForeColor = SystemColors.ControlText;
         UpdateMenuState();
@@ -429,7 +429,7 @@ internal sealed partial class MainForm : Form
     /// </summary>
     internal void UpdateMenuState()
     {
-        if (flag01 || flag02)
+        if (resultsFormOpen || drawListOpen)
         {
             menuItem19.Enabled = false;
             menuItem13.Enabled = false;
@@ -674,12 +674,12 @@ internal sealed partial class MainForm : Form
         grid08.Rows.Clear();
         grid07.Rows.Clear();
         // Resetting these flags makes each lazily filled tab reload its grid on the next visit.
-        flag03 = false;
-        flag04 = false;
-        flag05 = false;
-        flag06 = false;
-        flag07 = false;
-        flag08 = false;
+        grid09Filled = false;
+        grid04Filled = false;
+        grid03Filled = false;
+        grid06Filled = false;
+        grid08Filled = false;
+        grid07Filled = false;
 
         int recentCount = 100;
         // This keeps the last 100 draws. With 1,500 draws skipCount is 1,400, and that value is
@@ -750,12 +750,12 @@ internal sealed partial class MainForm : Form
         else if (tabControl04.SelectedTab == extraTab)
         {
             // grid09 is filled once per reload with the same last-100 window. ReloadGrids resets
-            // flag03, so fresh data is picked up.
-            if (!flag03)
+            // grid09Filled, so fresh data is picked up.
+            if (!grid09Filled)
             {
                 int skipCount = GetLotoDatabase().GetDrawCount() - 100;
                 GridHelper.FillReportRows<object>(grid09, dataSource.EnumerateDetailRows().Skip(skipCount));
-                flag03 = true;
+                grid09Filled = true;
             }
             if (grid09.RowCount - 1 > 0)
             {
@@ -765,10 +765,10 @@ internal sealed partial class MainForm : Form
         }
         else if (tabControl04.SelectedTab == tabPage03)
         {
-            if (!flag04)
+            if (!grid04Filled)
             {
                 GridHelper.FillReportRows<object>(grid04, dataSource.EnumerateLevelRows());
-                flag04 = true;
+                grid04Filled = true;
             }
             if (grid04.RowCount - 1 > 0)
             {
@@ -798,18 +798,18 @@ internal sealed partial class MainForm : Form
         }
         else if (tabControl01.SelectedTab == tabPage01)
         {
-            if (!flag05)
+            if (!grid03Filled)
             {
                 GridHelper.FillRowsHighlightCells(grid03, dataSource.EnumerateLineRows(), dataSource.EnumerateLineHighlights());
-                flag05 = true;
+                grid03Filled = true;
             }
         }
         else if (tabControl01.SelectedTab == tabPage08)
         {
-            if (!flag06)
+            if (!grid06Filled)
             {
                 GridHelper.FillReportRows(grid06, dataSource.EnumerateSummaryCounts());
-                flag06 = true;
+                grid06Filled = true;
             }
         }
         else if (tabControl01.SelectedTab == tabPage11)

@@ -564,38 +564,38 @@ internal sealed partial class MainForm : Form
             // held numbers, so none carry over between modes. Other values skip the switch but
             // still refresh the count.
             case 0:
-                this.availableNumbers.Visible = false;
+                this.heldNumbers.Visible = false;
                 this.label72.Visible = false;
                 this.actionButton13.Visible = false;
-                this.availableNumbers.DeselectAll();
-                this.entrustSlices = new int[0];
+                this.heldNumbers.DeselectAll();
+                this.heldValues = new int[0];
                 break;
             case 1:
-                this.availableNumbers.Visible = true;
+                this.heldNumbers.Visible = true;
                 this.label72.Visible = true;
                 this.actionButton13.Visible = true;
-                this.availableNumbers.DeselectAll();
-                this.entrustSlices = new int[0];
+                this.heldNumbers.DeselectAll();
+                this.heldValues = new int[0];
                 break;
             case 2:
-                this.availableNumbers.Visible = true;
+                this.heldNumbers.Visible = true;
                 this.label72.Visible = true;
                 this.actionButton13.Visible = true;
-                this.availableNumbers.DeselectAll();
-                this.entrustSlices = new int[0];
+                this.heldNumbers.DeselectAll();
+                this.heldValues = new int[0];
                 break;
             case 3:
-                this.availableNumbers.Visible = false;
+                this.heldNumbers.Visible = false;
                 this.label72.Visible = false;
                 this.actionButton13.Visible = false;
-                this.availableNumbers.DeselectAll();
-                this.entrustSlices = new int[0];
+                this.heldNumbers.DeselectAll();
+                this.heldValues = new int[0];
                 break;
         }
         // The label depends on the panel visibility set above, so it must be updated after the
         // switch.
         this.UpdateCountLabel();
-        this.pickCount = this.panelHost.GetMode();
+        this.pressType = this.panelHost.GetMode();
     }
 
     /// <summary>
@@ -618,21 +618,21 @@ internal sealed partial class MainForm : Form
         // whatever remains.
         if (this.panelHost.GetSubMode() == 1)
         {
-            if (this.availableNumbers.IsValueSelected(num))
+            if (this.heldNumbers.IsValueSelected(num))
             {
-                this.availableNumbers.DeselectValue(num);
-                this.entrustSlices = new int[0];
+                this.heldNumbers.DeselectValue(num);
+                this.heldValues = new int[0];
             }
         }
         else if (this.panelHost.GetSubMode() == 2)
         {
-            if (this.availableNumbers.IsValueSelected(num))
+            if (this.heldNumbers.IsValueSelected(num))
             {
-                this.availableNumbers.DeselectValue(num);
-                this.entrustSlices = Enumerable.ToArray<int>(this.availableNumbers.EnumerateSelectedValues());
+                this.heldNumbers.DeselectValue(num);
+                this.heldValues = Enumerable.ToArray<int>(this.heldNumbers.EnumerateSelectedValues());
             }
         }
-        this.pearSlices = Enumerable.ToArray<int>(this.pearCounts.EnumerateSelectedValues());
+        this.chosenValues = Enumerable.ToArray<int>(this.chosenNumbers.EnumerateSelectedValues());
 
         this.UpdateCountLabel();
     }
@@ -650,56 +650,56 @@ internal sealed partial class MainForm : Form
             // and removes it from the chosen numbers.
             if (cb.IsToggled())
             {
-                if (this.pearCounts.IsValueSelected(num))
+                if (this.chosenNumbers.IsValueSelected(num))
                 {
-                    this.pearCounts.DeselectValue(num);
-                    this.pearSlices = Enumerable.ToArray<int>(this.pearCounts.EnumerateSelectedValues());
+                    this.chosenNumbers.DeselectValue(num);
+                    this.chosenValues = Enumerable.ToArray<int>(this.chosenNumbers.EnumerateSelectedValues());
                 }
-                this.availableNumbers.DeselectAll();
-                this.availableNumbers.SelectValue(num);
-                this.entrustSlices = new int[] { num };
+                this.heldNumbers.DeselectAll();
+                this.heldNumbers.SelectValue(num);
+                this.heldValues = new int[] { num };
             }
             else
             {
-                this.entrustSlices = new int[0];
+                this.heldValues = new int[0];
             }
         }
         else if (this.panelHost.GetSubMode() == 2)
         {
             // Mode 2 holds at most two numbers. A third toggle while two are held is undone at
             // once.
-            if (this.entrustSlices.Length == 2 && cb.IsToggled())
+            if (this.heldValues.Length == 2 && cb.IsToggled())
             {
-                this.availableNumbers.DeselectValue(num);
+                this.heldNumbers.DeselectValue(num);
                 return;
             }
-            if (this.entrustSlices.Length == 2 && !cb.IsToggled())
+            if (this.heldValues.Length == 2 && !cb.IsToggled())
             {
-                this.availableNumbers.DeselectValue(num);
+                this.heldNumbers.DeselectValue(num);
             }
-            else if (this.entrustSlices.Length == 1 && cb.IsToggled())
+            else if (this.heldValues.Length == 1 && cb.IsToggled())
             {
-                if (this.pearCounts.IsValueSelected(num))
+                if (this.chosenNumbers.IsValueSelected(num))
                 {
-                    this.pearCounts.DeselectValue(num);
-                    this.pearSlices = Enumerable.ToArray<int>(this.pearCounts.EnumerateSelectedValues());
+                    this.chosenNumbers.DeselectValue(num);
+                    this.chosenValues = Enumerable.ToArray<int>(this.chosenNumbers.EnumerateSelectedValues());
                 }
-                this.availableNumbers.SelectValue(num);
+                this.heldNumbers.SelectValue(num);
             }
-            else if (this.entrustSlices.Length == 1 && !cb.IsToggled())
+            else if (this.heldValues.Length == 1 && !cb.IsToggled())
             {
-                this.availableNumbers.DeselectValue(num);
+                this.heldNumbers.DeselectValue(num);
             }
-            else if (this.entrustSlices.Length == 0 && cb.IsToggled())
+            else if (this.heldValues.Length == 0 && cb.IsToggled())
             {
-                if (this.pearCounts.IsValueSelected(num))
+                if (this.chosenNumbers.IsValueSelected(num))
                 {
-                    this.pearCounts.DeselectValue(num);
-                    this.pearSlices = Enumerable.ToArray<int>(this.pearCounts.EnumerateSelectedValues());
+                    this.chosenNumbers.DeselectValue(num);
+                    this.chosenValues = Enumerable.ToArray<int>(this.chosenNumbers.EnumerateSelectedValues());
                 }
             }
             // The held set is re-read from the control so it matches what is shown.
-            this.entrustSlices = Enumerable.ToArray<int>(this.availableNumbers.EnumerateSelectedValues());
+            this.heldValues = Enumerable.ToArray<int>(this.heldNumbers.EnumerateSelectedValues());
         }
         this.UpdateCountLabel();
     }
@@ -709,8 +709,8 @@ internal sealed partial class MainForm : Form
     /// </summary>
     private void OnClearRightClicked(object sender, EventArgs e)
     {
-        this.pearCounts.DeselectAll();
-        this.pearSlices = new int[0];
+        this.chosenNumbers.DeselectAll();
+        this.chosenValues = new int[0];
         this.UpdateCountLabel();
     }
 
@@ -719,8 +719,8 @@ internal sealed partial class MainForm : Form
     /// </summary>
     private void OnClearLeftClicked(object sender, EventArgs e)
     {
-        this.availableNumbers.DeselectAll();
-        this.entrustSlices = new int[0];
+        this.heldNumbers.DeselectAll();
+        this.heldValues = new int[0];
         this.UpdateCountLabel();
     }
 
@@ -729,18 +729,18 @@ internal sealed partial class MainForm : Form
     /// </summary>
     private void OnInvertClicked(object sender, EventArgs e)
     {
-        this.pearSlices = Enumerable.ToArray<int>(this.pearCounts.EnumerateSelectedValues());
+        this.chosenValues = Enumerable.ToArray<int>(this.chosenNumbers.EnumerateSelectedValues());
         // Held numbers are removed from the inverted set so no number ends up both chosen and
         // held. For example, with 1 and 2 chosen and 3 held, the result is the other 40 numbers.
-        int[] ai_temp = Enumerable.ToArray<int>(this.pearCounts.InactiveItemIds());
-        if (this.entrustSlices.Length > 0)
+        int[] ai_temp = Enumerable.ToArray<int>(this.chosenNumbers.InactiveItemIds());
+        if (this.heldValues.Length > 0)
         {
             List<int> lai = new List<int>(ai_temp);
-            ai_temp = Enumerable.ToArray<int>(Enumerable.Except<int>(lai, this.entrustSlices));
+            ai_temp = Enumerable.ToArray<int>(Enumerable.Except<int>(lai, this.heldValues));
         }
-        this.pearCounts.DeselectAll();
-        this.pearCounts.SelectValues(ai_temp);
-        this.pearSlices = Enumerable.ToArray<int>(this.pearCounts.EnumerateSelectedValues());
+        this.chosenNumbers.DeselectAll();
+        this.chosenNumbers.SelectValues(ai_temp);
+        this.chosenValues = Enumerable.ToArray<int>(this.chosenNumbers.EnumerateSelectedValues());
         this.UpdateCountLabel();
     }
 
@@ -752,17 +752,17 @@ internal sealed partial class MainForm : Form
         // Convert.ToInt32 throws FormatException when the box text is not a number. The outer
         // caller handles nothing here.
         int red = Convert.ToInt32(this.numericInput02.Text, CultureInfo.CurrentCulture);
-        this.pearSlices = Enumerable.ToArray<int>(this.pearCounts.EnumerateSelectedValues());
-        int[] ai_temp = Enumerable.ToArray<int>(this.pearCounts.InactiveItemIds());
+        this.chosenValues = Enumerable.ToArray<int>(this.chosenNumbers.EnumerateSelectedValues());
+        int[] ai_temp = Enumerable.ToArray<int>(this.chosenNumbers.InactiveItemIds());
         // Held numbers are excluded only while their panel is shown. In modes 0 and 3 the held set
         // is already empty.
-        if (this.availableNumbers.Visible)
+        if (this.heldNumbers.Visible)
         {
-            ai_temp = Enumerable.ToArray<int>(Enumerable.Except<int>(ai_temp, this.entrustSlices));
+            ai_temp = Enumerable.ToArray<int>(Enumerable.Except<int>(ai_temp, this.heldValues));
         }
-        this.pearSlices = this.dataSource.UpSetEnhacedX(this.pearSlices, ai_temp, red);
-        this.pearCounts.DeselectAll();
-        this.pearCounts.SelectValues(this.pearSlices);
+        this.chosenValues = this.dataSource.UpSetEnhacedX(this.chosenValues, ai_temp, red);
+        this.chosenNumbers.DeselectAll();
+        this.chosenNumbers.SelectValues(this.chosenValues);
         this.UpdateCountLabel();
     }
 
@@ -772,9 +772,9 @@ internal sealed partial class MainForm : Form
     private void OnShiftClicked(object sender, EventArgs e)
     {
         int red = Convert.ToInt32(this.numericInput03.Text, CultureInfo.CurrentCulture);
-        this.pearSlices = Enumerable.ToArray<int>(this.dataSource.UpSetEnhacedX(this.pearCounts.EnumerateSelectedValues(), red));
-        this.pearCounts.DeselectAll();
-        this.pearCounts.SelectValues(this.pearSlices);
+        this.chosenValues = Enumerable.ToArray<int>(this.dataSource.UpSetEnhacedX(this.chosenNumbers.EnumerateSelectedValues(), red));
+        this.chosenNumbers.DeselectAll();
+        this.chosenNumbers.SelectValues(this.chosenValues);
         this.UpdateCountLabel();
     }
 
@@ -784,7 +784,7 @@ internal sealed partial class MainForm : Form
     private void OnFillClicked(object sender, EventArgs e)
     {
         int red = Convert.ToInt32(this.numericInput04.Text, CultureInfo.CurrentCulture);
-        int[] used = Enumerable.ToArray<int>(Enumerable.Concat<int>(this.pearCounts.EnumerateSelectedValues(), this.availableNumbers.EnumerateSelectedValues()));
+        int[] used = Enumerable.ToArray<int>(Enumerable.Concat<int>(this.chosenNumbers.EnumerateSelectedValues(), this.heldNumbers.EnumerateSelectedValues()));
         // The count is capped so chosen, held and new numbers together never exceed 43. For
         // example, with 30 chosen, 5 held and 10 requested, only 8 are added.
         if (used.Length + red > 43)
@@ -792,8 +792,8 @@ internal sealed partial class MainForm : Form
             red = 43 - used.Length;
         }
         int[] picked = Norvono.Library.PressSystem.GenerateRandomNumbers(used, red);
-        this.pearCounts.SelectValues(picked);
-        this.pearSlices = Enumerable.ToArray<int>(this.pearCounts.EnumerateSelectedValues());
+        this.chosenNumbers.SelectValues(picked);
+        this.chosenValues = Enumerable.ToArray<int>(this.chosenNumbers.EnumerateSelectedValues());
         this.UpdateCountLabel();
     }
 
@@ -805,14 +805,14 @@ internal sealed partial class MainForm : Form
         // int.Parse throws when the box text is not a number.
         int red = int.Parse(this.entrustCountBox.Text, CultureInfo.CurrentCulture);
         int[] pst = Enumerable.ToArray<int>(this.dataSource.UpSetEnhacedX(this.GetLotoDatabase().fullSteps, red));
-        if (this.entrustSlices.Length > 0)
+        if (this.heldValues.Length > 0)
         {
             List<int> Every = new List<int>(pst);
-            pst = Enumerable.ToArray<int>(Enumerable.Except<int>(Every, this.entrustSlices));
+            pst = Enumerable.ToArray<int>(Enumerable.Except<int>(Every, this.heldValues));
         }
         // The numbers are added to the existing chosen set without clearing it first.
-        this.pearCounts.SelectValues(pst);
-        this.pearSlices = Enumerable.ToArray<int>(this.pearCounts.EnumerateSelectedValues());
+        this.chosenNumbers.SelectValues(pst);
+        this.chosenValues = Enumerable.ToArray<int>(this.chosenNumbers.EnumerateSelectedValues());
         this.UpdateCountLabel();
     }
     #endregion
@@ -829,25 +829,25 @@ internal sealed partial class MainForm : Form
             this.appendRun = false;
             if (this.ValidateAndConfirm())
             {
-                // pickCount decides the path. 1 to 10 use the numbers alone, 11 to 40 also pass
+                // pressType decides the path. 1 to 10 use the numbers alone, 11 to 40 also pass
                 // the held numbers, and above 40 the work moves to the background worker. Zero or
                 // a negative count does nothing.
-                if (0 < this.pickCount && this.pickCount <= 40)
+                if (0 < this.pressType && this.pressType <= 40)
                 {
-                    if (0 < this.pickCount && this.pickCount <= 10)
+                    if (0 < this.pressType && this.pressType <= 10)
                     {
-                        if (this.pickCount != 1)
+                        if (this.pressType != 1)
                         {
                             // With a single number there is nothing to reorder, so the reorder
                             // runs only for counts 2 to 10.
-                            KeepOrderedMatches(ref this.pearSlices, this.dataSource.Get_PresetStish());
+                            KeepOrderedMatches(ref this.chosenValues, this.dataSource.Get_PresetStish());
                         }
-                        this.pressState.SetPressWithNumbers(this.pickCount, this.pearSlices);
+                        this.pressState.SetPressWithNumbers(this.pressType, this.chosenValues);
                     }
-                    else if (10 < this.pickCount && this.pickCount <= 40)
+                    else if (10 < this.pressType && this.pressType <= 40)
                     {
-                        KeepOrderedMatches(ref this.pearSlices, this.dataSource.Get_PresetStish());
-                        this.pressState.SetPressWithNumbersAndAxis(this.pickCount, this.pearSlices, this.entrustSlices);
+                        KeepOrderedMatches(ref this.chosenValues, this.dataSource.Get_PresetStish());
+                        this.pressState.SetPressWithNumbersAndAxis(this.pressType, this.chosenValues, this.heldValues);
                     }
                     // A run that yields nothing replaces the results, so the grid, count and
                     // report are emptied with them.
@@ -865,7 +865,7 @@ internal sealed partial class MainForm : Form
                     this.AddHistoryEntry();
                     this.tabControl03.SelectedTab = this.tabPage05;
                 }
-                else if (40 < this.pickCount)
+                else if (40 < this.pressType)
                 {
                     // The worker reads the conditions from dataSource, so they are stored before
                     // it starts. While it runs, the two action buttons are disabled and cancelButton
@@ -898,20 +898,20 @@ internal sealed partial class MainForm : Form
             this.appendRun = true;
             if (this.ValidateAndConfirm())
             {
-                if (0 < this.pickCount && this.pickCount <= 40)
+                if (0 < this.pressType && this.pressType <= 40)
                 {
-                    if (0 < this.pickCount && this.pickCount <= 10)
+                    if (0 < this.pressType && this.pressType <= 10)
                     {
-                        if (this.pickCount != 1)
+                        if (this.pressType != 1)
                         {
-                            KeepOrderedMatches(ref this.pearSlices, this.dataSource.Get_PresetStish());
+                            KeepOrderedMatches(ref this.chosenValues, this.dataSource.Get_PresetStish());
                         }
-                        this.pressState.SetPressWithNumbers(this.pickCount, this.pearSlices);
+                        this.pressState.SetPressWithNumbers(this.pressType, this.chosenValues);
                     }
-                    else if (10 < this.pickCount && this.pickCount <= 40)
+                    else if (10 < this.pressType && this.pressType <= 40)
                     {
-                        KeepOrderedMatches(ref this.pearSlices, this.dataSource.Get_PresetStish());
-                        this.pressState.SetPressWithNumbersAndAxis(this.pickCount, this.pearSlices, this.entrustSlices);
+                        KeepOrderedMatches(ref this.chosenValues, this.dataSource.Get_PresetStish());
+                        this.pressState.SetPressWithNumbersAndAxis(this.pressType, this.chosenValues, this.heldValues);
                     }
                     // The previous results are added before reading back, so rangeList grows
                     // across runs instead of being replaced.
@@ -928,7 +928,7 @@ internal sealed partial class MainForm : Form
                     this.AddHistoryEntry();
                     this.tabControl03.SelectedTab = this.tabPage05;
                 }
-                else if (40 < this.pickCount)
+                else if (40 < this.pressType)
                 {
                     this.dataSource.SetPresetStish(this.BuildSelectionGroups());
                     this.actionButton14.Enabled = false;
@@ -959,9 +959,9 @@ internal sealed partial class MainForm : Form
     /// </summary>
     private void OnWorkDoWork(object sender, DoWorkEventArgs e)
     {
-        // This runs on the worker thread and reads pickCount and pearSlices as they were when the
+        // This runs on the worker thread and reads pressType and chosenValues as they were when the
         // worker started.
-        this.pressState.SetPressWithGenerator(this.pickCount, this.pearSlices, this.dataSource, this.backgroundWorker);
+        this.pressState.SetPressWithGenerator(this.pressType, this.chosenValues, this.dataSource, this.backgroundWorker);
         // Cancellation is checked only after the generator returns. Setting e.Cancel makes
         // RunWorkerCompleted report Cancelled.
         if (this.backgroundWorker.CancellationPending)
@@ -1023,14 +1023,14 @@ internal sealed partial class MainForm : Form
     {
         // When the held panel is shown, held numbers count toward the total. For example, 6 chosen
         // and 2 held show 8.
-        if (!this.availableNumbers.Visible)
+        if (!this.heldNumbers.Visible)
         {
-            this.label92.Text = this.pearSlices.Length.ToString(CultureInfo.CurrentCulture);
+            this.label92.Text = this.chosenValues.Length.ToString(CultureInfo.CurrentCulture);
             return;
         }
-        if (this.availableNumbers.Visible)
+        if (this.heldNumbers.Visible)
         {
-            this.label92.Text = (this.pearSlices.Length + this.entrustSlices.Length).ToString(CultureInfo.CurrentCulture);
+            this.label92.Text = (this.chosenValues.Length + this.heldValues.Length).ToString(CultureInfo.CurrentCulture);
         }
     }
 }

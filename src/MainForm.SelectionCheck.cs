@@ -7,12 +7,12 @@ internal sealed partial class MainForm : System.Windows.Forms.Form
     private bool ValidateAndConfirm()
     {
         bool confirmed = false;
-        // The mode is kept in pickCount because the summary below uses the same bands.
-        pickCount = panelHost.GetMode();
-        pearSlices = System.Linq.Enumerable.ToArray<int>(pearCounts.EnumerateSelectedValues());
-        int[] extraNumbers = System.Linq.Enumerable.ToArray<int>(availableNumbers.EnumerateSelectedValues());
+        // The mode is kept in pressType because the summary below uses the same bands.
+        pressType = panelHost.GetMode();
+        chosenValues = System.Linq.Enumerable.ToArray<int>(chosenNumbers.EnumerateSelectedValues());
+        int[] extraNumbers = System.Linq.Enumerable.ToArray<int>(heldNumbers.EnumerateSelectedValues());
         int extraCount = extraNumbers.Length;
-        int mainCount = pearSlices.Length;
+        int mainCount = chosenValues.Length;
         System.Text.StringBuilder message = new System.Text.StringBuilder();
         if (10 < mainCount && panelHost.GetReadOnly())
         {
@@ -40,12 +40,12 @@ internal sealed partial class MainForm : System.Windows.Forms.Form
         if (0 < panelHost.GetMode())
         {
             // Modes 11 to 20 need exactly one extra number. Modes 21 to 40 need exactly two. Other
-            // positive modes ignore the extras and leave entrustSlices unchanged.
-            if (10 < pickCount && pickCount <= 20)
+            // positive modes ignore the extras and leave heldValues unchanged.
+            if (10 < pressType && pressType <= 20)
             {
                 if (extraCount == 1)
                 {
-                    entrustSlices = extraNumbers;
+                    heldValues = extraNumbers;
                 }
                 else
                 {
@@ -64,11 +64,11 @@ internal sealed partial class MainForm : System.Windows.Forms.Form
                 // 6.
                 mainCount += extraCount;
             }
-            else if (20 < pickCount && pickCount <= 40)
+            else if (20 < pressType && pressType <= 40)
             {
                 if (extraCount == 2)
                 {
-                    entrustSlices = extraNumbers;
+                    heldValues = extraNumbers;
                 }
                 else
                 {
@@ -96,12 +96,12 @@ internal sealed partial class MainForm : System.Windows.Forms.Form
             message.Append(StringTable.bwm(686543353));
         }
         message.Append(mainCount.ToString(System.Globalization.CultureInfo.CurrentCulture) + StringTable.bwm(686543272));
-        message.Append(Enumerators.JoinArray<int>(pearSlices) + StringTable.bwm(686539203));
-        // This uses the same bands that set entrustSlices above, so extras are listed only when
+        message.Append(Enumerators.JoinArray<int>(chosenValues) + StringTable.bwm(686539203));
+        // This uses the same bands that set heldValues above, so extras are listed only when
         // they were stored.
-        if (10 < pickCount && pickCount <= 40)
+        if (10 < pressType && pressType <= 40)
         {
-            message.Append(StringTable.bwm(686543245) + Enumerators.JoinArray<int>(entrustSlices) + StringTable.bwm(686543250));
+            message.Append(StringTable.bwm(686543245) + Enumerators.JoinArray<int>(heldValues) + StringTable.bwm(686543250));
         }
         System.Windows.Forms.DialogResult result = System.Windows.Forms.MessageBox.Show(message.ToString(), StringTable.bwm(686541275), System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.None, System.Windows.Forms.MessageBoxDefaultButton.Button1);
         if (result == System.Windows.Forms.DialogResult.OK)
@@ -112,7 +112,7 @@ internal sealed partial class MainForm : System.Windows.Forms.Form
     }
     /// <summary>
     /// Scans the numbers 1 to 43, selects those whose GetGroupCode value equals the group, then reads the
-    /// selection back into pearSlices.
+    /// selection back into chosenValues.
     /// </summary>
     private void SelectByGroup(int group)
     {
@@ -125,8 +125,8 @@ internal sealed partial class MainForm : System.Windows.Forms.Form
                 matches.Add(index + 1);
             }
         }
-        pearCounts.SelectValues((System.Collections.Generic.IEnumerable<int>)matches.ToArray());
-        pearSlices = System.Linq.Enumerable.ToArray<int>(pearCounts.EnumerateSelectedValues());
+        chosenNumbers.SelectValues((System.Collections.Generic.IEnumerable<int>)matches.ToArray());
+        chosenValues = System.Linq.Enumerable.ToArray<int>(chosenNumbers.EnumerateSelectedValues());
         UpdateCountLabel();
     }
     private void OnSlot0Click(object sender, System.EventArgs e)
@@ -195,9 +195,9 @@ internal sealed partial class MainForm : System.Windows.Forms.Form
     {
         modeSwitcher = new DataModel();
         combiBoard = new CombiBoard();
-        exporter = new ButtonGroupPanel();
-        pearCounts = new ItemListControl();
-        availableNumbers = new ItemListControl();
+        groupPanel = new ButtonGroupPanel();
+        chosenNumbers = new ItemListControl();
+        heldNumbers = new ItemListControl();
         panelHost = new ModeSelectorControl();
         firstRowButton = new ColorLegendPanel();
         secondRowButton = new ColorLegendPanel();

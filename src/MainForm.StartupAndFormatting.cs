@@ -332,11 +332,11 @@ internal sealed partial class MainForm : Form
         if (this.mainTabs.SelectedTab == this.rollTab)
         {
             // The grid is filled on the first visit only; later visits keep the existing rows
-            // until flag07 is cleared.
-            if (!flag07)
+            // until grid08Filled is cleared.
+            if (!grid08Filled)
             {
                 GridHelper.FillIndexedRows(grid08, dataSource.GetGapRows().ToList());
-                flag07 = true;
+                grid08Filled = true;
             }
             grid08.Focus();
             return;
@@ -344,10 +344,10 @@ internal sealed partial class MainForm : Form
 
         if (this.mainTabs.SelectedTab == this.listTab)
         {
-            if (!flag08)
+            if (!grid07Filled)
             {
                 GridHelper.FillReportRows(grid07, dataSource.GetDrawLabels());
-                flag08 = true;
+                grid07Filled = true;
             }
             // Clearing the current cell leaves no row highlighted in the list.
             grid07.CurrentCell = null;
@@ -434,9 +434,9 @@ internal sealed partial class MainForm : Form
     {
         this.pressState = new PressSystem();
         // Empty arrays rather than null, so the slice fields always hold an array.
-        this.pearSlices = new int[0];
-        this.entrustSlices = new int[0];
-        this.pickCount = 0;
+        this.chosenValues = new int[0];
+        this.heldValues = new int[0];
+        this.pressType = 0;
     }
 
     private void OnFormLoad(object sender, System.EventArgs e)
@@ -593,8 +593,8 @@ internal sealed partial class MainForm : Form
     /// </summary>
     internal void BindEvents()
     {
-        this.pearCounts.AddSelectionChangedHandler(new System.EventHandler(this.OnItemToggled));
-        this.availableNumbers.AddSelectionChangedHandler(new System.EventHandler(this.OnSlotToggled));
+        this.chosenNumbers.AddSelectionChangedHandler(new System.EventHandler(this.OnItemToggled));
+        this.heldNumbers.AddSelectionChangedHandler(new System.EventHandler(this.OnSlotToggled));
 
         this.panelHost.AddModeChanged(new System.EventHandler(this.OnModeChanged));
         this.combiBoard.AddSelectionChanged(new System.EventHandler(this.UpdateSummaryOnChange));
@@ -694,8 +694,8 @@ internal sealed partial class MainForm : Form
             }
         }
 
-        this.pearCounts.ApplyColorIndices(numbers);
-        this.availableNumbers.ApplyColorIndices(numbers);
+        this.chosenNumbers.ApplyColorIndices(numbers);
+        this.heldNumbers.ApplyColorIndices(numbers);
 
     }
 
@@ -762,7 +762,7 @@ internal sealed partial class MainForm : Form
             // An empty stored value leaves the pressState created by ResetState.
             if (!string.IsNullOrEmpty(tmp))
             {
-                this.pressState = EncryptedStorage.DeserializeAndDecrypt<PressSystem>(keyBytes, saltBytes, tmp);
+                this.pressState = EncryptedStorage.DeserializeAndDecrypt<PressSystem>(keyBytes, ivBytes, tmp);
                 this.ApplyPressData();
             }
         }
@@ -777,7 +777,7 @@ internal sealed partial class MainForm : Form
         // case an earlier stored value is kept as it was.
         if ((Properties.Settings.Default.IsPrintSaveOption) && (0 < this.pressState.GetPressType()) && (pressState.HasAppliedNumbers()))
         {
-            string tmp = EncryptedStorage.SerializeAndEncrypt<PressSystem>(keyBytes, saltBytes, this.pressState);
+            string tmp = EncryptedStorage.SerializeAndEncrypt<PressSystem>(keyBytes, ivBytes, this.pressState);
             // This changes only the in-memory setting; nothing here calls Save.
             Properties.Settings.Default.PrintSaveOption = tmp;
         }
@@ -824,10 +824,10 @@ internal sealed partial class MainForm : Form
         Properties.Settings.Default.CombiRandomCount = numericInput04.Value;
         Properties.Settings.Default.CombiEntrustCount = entrustCountBox.Value;
 
-        // flag02 stays true only while ResetGrid returns true.
-        if (this.flag02)
+        // drawListOpen stays true only while ResetGrid returns true.
+        if (this.drawListOpen)
         {
-            this.flag02 = this.printOptions.ResetGrid();
+            this.drawListOpen = this.printOptions.ResetGrid();
         }
 
         // The designer's binding of Location to this setting is left out (README), so it is

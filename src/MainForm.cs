@@ -22,9 +22,9 @@ internal sealed partial class MainForm : Form
     private bool appendRun;
     private DataModel modeSwitcher;
     private CombiBoard combiBoard;
-    private ButtonGroupPanel exporter;
-    private ItemListControl availableNumbers;
-    private ItemListControl pearCounts;
+    private ButtonGroupPanel groupPanel;
+    private ItemListControl heldNumbers;
+    private ItemListControl chosenNumbers;
     private ModeSelectorControl panelHost;
     private ColorLegendPanel firstRowButton;
     private ColorLegendPanel secondRowButton;
@@ -380,21 +380,21 @@ internal sealed partial class MainForm : Form
     private DataGridView grid12;
     private ToolStripMenuItem menuItem22;
     private MenuStrip menuStrip;
-    private bool flag01;
+    private bool resultsFormOpen;
     private PrintOptions printOptions;
-    private bool flag02;
-    private bool flag03;
-    private bool flag04;
-    private bool flag05;
-    private bool flag06;
-    private bool flag07;
-    private bool flag08;
+    private bool drawListOpen;
+    private bool grid09Filled;
+    private bool grid04Filled;
+    private bool grid03Filled;
+    private bool grid06Filled;
+    private bool grid08Filled;
+    private bool grid07Filled;
     private PatternBook dataSource;
     private BitmapSequences dataRecord;
     private PressSystem pressState;
-    private int[] pearSlices;
-    private int[] entrustSlices;
-    private int pickCount;
+    private int[] chosenValues;
+    private int[] heldValues;
+    private int pressType;
     private string initialArgument;
     private PearRowComparer columnSorter = new PearRowComparer();
     private RollRowComparer cellSorter = new RollRowComparer();
@@ -402,7 +402,7 @@ internal sealed partial class MainForm : Form
     private Dictionary<string, Collection<int[]>> groupedRanges = new Dictionary<string, Collection<int[]>>();
     private Collection<int[]> rangeList = new Collection<int[]>();
     private readonly byte[] keyBytes = new byte[32];
-    private readonly byte[] saltBytes = new byte[16];
+    private readonly byte[] ivBytes = new byte[16];
 
     /// <summary>
     /// Both constructors run the same steps in the same order, and this one leaves initialArgument
@@ -418,18 +418,18 @@ internal sealed partial class MainForm : Form
     {
         // Each offset is the adjust setting minus the printer's hard margin. For example,
         // PrintAdjustX 30 with HardMarginX 12 gives a shift of 18.
-        int printInterval = Settings.Default.PrintAdjustX - x;
-        int printAdjust = Settings.Default.PrintAdjustY - y;
+        int offsetX = Settings.Default.PrintAdjustX - x;
+        int offsetY = Settings.Default.PrintAdjustY - y;
         // With no lines, pageRectangles, pageCount and pageIndex keep their earlier values.
         if (this.rangeList.Any())
         {
             if (!isLandscape)
             {
-                this.pageRectangles = PrintUtilities.GetRectangleSequence(this.rangeList.ToList(), printInterval, printAdjust).ToList();
+                this.pageRectangles = PrintUtilities.GetRectangleSequence(this.rangeList.ToList(), offsetX, offsetY).ToList();
             }
             else
             {
-                this.pageRectangles = PrintUtilities.GetRectangleBatches(this.rangeList.ToList(), printInterval, printAdjust).ToList();
+                this.pageRectangles = PrintUtilities.GetRectangleBatches(this.rangeList.ToList(), offsetX, offsetY).ToList();
             }
             this.pageCount = this.pageRectangles.Count();
             this.pageIndex = 0;
@@ -579,12 +579,12 @@ internal sealed partial class MainForm : Form
 
     private void ApplyGroupPanelSelection(object sender, EventArgs e)
     {
-        this.ApplyNumberSelection(this.exporter.GetCombinedIntValues());
+        this.ApplyNumberSelection(this.groupPanel.GetCombinedIntValues());
     }
 
     private void ClearGroupPanel(object sender, EventArgs e)
     {
-        this.exporter.ResetRows();
+        this.groupPanel.ResetRows();
     }
 
     #endregion
@@ -619,9 +619,9 @@ internal sealed partial class MainForm : Form
             rows.Add(lastRow);
             int[] lastDisplayRow = this.MapBitsForDisplay(lastRow);
             displayRows.Add(lastDisplayRow);
-            this.exporter.SetRowRanges(rows, displayRows);
+            this.groupPanel.SetRowRanges(rows, displayRows);
             // The last row, taken from GetRankedNumbers(), is applied to every row.
-            this.exporter.ApplyToAllRows(lastRow);
+            this.groupPanel.ApplyToAllRows(lastRow);
         }
         catch (ApplicationException exception)
         {
@@ -744,12 +744,12 @@ internal sealed partial class MainForm : Form
         {
             return;
         }
-        // Except drops values already in entrustSlices, and duplicates too, so a value is never
+        // Except drops values already in heldValues, and duplicates too, so a value is never
         // selected in both sets.
-        this.pearCounts.SelectValues(values.Except(this.entrustSlices));
-        // The values are read back from the control so that pearSlices holds what it actually
+        this.chosenNumbers.SelectValues(values.Except(this.heldValues));
+        // The values are read back from the control so that chosenValues holds what it actually
         // accepted.
-        this.pearSlices = this.pearCounts.EnumerateSelectedValues().ToArray();
+        this.chosenValues = this.chosenNumbers.EnumerateSelectedValues().ToArray();
         this.UpdateCountLabel();
         MessageBoxHelper.ShowNotice(StringTable.bwm(686541060));
     }
@@ -799,8 +799,8 @@ internal sealed partial class MainForm : Form
     private void ClearResultGrid()
     {
         grid11.Rows.Clear();
-        // pickCount goes back to 0 together with the grid.
-        this.pickCount = 0;
+        // pressType goes back to 0 together with the grid.
+        this.pressType = 0;
 
         countLabel.Text = StringTable.bwm(686541053);
         totalLabel.Text = StringTable.bwm(686541053);
@@ -903,11 +903,11 @@ internal sealed partial class MainForm : Form
     {
         // The report is built only when GetDrawCount() exceeds 100, that is at 101 or more, and
         // only when there are lines.
-        int six = 100;
+        int reportDraws = 100;
         notesBox.Text = string.Empty;
-        if (this.rangeList.Any() && this.dataSource.GetDrawCount() > six)
+        if (this.rangeList.Any() && this.dataSource.GetDrawCount() > reportDraws)
         {
-            notesBox.Text = this.pressState.BuildReport(this.dataSource, six);
+            notesBox.Text = this.pressState.BuildReport(this.dataSource, reportDraws);
             return;
         }
         notesBox.Text = string.Empty;

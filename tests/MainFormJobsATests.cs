@@ -20,8 +20,8 @@ public class MainFormJobsATests
     }
     static int[][] Lines(MainForm form) => Field<DataGridView>(form, "grid11").Rows.Cast<DataGridViewRow>()
         .Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToInt32(c.Value)).ToArray()).ToArray();
-    static ItemListControl Chosen(MainForm form) => Field<ItemListControl>(form, "pearCounts");
-    static ItemListControl Held(MainForm form) => Field<ItemListControl>(form, "availableNumbers");
+    static ItemListControl Chosen(MainForm form) => Field<ItemListControl>(form, "chosenNumbers");
+    static ItemListControl Held(MainForm form) => Field<ItemListControl>(form, "heldNumbers");
     static ModeSelectorControl Types(MainForm form) => Field<ModeSelectorControl>(form, "panelHost");
     static string Count(MainForm form) => Field<Label>(form, "label92").Text;
 

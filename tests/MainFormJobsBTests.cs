@@ -28,7 +28,7 @@ public class MainFormJobsBTests
     }
 
     static void Tab(MainForm form, string control, string page) => F<TabControl>(form, control).SelectedTab = F<TabPage>(form, page);
-    static int[] Chosen(MainForm form) => F<ItemListControl>(form, "pearCounts").EnumerateSelectedValues().ToArray();
+    static int[] Chosen(MainForm form) => F<ItemListControl>(form, "chosenNumbers").EnumerateSelectedValues().ToArray();
     static int[] Column(DataGridView grid, int column) => grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt32(r.Cells[column].Value)).ToArray();
     static List<string> Click(MainForm form, string name) => Dialogs.CloseAll(F<Button>(form, name).PerformClick);
     static List<string> Menu(MainForm form, string name) => Dialogs.CloseAll(F<ToolStripMenuItem>(form, name).PerformClick);
@@ -77,7 +77,7 @@ public class MainFormJobsBTests
         {
             Tab(form, "tabControl05", "optionsTab");
             Tab(form, "tabControl01", "tabPage11");
-            var panel = F<ButtonGroupPanel>(form, "exporter");
+            var panel = F<ButtonGroupPanel>(form, "groupPanel");
             var rows = F<List<ColorGridControl>>(panel, "numRowList");
             PatternBook book = form.GetLotoDatabase();
             // Rows 1-5 hold the rankings, row 6 the preset order, whose numbers start pushed in every row.
@@ -101,7 +101,7 @@ public class MainFormJobsBTests
         var modes = F<ModeSelectorControl>(form, "panelHost");
         F<RadioButton>(modes, "mode2Radio").Checked = true;
         F<RadioButton>(modes, "mode1Radio").Checked = true;
-        foreach (ToggleButton b in F<ItemListControl>(form, "pearCounts").Controls.Cast<ToggleButton>().Where(b => b.GetNumericValue() <= 7))
+        foreach (ToggleButton b in F<ItemListControl>(form, "chosenNumbers").Controls.Cast<ToggleButton>().Where(b => b.GetNumericValue() <= 7))
         {
             b.HandleButtonClick(null, EventArgs.Empty);
         }
