@@ -9,7 +9,8 @@ using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
-// Main-window jobs 1-4, 11 and 19, through MainForm as Program.Main builds and shows it.
+// Start, choosing numbers, runs of every kind, browsing draws and the recent sets, through MainForm as
+// Program.Main builds and shows it.
 public class MainFormJobsATests
 {
     const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
