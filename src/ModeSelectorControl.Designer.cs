@@ -57,16 +57,16 @@ internal sealed class ModeSelectorControl : System.Windows.Forms.UserControl
 		OnMode1Checked(null, null);
 	}
 
-	protected override void Dispose(bool e)
+	protected override void Dispose(bool disposing)
 	{
-		if (e)
+		if (disposing)
 		{
 			if (components != null)
 			{
 				components.Dispose();
 			}
 		}
-		base.Dispose(e);
+		base.Dispose(disposing);
 	}
 
 	private void InitializeComponent()
@@ -620,9 +620,9 @@ internal sealed class ModeSelectorControl : System.Windows.Forms.UserControl
 	{
 		return mode;
 	}
-	internal void SetMode(int e)
+	internal void SetMode(int value)
 	{
-		mode = e;
+		mode = value;
 	}
 
 	internal int GetSubMode()
@@ -660,7 +660,7 @@ internal sealed class ModeSelectorControl : System.Windows.Forms.UserControl
 		} while ((object)Original != (object)Compact);
 	}
 
-	private void OnTabSelected(object e, System.Windows.Forms.TabControlEventArgs f)
+	private void OnTabSelected(object sender, System.Windows.Forms.TabControlEventArgs e)
 	{
 		mode = 0;
 		string fourthText = StringTable.bwm(686532874);
@@ -685,73 +685,73 @@ internal sealed class ModeSelectorControl : System.Windows.Forms.UserControl
 			RefreshFourthTab();
 			fourthTable.Text = fourthText;
 		}
-		modeChanged.Invoke(GetSubMode(), f);
+		modeChanged.Invoke(GetSubMode(), e);
 	}
 
-	private void ShowFirstTable(string[] e)
+	private void ShowFirstTable(string[] entries)
 	{
-		string pall = e[1] + StringTable.bwm(686532613) + e[2] + StringTable.bwm(686539847) + e[0] + StringTable.bwm(686532637), min = StringTable.bwm(686533604) + e[1] + StringTable.bwm(686533571) + LookupLabel(e[2]) + StringTable.bwm(686533554);
+		string pall = entries[1] + StringTable.bwm(686532613) + entries[2] + StringTable.bwm(686539847) + entries[0] + StringTable.bwm(686532637), min = StringTable.bwm(686533604) + entries[1] + StringTable.bwm(686533571) + LookupLabel(entries[2]) + StringTable.bwm(686533554);
 		summaryBox.Text = pall + StringTable.bwm(686539203) + min;
 		StringBuilder sb = new StringBuilder();
 		sb.Append(StringTable.bwm(686533533));
-		for (int i = 3; i < e.Length; i += 2)
+		for (int i = 3; i < entries.Length; i += 2)
 		{
-			sb.Append(e[i]);
+			sb.Append(entries[i]);
 			sb.Append(StringTable.bwm(686533476));
-			sb.Append(e[i + 1]);
+			sb.Append(entries[i + 1]);
 			sb.Append(StringTable.bwm(686533491));
 			sb.Append(StringTable.bwm(686539203));
 		}
 		firstTable.Text = sb.ToString();
 	}
 
-	private void ShowSecondTable(string[] e)
+	private void ShowSecondTable(string[] entries)
 	{
-		string pall = e[1] + StringTable.bwm(686532613) + e[2] + StringTable.bwm(686539847) + e[0] + StringTable.bwm(686532637), min = StringTable.bwm(686533452) + e[1] + StringTable.bwm(686533571) + LookupLabel(e[2]) + StringTable.bwm(686533554);
+		string pall = entries[1] + StringTable.bwm(686532613) + entries[2] + StringTable.bwm(686539847) + entries[0] + StringTable.bwm(686532637), min = StringTable.bwm(686533452) + entries[1] + StringTable.bwm(686533571) + LookupLabel(entries[2]) + StringTable.bwm(686533554);
 		summaryBox.Text = pall;
 		summaryBox.Text += StringTable.bwm(686539203) + min;
 		StringBuilder sb = new StringBuilder();
 		sb.Append(StringTable.bwm(686533533));
-		for (int i = 3; i < e.Length; i += 2)
+		for (int i = 3; i < entries.Length; i += 2)
 		{
-			sb.Append(e[i]);
+			sb.Append(entries[i]);
 			sb.Append(StringTable.bwm(686533476));
-			sb.Append(e[i + 1]);
+			sb.Append(entries[i + 1]);
 			sb.Append(StringTable.bwm(686533491));
 			sb.Append(StringTable.bwm(686539203));
 		}
 		secondTable.Text = sb.ToString();
 	}
 
-	private void ShowThirdTable(string[] e)
+	private void ShowThirdTable(string[] entries)
 	{
-		string pall = e[1] + StringTable.bwm(686532613) + e[2] + StringTable.bwm(686539847) + e[0] + StringTable.bwm(686532637), min = StringTable.bwm(686533452) + e[1] + StringTable.bwm(686533571) + LookupLabel(e[2]) + StringTable.bwm(686533554);
+		string pall = entries[1] + StringTable.bwm(686532613) + entries[2] + StringTable.bwm(686539847) + entries[0] + StringTable.bwm(686532637), min = StringTable.bwm(686533452) + entries[1] + StringTable.bwm(686533571) + LookupLabel(entries[2]) + StringTable.bwm(686533554);
 		summaryBox.Text = pall;
 		summaryBox.Text += StringTable.bwm(686539203) + min;
 		StringBuilder sb = new StringBuilder();
 		sb.Append(StringTable.bwm(686533533));
-		for (int i = 3; i < e.Length; i += 2)
+		for (int i = 3; i < entries.Length; i += 2)
 		{
-			sb.Append(e[i]);
+			sb.Append(entries[i]);
 			sb.Append(StringTable.bwm(686533476));
-			sb.Append(e[i + 1]);
+			sb.Append(entries[i + 1]);
 			sb.Append(StringTable.bwm(686533491));
 			sb.Append(StringTable.bwm(686539203));
 		}
 		thirdTable.Text = sb.ToString();
 	}
 
-	private static string LookupLabel(string e)
+	private static string LookupLabel(string label)
 	{
-		if (e == StringTable.bwm(686547851))
+		if (label == StringTable.bwm(686547851))
 		{
 			return StringTable.bwm(686545279);
 		}
-		if (e == StringTable.bwm(686547817))
+		if (label == StringTable.bwm(686547817))
 		{
 			return StringTable.bwm(686545938);
 		}
-		if (e == StringTable.bwm(686547804))
+		if (label == StringTable.bwm(686547804))
 		{
 			return StringTable.bwm(686547804);
 		}
@@ -885,7 +885,7 @@ internal sealed class ModeSelectorControl : System.Windows.Forms.UserControl
 		}
 	}
 
-	private void OnMode1Checked(object e, System.EventArgs f)
+	private void OnMode1Checked(object sender, System.EventArgs e)
 	{
 		string[] what =
 		{
@@ -901,7 +901,7 @@ internal sealed class ModeSelectorControl : System.Windows.Forms.UserControl
 		mode = 1;
 	}
 
-	private void OnMode2Checked(object e, System.EventArgs f)
+	private void OnMode2Checked(object sender, System.EventArgs e)
 	{
 		string[] what =
 		{
@@ -917,7 +917,7 @@ internal sealed class ModeSelectorControl : System.Windows.Forms.UserControl
 		mode = 2;
 	}
 
-	private void OnMode3Checked(object e, System.EventArgs f)
+	private void OnMode3Checked(object sender, System.EventArgs e)
 	{
 		string[] what =
 		{
@@ -935,7 +935,7 @@ internal sealed class ModeSelectorControl : System.Windows.Forms.UserControl
 		mode = 3;
 	}
 
-	private void OnMode4Checked(object e, System.EventArgs f)
+	private void OnMode4Checked(object sender, System.EventArgs e)
 	{
 		string[] what =
 		{
@@ -954,7 +954,7 @@ internal sealed class ModeSelectorControl : System.Windows.Forms.UserControl
 		mode = 4;
 	}
 
-	private void OnMode5Checked(object e, System.EventArgs f)
+	private void OnMode5Checked(object sender, System.EventArgs e)
 	{
 		string[] what =
 		{
@@ -969,7 +969,7 @@ internal sealed class ModeSelectorControl : System.Windows.Forms.UserControl
 		mode = 5;
 	}
 
-	private void OnMode6Checked(object e, System.EventArgs f)
+	private void OnMode6Checked(object sender, System.EventArgs e)
 	{
 		string[] what =
 		{
@@ -987,7 +987,7 @@ internal sealed class ModeSelectorControl : System.Windows.Forms.UserControl
 		mode = 6;
 	}
 
-	private void OnMode7Checked(object e, System.EventArgs f)
+	private void OnMode7Checked(object sender, System.EventArgs e)
 	{
 		string[] what =
 		{
@@ -1007,7 +1007,7 @@ internal sealed class ModeSelectorControl : System.Windows.Forms.UserControl
 		mode = 7;
 	}
 
-	private void OnMode8Checked(object e, System.EventArgs f)
+	private void OnMode8Checked(object sender, System.EventArgs e)
 	{
 		string[] what =
 		{
@@ -1023,7 +1023,7 @@ internal sealed class ModeSelectorControl : System.Windows.Forms.UserControl
 		mode = 8;
 	}
 
-	private void OnMode9Checked(object e, System.EventArgs f)
+	private void OnMode9Checked(object sender, System.EventArgs e)
 	{
 		string[] what =
 		{
@@ -1044,7 +1044,7 @@ internal sealed class ModeSelectorControl : System.Windows.Forms.UserControl
 		mode = 9;
 	}
 
-	private void OnMode12Checked(object e, System.EventArgs f)
+	private void OnMode12Checked(object sender, System.EventArgs e)
 	{
 		string[] what =
 		{
@@ -1061,7 +1061,7 @@ internal sealed class ModeSelectorControl : System.Windows.Forms.UserControl
 		mode = 12;
 	}
 
-	private void OnMode13Checked(object e, System.EventArgs f)
+	private void OnMode13Checked(object sender, System.EventArgs e)
 	{
 		string[] what =
 		{
@@ -1081,7 +1081,7 @@ internal sealed class ModeSelectorControl : System.Windows.Forms.UserControl
 		mode = 13;
 	}
 
-	private void OnMode14Checked(object e, System.EventArgs f)
+	private void OnMode14Checked(object sender, System.EventArgs e)
 	{
 		string[] what =
 		{
@@ -1104,7 +1104,7 @@ internal sealed class ModeSelectorControl : System.Windows.Forms.UserControl
 		mode = 14;
 	}
 
-	private void OnMode15Checked(object e, System.EventArgs f)
+	private void OnMode15Checked(object sender, System.EventArgs e)
 	{
 		string[] what =
 		{
@@ -1120,7 +1120,7 @@ internal sealed class ModeSelectorControl : System.Windows.Forms.UserControl
 		mode = 15;
 	}
 
-	private void OnMode16Checked(object e, System.EventArgs f)
+	private void OnMode16Checked(object sender, System.EventArgs e)
 	{
 		string[] what =
 		{
@@ -1143,7 +1143,7 @@ internal sealed class ModeSelectorControl : System.Windows.Forms.UserControl
 		mode = 16;
 	}
 
-	private void OnMode17Checked(object e, System.EventArgs f)
+	private void OnMode17Checked(object sender, System.EventArgs e)
 	{
 		string[] what =
 		{
@@ -1167,7 +1167,7 @@ internal sealed class ModeSelectorControl : System.Windows.Forms.UserControl
 		mode = 17;
 	}
 
-	private void OnMode18Checked(object e, System.EventArgs f)
+	private void OnMode18Checked(object sender, System.EventArgs e)
 	{
 		string[] what =
 		{
@@ -1188,7 +1188,7 @@ internal sealed class ModeSelectorControl : System.Windows.Forms.UserControl
 		mode = 18;
 	}
 
-	private void OnMode22Checked(object e, System.EventArgs f)
+	private void OnMode22Checked(object sender, System.EventArgs e)
 	{
 		string[] what =
 		{
@@ -1207,7 +1207,7 @@ internal sealed class ModeSelectorControl : System.Windows.Forms.UserControl
 		mode = 22;
 	}
 
-	private void OnMode23Checked(object e, System.EventArgs f)
+	private void OnMode23Checked(object sender, System.EventArgs e)
 	{
 		string[] what =
 		{
@@ -1234,7 +1234,7 @@ internal sealed class ModeSelectorControl : System.Windows.Forms.UserControl
 		mode = 23;
 	}
 
-	private void OnMode25Checked(object e, System.EventArgs f)
+	private void OnMode25Checked(object sender, System.EventArgs e)
 	{
 		string[] what =
 		{
@@ -1252,7 +1252,7 @@ internal sealed class ModeSelectorControl : System.Windows.Forms.UserControl
 		mode = 25;
 	}
 
-	private void OnMode26Checked(object e, System.EventArgs f)
+	private void OnMode26Checked(object sender, System.EventArgs e)
 	{
 		string[] what =
 		{
@@ -1278,7 +1278,7 @@ internal sealed class ModeSelectorControl : System.Windows.Forms.UserControl
 		mode = 26;
 	}
 
-	private void OnMode28Checked(object e, System.EventArgs f)
+	private void OnMode28Checked(object sender, System.EventArgs e)
 	{
 		string[] what =
 		{
@@ -1304,28 +1304,28 @@ internal sealed class ModeSelectorControl : System.Windows.Forms.UserControl
 		mode = 28;
 	}
 
-	private void OnMode41Checked(object e, System.EventArgs f)
+	private void OnMode41Checked(object sender, System.EventArgs e)
 	{
 		mode = 41;
 		summaryBox.Text = StringTable.bwm(686533754);
 	}
 
-	private void OnMode42Checked(object e, System.EventArgs f)
+	private void OnMode42Checked(object sender, System.EventArgs e)
 	{
 		mode = 42;
 		summaryBox.Text = StringTable.bwm(686533719);
 	}
 
-	private void OnMode43Checked(object e, System.EventArgs f)
+	private void OnMode43Checked(object sender, System.EventArgs e)
 	{
 		mode = 43;
 		summaryBox.Text = StringTable.bwm(686533636);
 	}
 
-	internal void SelectRadioForMode(int e)
+	internal void SelectRadioForMode(int value)
 	{
-		mode = e;
-		switch (e)
+		mode = value;
+		switch (value)
 		{
 			case 1:
 				mode1Radio.Checked = true; break;
@@ -1380,9 +1380,9 @@ internal sealed class ModeSelectorControl : System.Windows.Forms.UserControl
 		}
 	}
 
-	internal void SelectTab(int e)
+	internal void SelectTab(int index)
 	{
-		modeTabs.SelectTab(e);
+		modeTabs.SelectTab(index);
 	}
 
 	internal void ApplyAccessLevel(SelectionModes.AccessLevel e)
