@@ -867,23 +867,30 @@ internal sealed partial class MainForm : Form
                 }
                 else if (40 < this.pressType)
                 {
-                    // The worker reads the conditions from dataSource, so they are stored before
-                    // it starts. While it runs, the two action buttons are disabled and cancelButton
-                    // is enabled. OnWorkCompleted reverses all three.
-                    this.dataSource.SetPresetStish(this.BuildSelectionGroups());
-                    this.actionButton14.Enabled = false;
-                    this.actionButton14.ForeColor = Color.LightGray;
-                    this.actionButton15.Enabled = false;
-                    this.actionButton15.ForeColor = Color.LightGray;
-                    this.cancelButton.Enabled = true;
-                    this.cancelButton.ForeColor = Color.Red;
-                    this.backgroundWorker.WorkerSupportsCancellation = true;
-                    this.backgroundWorker.RunWorkerAsync();
+                    this.StartBackgroundRun();
                 }
             }
         }
         catch (ApplicationException ex) { string str2 = "おかしな配分になっています。" + ex.Message; MessageBoxHelper.ShowWarning(str2); }
         catch (Exception ex) { MessageBoxHelper.ShowStop(ex.Message); }
+    }
+
+    /// <summary>
+    /// Starts types 41 to 43 on the background worker. The worker reads the conditions from
+    /// dataSource, so they are stored before it starts. While it runs, the two action buttons are
+    /// disabled and cancelButton is enabled. OnWorkCompleted reverses all three.
+    /// </summary>
+    private void StartBackgroundRun()
+    {
+        this.dataSource.SetPresetStish(this.BuildSelectionGroups());
+        this.actionButton14.Enabled = false;
+        this.actionButton14.ForeColor = Color.LightGray;
+        this.actionButton15.Enabled = false;
+        this.actionButton15.ForeColor = Color.LightGray;
+        this.cancelButton.Enabled = true;
+        this.cancelButton.ForeColor = Color.Red;
+        this.backgroundWorker.WorkerSupportsCancellation = true;
+        this.backgroundWorker.RunWorkerAsync();
     }
 
     /// <summary>
@@ -930,15 +937,7 @@ internal sealed partial class MainForm : Form
                 }
                 else if (40 < this.pressType)
                 {
-                    this.dataSource.SetPresetStish(this.BuildSelectionGroups());
-                    this.actionButton14.Enabled = false;
-                    this.actionButton14.ForeColor = Color.LightGray;
-                    this.actionButton15.Enabled = false;
-                    this.actionButton15.ForeColor = Color.LightGray;
-                    this.cancelButton.Enabled = true;
-                    this.cancelButton.ForeColor = Color.Red;
-                    this.backgroundWorker.WorkerSupportsCancellation = true;
-                    this.backgroundWorker.RunWorkerAsync();
+                    this.StartBackgroundRun();
                 }
             }
         }
