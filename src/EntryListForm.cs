@@ -272,11 +272,6 @@ internal sealed partial class EntryListForm : Form
         }
     }
 
-    private void ClearEditorFields(object sender, EventArgs e)
-    {
-        hisPanel.ClearFields();
-    }
-
     private void CloseEditor(object sender, EventArgs e)
     {
         this.Close();
