@@ -607,7 +607,9 @@ internal sealed partial class ChartRenderer : System.IDisposable
                 }
                 else
                 {
-                    return new CompositeKey(upperLimit, -1 * ChartRenderer.ComputeScale(lowerLimit).GetFirstPart(), upperStep);
+                    // Otherwise the lower limit is rounded out to whole upper steps, so zero falls
+                    // on a gridline.
+                    return new CompositeKey(upperLimit, -1 * ((lowerLimit + upperStep - 1) / upperStep * upperStep), upperStep);
                 }
             }
             else
@@ -628,7 +630,7 @@ internal sealed partial class ChartRenderer : System.IDisposable
                     }
                     else
                     {
-                        return new CompositeKey(ChartRenderer.ComputeScale(upperLimit).GetFirstPart(), -1 * lowerLimit, lowerStep);
+                        return new CompositeKey((upperLimit + lowerStep - 1) / lowerStep * lowerStep, -1 * lowerLimit, lowerStep);
                     }
                 }
             }

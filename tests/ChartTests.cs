@@ -46,13 +46,16 @@ public class ChartTests
     }
 
     [Fact]
-    public void AnAxisAcrossZeroPutsTheSmallerSideOneStepFromZero()
+    public void AnAxisAcrossZeroScalesTheSmallerSideInStepsOfTheLarger()
     {
         // FindExtremes skips row 0.
         object Axis(double max, double min) => typeof(ChartRenderer).GetMethod("ComputeAxis", BindingFlags.NonPublic | BindingFlags.Static)
             .Invoke(null, new object[] { new List<double[]> { new[] { 0.0 }, new[] { max }, new[] { min } } });
         Assert.Equal(new CompositeKey(40, -10, 10), Axis(37, -3));
         Assert.Equal(new CompositeKey(10, -40, 10), Axis(3, -37));
+        // A larger smaller side is rounded out to whole steps of the larger one.
+        Assert.Equal(new CompositeKey(50, -20, 10), Axis(40, -13));
+        Assert.Equal(new CompositeKey(20, -50, 10), Axis(13, -40));
     }
 
     [Fact]
