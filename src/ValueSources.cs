@@ -18,12 +18,12 @@ internal sealed class ValueSource : SequenceBase {
     internal override IEnumerable<int> Enumerate() {
         // Value (count of the number 1)
         foreach (int num in this._Values) {
-            // CountOfNum1 passes through, CountOfNum2 becomes CountOfNum0, and every other value
-            // becomes CountOfNumOtherdataset.
+            // CountOfNum1 and CountOfNum0 pass through, and every other value becomes
+            // CountOfNumOtherdataset.
             if (num == (int)LotoNumberConvertKey.CountOfNum1) {
                 yield return (int)LotoNumberConvertKey.CountOfNum1;
             } else {
-                if (num == (int)LotoNumberConvertKey.CountOfNum2) {
+                if (num == (int)LotoNumberConvertKey.CountOfNum0) {
                     yield return (int)LotoNumberConvertKey.CountOfNum0;
                 } else {
                     // Over

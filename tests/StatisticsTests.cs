@@ -29,6 +29,8 @@ public class StatisticsTests
     {
         PatternBook book = Book();
         Assert.Equal(new[] { 0, 0, 0, 1, 0, 0, 0 }, book.GetOddCountRows()[0].Enumerate());
+        // All six numbers of the first draw share gap group 0: more than one maps to 3, none to 0.
+        Assert.Equal(new[] { 3 }.Concat(Enumerable.Repeat(0, 12)), book.GetGroupCodeRows()[0].Enumerate());
         Assert.Equal(new[] { 1, 0, 0, 0, 0, 0, 0 }, book.GetLowCountRows()[0].Enumerate());
         Assert.Equal(new[] { 0, 1, 1, 1, 1, 1, 1, 0, 0, 0 }, book.GetLastDigitRows()[0].Enumerate());
         Assert.Equal(new[] { 6, 0, 0, 0 }, book.GetBlockOf11Rows()[0].Enumerate());
