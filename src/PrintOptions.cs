@@ -75,7 +75,6 @@ internal sealed class PrintOptions : System.Windows.Forms.Form {
                     );
         }
         catch(Exception ex) {
-            // This also catches an empty data sequence, because ShowRows calls First.
             MessageBoxHelper.ShowCaution(ex.Message + StringTable.bwm(686537668));
         }
     }
@@ -285,7 +284,7 @@ internal sealed class PrintOptions : System.Windows.Forms.Form {
         grid.Columns.AddRange((DataGridViewColumn[])columns.ToArray());
 
         // データバインド
-        int length = rows.First().Length, index = 0;
+        int length = rows.Select(row => row.Length).FirstOrDefault(), index = 0;
         // The cell count comes from the first row. A later row yielding more values overruns
         // cells, while fewer leave null cells that CellFormatting skips.
         foreach(var row in rows) {

@@ -217,6 +217,13 @@ public class MainFormJobsBTests
                 F<NumericUpDown>(list, "numericViewCount").Value = 200;
                 F<RadioButton>(list, "radioValues").Checked = true;
                 Assert.Equal(Draws(1), Numbers());
+                // Draws deleted (as the editor does) while the list is open leave none from its first.
+                F<NumericUpDown>(list, "numericViewCount").Value = 50;
+                PatternBook book = form.GetLotoDatabase();
+                for (int n = 120; n > 70; n--) { book.DeleteLoto(n); book.SetLotsResultBetLot(n - 1); }
+                book.Update();
+                F<RadioButton>(list, "radioQuery").Checked = true;
+                Assert.Empty(Numbers());
                 list.Close();
             }
         }
