@@ -11,7 +11,6 @@ namespace Norvono.Library
     sealed partial class PressSystem
     {
         /// <summary>デバッグ向けの処理を行います</summary>
-        [Conditional("DEBUG")]
         void BuildAppliedNum()
         {
             // This is the ticket count and must equal the number of rows built below, which is
@@ -23,9 +22,7 @@ namespace Norvono.Library
             // changes to them do not reach the table. Calling the method again replaces the whole
             // collection rather than adding to it. The cells are not serialized, so after
             // deserialization they come back as default values while appliedNum keeps the rows it
-            // held. Calls to this method exist only in builds that define DEBUG. In other builds
-            // appliedNum stays null unless something else sets it, so readers must handle that
-            // case.
+            // held.
             this.appliedNum = new Collection<int[]>
             {
                 new i[] { this.cpi, this.cpj, this.cpk, this.cpl, this.cpm, this.cpn },

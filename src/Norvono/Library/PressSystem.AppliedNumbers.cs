@@ -6,10 +6,8 @@ namespace Norvono.Library
 	internal sealed partial class PressSystem
 	{
 		/// <summary>
-		/// Conditional("DEBUG") strips every call to this method from builds that lack the DEBUG
-		/// symbol, so there combinationCount and appliedNum are never set here.
+		/// Sets combinationCount and appliedNum to the table below.
 		/// </summary>
-		[Conditional("DEBUG")]
 		private void BuildAppliedNumbers()
 		{
 			// This count must match the number of rows below, 52; change it along with any added

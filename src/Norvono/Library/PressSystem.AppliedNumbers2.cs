@@ -6,10 +6,8 @@ namespace Norvono.Library
 	internal sealed partial class PressSystem
 	{
 		/// <summary>
-		/// Conditional("DEBUG") removes every call to this method from builds without DEBUG
-		/// defined. In those builds combinationCount and appliedNum keep whatever they held before.
+		/// Sets combinationCount and appliedNum to the 76-ticket plan below.
 		/// </summary>
-		[Conditional("DEBUG")]
 		private void BuildAppliedNumbers2()
 		{
 			// This count must equal the number of rows in the collection below (76), so change

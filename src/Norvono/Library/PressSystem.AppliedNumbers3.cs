@@ -5,11 +5,8 @@ namespace Norvono.Library
     internal sealed partial class PressSystem
     {
         /// <summary>
-        /// The Conditional attribute makes the compiler drop every call to this method unless DEBUG
-        /// is defined. In other builds neither combinationCount nor appliedNum is set here, so code reading them
-        /// must not rely on this method having run.
+        /// Sets combinationCount and appliedNum to the table below.
         /// </summary>
-        [Conditional("DEBUG")]
         private void BuildAppliedNumbers3()
         {
             #region Comp

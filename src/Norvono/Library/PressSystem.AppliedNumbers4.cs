@@ -6,11 +6,8 @@ namespace Norvono.Library
 	internal sealed partial class PressSystem
 	{
 		/// <summary>
-		/// Because of Conditional("DEBUG"), the compiler drops every call to this method from
-		/// builds without the DEBUG symbol. In release builds combinationCount and appliedNum are therefore
-		/// never set here, so code that reads them must not assume this method ran.
+		/// Sets combinationCount and appliedNum to the 104-ticket plan below.
 		/// </summary>
-		[Conditional("DEBUG")]
 		private void BuildAppliedNumbers4() {
 			// This must equal the number of rows built below (104). If a row is added or removed,
 			// change this count too, or anything that relies on combinationCount will disagree with

@@ -6,11 +6,8 @@ namespace Norvono.Library
 	sealed partial class PressSystem
 	{
 		/// <summary>
-		/// Calls to this method compile only when DEBUG is defined where they are made. In other
-		/// builds the calls are dropped, so neither combinationCount nor appliedNum is set here, and callers
-		/// must not depend on them being filled. Because of Conditional, the method must stay void.
+		/// Sets combinationCount and appliedNum to the table below.
 		/// </summary>
-		[Conditional("DEBUG")]
 		void
 		BuildNumberTable()
 		{

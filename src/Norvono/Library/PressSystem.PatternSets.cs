@@ -9,10 +9,8 @@ namespace Norvono.Library
     internal sealed partial class PressSystem
     {
         /// <summary>
-        /// Calls to this method are compiled only when DEBUG is defined. In other builds the call
-        /// sites are removed, so combinationCount and appliedNum keep whatever values they already had.
+        /// Sets combinationCount and appliedNum to the first pattern set.
         /// </summary>
-        [System.Diagnostics.Conditional("DEBUG")]
         private void BuildFirstPatternSet()
         {
             // This must equal the number of rows in appliedNum below (43). Adding or removing a
@@ -72,9 +70,8 @@ namespace Norvono.Library
         }
 
         /// <summary>
-        /// Like the first set, calls to this method exist only in DEBUG builds.
+        /// Like the first set, this sets combinationCount and appliedNum.
         /// </summary>
-        [System.Diagnostics.Conditional("DEBUG")]
         private void BuildSecondPatternSet()
         {
             // This must equal the number of rows in appliedNum below (52). Adding or removing a

@@ -6,13 +6,8 @@ namespace Norvono.Library
 	internal sealed partial class PressSystem
 	{
 		/// <summary>
-		/// The Conditional attribute makes the compiler drop every call to this method from code
-		/// built without the DEBUG symbol. In a release build, the call never runs, so combinationCount and
-		/// appliedNum keep whatever they held before it. Anything that reads them has to cope with
-		/// that state. Because of this attribute, the method must stay void, and its result can
-		/// only reach callers through these fields.
+		/// Its result reaches callers only through combinationCount and appliedNum.
 		/// </summary>
-		[Conditional("DEBUG")]
 		private void BuildPatternTable2()
 		{
 			// This count is kept by hand and is not taken from appliedNum. It matches the 122

@@ -4,20 +4,15 @@ namespace Norvono.Library {
 	sealed partial class PressSystem {
 
 		/// <summary>
-		/// Because of the Conditional("DEBUG") attribute, the compiler drops every call to this
-		/// method, argument evaluation included, from builds where DEBUG is not defined. In a
-		/// release build combinationCount and appliedNum therefore keep whatever values they held before the
-		/// call site, and nothing here sets them. The attribute also requires the method to return
-		/// void, so any result must stay in fields. This method fills the table of six-number lines
+		/// The result stays in fields. This method fills the table of six-number lines
 		/// for the fourteen fields cpi through cpv. The fourteen letters are i, j, k, l, m, n, o,
 		/// p, q, r, s, t, u and v, so there are 3003 possible six-field lines (14 choose 6). The
 		/// table lists only a subset of those.
 		/// </summary>
-		[Conditional("DEBUG")]
 		void BuildPatternTable23() {
 			// The line count is written by hand and is never derived from appliedNum.Count.
 			// Adding, removing or moving a row between tables means changing this number too, or
-			// the count checked in debug builds will disagree with the rows that exist.
+			// the count will disagree with the rows that exist.
 			this.combinationCount = 483;
 			this.appliedNum = new System.Collections.ObjectModel.Collection<int[]> {
 				new int[]{cpi, cpj, cpk, cpl, cpm, cpn},

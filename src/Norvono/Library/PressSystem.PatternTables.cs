@@ -6,10 +6,8 @@ namespace Norvono.Library
     internal sealed partial class PressSystem
     {
         /// <summary>
-        /// Calls to this method are dropped from non-DEBUG builds, so there combinationCount and appliedNum keep
-        /// whatever values they held before.
+        /// Sets combinationCount and appliedNum to the table below.
         /// </summary>
-        [Conditional("DEBUG")]
         private void BuildPatternTable()
         {
             // Must equal the number of rows below, so change both together.
@@ -49,9 +47,8 @@ namespace Norvono.Library
         }
 
         /// <summary>
-        /// Like BuildPatternTable, calls to this are removed from non-DEBUG builds.
+        /// Like BuildPatternTable, this sets combinationCount and appliedNum.
         /// </summary>
-        [Conditional("DEBUG")]
         private void BuildAltPatternTable()
         {
             // Matches the 34 rows below.

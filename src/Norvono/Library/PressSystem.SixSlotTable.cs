@@ -6,14 +6,8 @@ namespace Norvono.Library
     sealed partial class PressSystem
     {
         /// <summary>
-        /// Calls to this method are kept only where the DEBUG symbol is defined in the file that
-        /// makes the call. Elsewhere the whole call is removed when compiling, not skipped at run
-        /// time. In builds without DEBUG this method therefore never assigns combinationCount or appliedNum, and
-        /// both keep whatever value they had before, so code that reads them must not assume this
-        /// table is there. The attribute only allows a void method, so this cannot be changed to
-        /// return the table while the attribute stays.
+        /// Sets combinationCount and appliedNum to the table below.
         /// </summary>
-        [Conditional("DEBUG")]
         void BuildSixSlotTable()
         {
             // 192 is the number of rows in the collection built below. The value is written by

@@ -6,16 +6,10 @@ namespace Norvono.Library
     sealed partial class PressSystem
     {
 		/// <summary>
-		/// Because of the Conditional attribute, the compiler drops every call to BuildTable2 from
-		/// code built without the DEBUG symbol, along with the evaluation of any call arguments.
-		/// The method body itself is still compiled. In such builds combinationCount and appliedNum keep
-		/// whatever values they held before, so code that reads them must not depend on this method
-		/// having run. The attribute also requires the void return type, so giving the method a
-		/// return value would stop it compiling. The method has no access modifier, so it is
+		/// Sets combinationCount and appliedNum to the table below. The method has no access modifier, so it is
 		/// private and can only be called from within PressSystem, including its other partial
 		/// parts.
 		/// </summary>
-		[Conditional("DEBUG")]
 		void BuildTable2()
 		{
 			// The count is a literal and is not taken from appliedNum.Count. Adding, removing or
