@@ -251,9 +251,8 @@ internal sealed class PrintOptions : System.Windows.Forms.Form {
 
     /// <summary>
     /// headers and widths must have the same length, because widths is indexed up to the count of
-    /// headers. rows must yield at least one item, since First throws InvalidOperationException on
-    /// an empty sequence. firstIndex drives the row labels: 1100 labels the rows 1101, 1102 and so
-    /// on.
+    /// headers. An empty rows sequence leaves the grid with its headers only. firstIndex drives the
+    /// row labels: 1100 labels the rows 1101, 1102 and so on.
     /// </summary>
     private static void ShowRows<T>(DataGridView grid, string[] headers, int[] widths, int firstIndex, IEnumerable<T> rows) where T : SequenceBase {
         // データグリッドビュークリア
