@@ -1,6 +1,5 @@
 using System;
 using System.Collections.ObjectModel;
-using System.Diagnostics;
 using f = System.Single;
 using i = System.Int32;
 using b = System.Boolean;

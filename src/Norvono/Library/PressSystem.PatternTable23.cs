@@ -1,5 +1,3 @@
-using System.Diagnostics;
-
 namespace Norvono.Library {
 	sealed partial class PressSystem {
 

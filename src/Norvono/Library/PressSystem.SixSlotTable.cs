@@ -1,7 +1,6 @@
 namespace Norvono.Library
 {
     using System;
-    using System.Diagnostics;
 
     sealed partial class PressSystem
     {
